@@ -66,6 +66,28 @@ namespace LinqToTwitter
             return ((System.Linq.IQueryable<TResult>)(result));
         }
 
+        [ShadowingAttribute("Execute@1")]
+        public object Execute(System.Linq.Expressions.Expression expression)
+        {
+            Type[] paramSig = new Type[] {
+                    typeof(System.Linq.Expressions.Expression)};
+            object[] paramVals = new object[] {
+                    expression};
+            return this.m_privateObject.Invoke("Execute", paramSig, paramVals);
+        }
+
+        [ShadowingAttribute("Execute@1")]
+        public TResult Execute<TResult>(System.Linq.Expressions.Expression expression)
+        {
+            Type[] paramSig = new Type[] {
+                    typeof(System.Linq.Expressions.Expression)};
+            object[] paramVals = new object[] {
+                    expression};
+            Type[] genericSig = new Type[] {
+                    typeof(TResult)};
+            return ((TResult)(this.m_privateObject.Invoke("Execute", paramSig, paramVals, genericSig)));
+        }
+
         [ShadowingAttribute("Context")]
         public LinqToTwitter.TwitterContext Context
         {

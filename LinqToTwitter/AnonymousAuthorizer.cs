@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// AnonymousAuthorizer
+    /// </summary>
+    public class AnonymousAuthorizer : OAuthAuthorizer
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// Walks and copies expression trees
+    /// </summary>
+    public abstract class ExpressionVisitor
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// FavoritesType values
+    /// </summary>
+    public enum FavoritesType
+    {
+        /// <summary>
+        /// Favorites
+        /// </summary>
+        Favorites
+    }
+}

@@ -1,0 +1,18 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// HttpMethod values
+    /// </summary>
+    public enum HttpMethod
+    {
+        /// <summary>
+        /// GET
+        /// </summary>
+        GET,
+
+        /// <summary>
+        /// POST
+        /// </summary>
+        POST
+    }
+}

@@ -1,0 +1,13 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// SearchType values
+    /// </summary>
+    public enum SearchType
+    {
+        /// <summary>
+        /// Search
+        /// </summary>
+        Search
+    }
+}

@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// WebAuthorizer
+    /// </summary>
+    public class WebAuthorizer : OAuthAuthorizer
+    {
+    }
+}

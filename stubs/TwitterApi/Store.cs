@@ -1,0 +1,384 @@
+/*
+ * The stand-in's in-memory store: users, their tokens and statuses, and whatever each area of the
+ * API keeps beside them (in the Store.*.cs files). Every answer of the stand-in is built from it.
+ */
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Xml.Linq;
+
+namespace TwitterApi
+{
+    /// <summary>
+    /// Everything the stand-in holds; lock on it to read or change it
+    /// </summary>
+    public partial class Store
+    {
+        /// <summary>
+        /// Requests each user may make an hour
+        /// </summary>
+        public const int HourlyLimit = 350;
+
+        private long lastId = 10000;
+        private readonly Dictionary<string, User> accessTokens = new Dictionary<string, User>();
+        private readonly Dictionary<string, int> requestCounts = new Dictionary<string, int>();
+
+        /// <summary>
+        /// Users by id
+        /// </summary>
+        public Dictionary<ulong, User> Users = new Dictionary<ulong, User>();
+
+        /// <summary>
+        /// Statuses by id, oldest first
+        /// </summary>
+        public SortedDictionary<ulong, Status> Statuses = new SortedDictionary<ulong, Status>();
+
+        /// <summary>
+        /// Raised, outside the lock, for each status posted
+        /// </summary>
+        public event Action<Status> StatusPosted;
+
+        /// <summary>
+        /// Ends what is still open (streams) when the server stops
+        /// </summary>
+        public event Action Closing;
+
+        /// <summary>
+        /// A fresh id
+        /// </summary>
+        public ulong NextId()
+        {
+            return (ulong)Interlocked.Increment(ref lastId);
+        }
+
+        /// <summary>
+        /// A fresh random token
+        /// </summary>
+        public static string NewToken()
+        {
+            return Guid.NewGuid().ToString("N");
+        }
+
+        /// <summary>
+        /// The user of the screen name, made on first use
+        /// </summary>
+        public User UserNamed(string screenName)
+        {
+            lock (this)
+            {
+                User user = Users.Values.FirstOrDefault(u => u.ScreenName.Equals(screenName, StringComparison.OrdinalIgnoreCase));
+
+                if (user == null)
+                {
+                    user = new User { Id = NextId(), ScreenName = screenName, Name = screenName, CreatedAt = DateTime.UtcNow };
+                    Users[user.Id] = user;
+                }
+
+                return user;
+            }
+        }
+
+        /// <summary>
+        /// Finds a user by id or screen name; refuses one that is not there
+        /// </summary>
+        public User FindUser(string idOrScreenName)
+        {
+            lock (this)
+            {
+                ulong id;
+                User user = ulong.TryParse(idOrScreenName, out id) && Users.ContainsKey(id)
+                    ? Users[id]
+                    : Users.Values.FirstOrDefault(u => u.ScreenName.Equals(idOrScreenName ?? string.Empty, StringComparison.OrdinalIgnoreCase));
+
+                if (user == null)
+                {
+                    throw new ApiException(System.Net.HttpStatusCode.NotFound, "Not found");
+                }
+
+                return user;
+            }
+        }
+
+        /// <summary>
+        /// Finds the user a request names by its id, user_id or screen_name parameter, or null
+        /// </summary>
+        public User FindUser(ApiRequest request)
+        {
+            string key = request["user_id"] ?? request["screen_name"] ?? request["id"];
+            return key == null ? null : FindUser(key);
+        }
+
+        /// <summary>
+        /// Hands out a fresh access token for the user
+        /// </summary>
+        public string IssueAccessToken(User user)
+        {
+            lock (this)
+            {
+                string token = NewToken();
+                accessTokens[token] = user;
+                return token;
+            }
+        }
+
+        /// <summary>
+        /// The user of an access token, or null
+        /// </summary>
+        public User UserOfAccessToken(string token)
+        {
+            lock (this)
+            {
+                User user;
+                return accessTokens.TryGetValue(token, out user) ? user : null;
+            }
+        }
+
+        /// <summary>
+        /// Finds a status; refuses one that is not there
+        /// </summary>
+        public Status FindStatus(string id)
+        {
+            lock (this)
+            {
+                ulong statusId;
+                Status status;
+
+                if (!ulong.TryParse(id, out statusId) || !Statuses.TryGetValue(statusId, out status))
+                {
+                    throw new ApiException(System.Net.HttpStatusCode.NotFound, "No status found with that ID.");
+                }
+
+                return status;
+            }
+        }
+
+        /// <summary>
+        /// Stores a new status of the user and tells the open streams
+        /// </summary>
+        public Status Post(User user, string text)
+        {
+            var status = new Status { Id = NextId(), User = user, Text = text, CreatedAt = DateTime.UtcNow };
+
+            lock (this)
+            {
+                Statuses[status.Id] = status;
+            }
+
+            if (StatusPosted != null)
+            {
+                StatusPosted(status);
+            }
+
+            return status;
+        }
+
+        /// <summary>
+        /// Counts a request against its user's hourly limit
+        /// </summary>
+        public RateLimit CountRequest(User user)
+        {
+            lock (this)
+            {
+                DateTime now = DateTime.UtcNow;
+                var hourStart = new DateTime(now.Year, now.Month, now.Day, now.Hour, 0, 0, DateTimeKind.Utc);
+                string key = (user == null ? "anonymous" : user.Id.ToString()) + "@" + hourStart.Ticks;
+                int count;
+                requestCounts.TryGetValue(key, out count);
+                requestCounts[key] = ++count;
+
+                return new RateLimit
+                {
+                    Limit = HourlyLimit,
+                    Remaining = Math.Max(0, HourlyLimit - count),
+                    Reset = (long)(hourStart.AddHours(1) - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds
+                };
+            }
+        }
+
+        /// <summary>
+        /// Ends what is still open
+        /// </summary>
+        public void Close()
+        {
+            if (Closing != null)
+            {
+                Closing();
+            }
+        }
+
+        /// <summary>
+        /// A date in the service's format
+        /// </summary>
+        public static string FormatDate(DateTime date)
+        {
+            return date.ToUniversalTime().ToString("ddd MMM dd HH:mm:ss +0000 yyyy", CultureInfo.InvariantCulture);
+        }
+    }
+
+    /// <summary>
+    /// The rate limit of a user at one request
+    /// </summary>
+    public class RateLimit
+    {
+        /// <summary>
+        /// Requests an hour
+        /// </summary>
+        public int Limit { get; set; }
+
+        /// <summary>
+        /// Requests left
+        /// </summary>
+        public int Remaining { get; set; }
+
+        /// <summary>
+        /// When the hour ends, in seconds since the epoch
+        /// </summary>
+        public long Reset { get; set; }
+    }
+
+    /// <summary>
+    /// A user of the stand-in
+    /// </summary>
+    public partial class User
+    {
+        /// <summary>
+        /// Creates a user with empty relations
+        /// </summary>
+        public User()
+        {
+            Following = new HashSet<ulong>();
+        }
+
+        /// <summary>
+        /// Id
+        /// </summary>
+        public ulong Id { get; set; }
+
+        /// <summary>
+        /// Screen name
+        /// </summary>
+        public string ScreenName { get; set; }
+
+        /// <summary>
+        /// Name
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Location
+        /// </summary>
+        public string Location { get; set; }
+
+        /// <summary>
+        /// Description
+        /// </summary>
+        public string Description { get; set; }
+
+        /// <summary>
+        /// Home page
+        /// </summary>
+        public string Url { get; set; }
+
+        /// <summary>
+        /// When the user signed up
+        /// </summary>
+        public DateTime CreatedAt { get; set; }
+
+        /// <summary>
+        /// Ids of the users this one follows
+        /// </summary>
+        public HashSet<ulong> Following { get; private set; }
+
+        /// <summary>
+        /// The user as the service's XML; with the latest status unless that is left out
+        /// </summary>
+        public XElement ToXml(Store store, bool withStatus)
+        {
+            lock (store)
+            {
+                List<Status> own = store.Statuses.Values.Where(s => s.User == this).ToList();
+                var user = new XElement("user",
+                    new XElement("id", Id),
+                    new XElement("name", Name),
+                    new XElement("screen_name", ScreenName),
+                    new XElement("location", Location),
+                    new XElement("description", Description),
+                    new XElement("profile_image_url", "http://a0.twimg.com/profile_images/" + Id + "/normal.png"),
+                    new XElement("url", Url),
+                    new XElement("protected", "false"),
+                    new XElement("followers_count", store.Users.Values.Count(u => u.Following.Contains(Id))),
+                    new XElement("friends_count", Following.Count),
+                    new XElement("created_at", Store.FormatDate(CreatedAt)),
+                    new XElement("statuses_count", own.Count),
+                    new XElement("lang", "en"));
+                AddProfile(store, user);
+
+                if (withStatus && own.Count > 0)
+                {
+                    user.Add(own.Last().ToXml(store, false));
+                }
+
+                return user;
+            }
+        }
+
+        /// <summary>
+        /// Adds what other areas keep of a user (colours, favourites and the like)
+        /// </summary>
+        partial void AddProfile(Store store, XElement user);
+    }
+
+    /// <summary>
+    /// A status of the stand-in
+    /// </summary>
+    public partial class Status
+    {
+        /// <summary>
+        /// Id
+        /// </summary>
+        public ulong Id { get; set; }
+
+        /// <summary>
+        /// Author
+        /// </summary>
+        public User User { get; set; }
+
+        /// <summary>
+        /// Text
+        /// </summary>
+        public string Text { get; set; }
+
+        /// <summary>
+        /// When it was posted
+        /// </summary>
+        public DateTime CreatedAt { get; set; }
+
+        /// <summary>
+        /// The status as the service's XML; with its user unless that is left out
+        /// </summary>
+        public XElement ToXml(Store store, bool withUser)
+        {
+            var status = new XElement("status",
+                new XElement("created_at", Store.FormatDate(CreatedAt)),
+                new XElement("id", Id),
+                new XElement("text", Text),
+                new XElement("source", "web"),
+                new XElement("truncated", "false"));
+            AddDetails(store, status);
+
+            if (withUser)
+            {
+                status.Add(User.ToXml(store, false));
+            }
+
+            return status;
+        }
+
+        /// <summary>
+        /// Adds what other areas keep of a status (replies, geo, favourites and the like)
+        /// </summary>
+        partial void AddDetails(Store store, XElement status);
+    }
+}
