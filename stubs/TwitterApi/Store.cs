@@ -313,7 +313,6 @@ namespace TwitterApi
                     new XElement("created_at", Store.FormatDate(CreatedAt)),
                     new XElement("statuses_count", own.Count),
                     new XElement("lang", "en"));
-                AddProfile(store, user);
 
                 if (withStatus && own.Count > 0)
                 {
@@ -323,11 +322,6 @@ namespace TwitterApi
                 return user;
             }
         }
-
-        /// <summary>
-        /// Adds what other areas keep of a user (colours, favourites and the like)
-        /// </summary>
-        partial void AddProfile(Store store, XElement user);
     }
 
     /// <summary>
@@ -366,7 +360,6 @@ namespace TwitterApi
                 new XElement("text", Text),
                 new XElement("source", "web"),
                 new XElement("truncated", "false"));
-            AddDetails(store, status);
 
             if (withUser)
             {
@@ -375,10 +368,5 @@ namespace TwitterApi
 
             return status;
         }
-
-        /// <summary>
-        /// Adds what other areas keep of a status (replies, geo, favourites and the like)
-        /// </summary>
-        partial void AddDetails(Store store, XElement status);
     }
 }
