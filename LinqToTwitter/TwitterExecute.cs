@@ -6,7 +6,7 @@ namespace LinqToTwitter
     /// <summary>
     /// Sends the library's requests over HTTP
     /// </summary>
-    internal class TwitterExecute : ITwitterExecute
+    internal partial class TwitterExecute : ITwitterExecute
     {
         public TwitterExecute(ITwitterAuthorizer authorizedClient)
         {
@@ -24,11 +24,7 @@ namespace LinqToTwitter
         public string StreamingUserName { get; set; }
         public string StreamingPassword { get; set; }
         public Delegate AsyncCallback { get; set; }
-        public event EventHandler<TwitterProgressEventArgs> UploadProgressChanged;
         public string QueryTwitter<T>(string url, IRequestProcessor<T> reqProc) { throw new NotImplementedException(); }
-        public string QueryTwitterStream(string url) { throw new NotImplementedException(); }
         public string ExecuteTwitter<T>(string url, Dictionary<string, string> parameters, IRequestProcessor<T> reqProc) { throw new NotImplementedException(); }
-        public string PostTwitterFile<T>(string filePath, Dictionary<string, string> parameters, string url, IRequestProcessor<T> reqProc) { throw new NotImplementedException(); }
-        public string PostTwitterImage<T>(byte[] image, Dictionary<string, string> parameters, string url, string fileName, string imageType, IRequestProcessor<T> reqProc) { throw new NotImplementedException(); }
     }
 }

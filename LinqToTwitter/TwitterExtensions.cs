@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// Extensions of the library's queries
+    /// </summary>
+    public static partial class TwitterExtensions
+    {
+    }
+}
