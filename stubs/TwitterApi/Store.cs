@@ -305,7 +305,7 @@ namespace TwitterApi
                     new XElement("screen_name", ScreenName),
                     new XElement("location", Location),
                     new XElement("description", Description),
-                    new XElement("profile_image_url", "http://a0.twimg.com/profile_images/" + Id + "/normal.png"),
+                    new XElement("profile_image_url", ProfileImageUrl ?? "http://a0.twimg.com/profile_images/" + Id + "/normal.png"),
                     new XElement("url", Url),
                     new XElement("protected", "false"),
                     new XElement("followers_count", store.Users.Values.Count(u => u.Following.Contains(Id))),
@@ -313,6 +313,7 @@ namespace TwitterApi
                     new XElement("created_at", Store.FormatDate(CreatedAt)),
                     new XElement("statuses_count", own.Count),
                     new XElement("lang", "en"));
+                AddProfileXml(user);
 
                 if (withStatus && own.Count > 0)
                 {
