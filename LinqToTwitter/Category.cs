@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
 
 namespace LinqToTwitter
 {
@@ -8,6 +10,32 @@ namespace LinqToTwitter
     /// </summary>
     public class Category
     {
+        /// <summary>
+        /// Builds a suggestion category from its element: name, slug, the categories it holds
+        /// and the users of its users element
+        /// </summary>
+        /// <param name="category">The category element</param>
+        /// <returns>The category, or null when the element is missing</returns>
+        public static Category CreateCategory(XElement category)
+        {
+            if (category == null)
+            {
+                return null;
+            }
+
+            XElement users = category.Element("users");
+
+            return new Category
+            {
+                Name = XTwitterElement.GetString(category, "name"),
+                Slug = XTwitterElement.GetString(category, "slug"),
+                Categories = category.Elements("category").Select(CreateCategory).ToList(),
+                Users = users == null
+                    ? new List<User>()
+                    : users.Elements("user").Select(User.CreateUser).ToList()
+            };
+        }
+
         /// <summary>
         /// Name
         /// </summary>

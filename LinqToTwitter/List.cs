@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
 
 namespace LinqToTwitter
 {
@@ -8,6 +10,40 @@ namespace LinqToTwitter
     /// </summary>
     public class List
     {
+        /// <summary>
+        /// Builds a list from the service's list element: id, name, full_name, slug,
+        /// description, subscriber_count, member_count, uri, mode and its owner (user, kept in Users)
+        /// </summary>
+        /// <param name="list">The list element</param>
+        /// <param name="cursorNode">Element holding next_cursor and previous_cursor (may be null)</param>
+        /// <returns>The list, or null when the element is missing</returns>
+        public static List CreateList(XElement list, XElement cursorNode)
+        {
+            if (list == null)
+            {
+                return null;
+            }
+
+            string id = XTwitterElement.GetString(list, "id");
+
+            return new List
+            {
+                ID = id,
+                ListID = id,
+                Name = XTwitterElement.GetString(list, "name"),
+                FullName = XTwitterElement.GetString(list, "full_name"),
+                Slug = XTwitterElement.GetString(list, "slug"),
+                Description = XTwitterElement.GetString(list, "description"),
+                SubscriberCount = XTwitterElement.GetInt(list, "subscriber_count"),
+                MemberCount = XTwitterElement.GetInt(list, "member_count"),
+                Uri = XTwitterElement.GetString(list, "uri"),
+                Mode = XTwitterElement.GetString(list, "mode"),
+                Users = list.Elements("user").Select(User.CreateUser).ToList(),
+                Statuses = new List<Status>(),
+                CursorMovement = Cursors.CreateCursors(cursorNode)
+            };
+        }
+
         /// <summary>
         /// Type
         /// </summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Xml.Linq;
 
 namespace LinqToTwitter
 {
@@ -8,6 +9,35 @@ namespace LinqToTwitter
     /// </summary>
     public class Retweet
     {
+        /// <summary>
+        /// Builds the status that a status retweets from its retweeted_status element
+        /// </summary>
+        /// <param name="retweet">The retweeted_status element</param>
+        /// <returns>The retweeted status, or null when the element is missing or empty</returns>
+        internal static Retweet CreateRetweet(XElement retweet)
+        {
+            if (retweet == null || !retweet.HasElements)
+            {
+                return null;
+            }
+
+            return new Retweet
+            {
+                ID = XTwitterElement.GetString(retweet, "id"),
+                CreatedAt = XTwitterElement.GetDate(retweet, "created_at"),
+                RetweetingUser = User.CreateUser(retweet.Element("user")),
+                Text = XTwitterElement.GetString(retweet, "text"),
+                Source = XTwitterElement.GetString(retweet, "source"),
+                Truncated = XTwitterElement.GetBool(retweet, "truncated"),
+                InReplyToStatusID = XTwitterElement.GetString(retweet, "in_reply_to_status_id"),
+                InReplyToUserID = XTwitterElement.GetString(retweet, "in_reply_to_user_id"),
+                Favorited = XTwitterElement.GetBool(retweet, "favorited"),
+                InReplyToScreenName = XTwitterElement.GetString(retweet, "in_reply_to_screen_name"),
+                RetweetCount = XTwitterElement.GetInt(retweet, "retweet_count"),
+                Retweeted = XTwitterElement.GetBool(retweet, "retweeted")
+            };
+        }
+
         /// <summary>
         /// ID
         /// </summary>

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
 
 namespace LinqToTwitter
 {
@@ -8,6 +10,55 @@ namespace LinqToTwitter
     /// </summary>
     public class Status
     {
+        /// <summary>
+        /// Builds a status from the service's status element, with its user, the status it
+        /// retweets, contributors, geo, coordinates, place, annotation and entities
+        /// </summary>
+        /// <param name="status">The status element</param>
+        /// <returns>The status, or null when the element is missing</returns>
+        public static Status CreateStatus(XElement status)
+        {
+            if (status == null)
+            {
+                return null;
+            }
+
+            string retweetCount = XTwitterElement.GetString(status, "retweet_count");
+            int count;
+            XElement contributors = status.Element("contributors");
+            Coordinate geo = Coordinate.CreateCoordinate(status.Element("geo"));
+            XElement place = status.Element("place");
+
+            return new Status
+            {
+                ID = XTwitterElement.GetString(status, "id"),
+                StatusID = XTwitterElement.GetString(status, "id"),
+                CreatedAt = XTwitterElement.GetDate(status, "created_at"),
+                Text = XTwitterElement.GetString(status, "text"),
+                Source = XTwitterElement.GetString(status, "source"),
+                Truncated = XTwitterElement.GetBool(status, "truncated"),
+                InReplyToStatusID = XTwitterElement.GetString(status, "in_reply_to_status_id"),
+                InReplyToUserID = XTwitterElement.GetString(status, "in_reply_to_user_id"),
+                Favorited = XTwitterElement.GetBool(status, "favorited"),
+                InReplyToScreenName = XTwitterElement.GetString(status, "in_reply_to_screen_name"),
+                // the service counts "100+" past a hundred: a number when it is one, else the text
+                RetweetCount = retweetCount == null
+                    ? 0
+                    : int.TryParse(retweetCount, out count) ? (object)count : retweetCount,
+                Retweeted = XTwitterElement.GetBool(status, "retweeted"),
+                User = User.CreateUser(status.Element("user")),
+                Retweet = Retweet.CreateRetweet(status.Element("retweeted_status")),
+                Contributors = contributors == null
+                    ? new List<Contributor>()
+                    : contributors.Elements().Select(Contributor.CreateContributor).ToList(),
+                Geo = geo == null ? null : new Geo { Latitude = geo.Latitude, Longitude = geo.Longitude },
+                Coordinates = Coordinate.CreateCoordinate(status.Element("coordinates")),
+                Place = place == null || !place.HasElements ? null : Place.CreatePlace(place),
+                Annotation = Annotation.CreateAnnotation(status.Element("annotation")),
+                Entities = Entities.CreateEntities(status.Element("entities"))
+            };
+        }
+
         /// <summary>
         /// Type
         /// </summary>

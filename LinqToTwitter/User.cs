@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Xml.Linq;
 
 namespace LinqToTwitter
 {
@@ -8,6 +11,82 @@ namespace LinqToTwitter
     /// </summary>
     public class User
     {
+        /// <summary>
+        /// Builds a user from the service's user element, with the user's latest status, the
+        /// category elements it holds (a categories answer), and the cursors of the answer it
+        /// came in (next_cursor and previous_cursor beside the users element that holds it)
+        /// </summary>
+        /// <param name="user">The user element</param>
+        /// <returns>The user, or null when the element is missing</returns>
+        public static User CreateUser(XElement user)
+        {
+            if (user == null)
+            {
+                return null;
+            }
+
+            string id = XTwitterElement.GetString(user, "id");
+            string screenName = XTwitterElement.GetString(user, "screen_name");
+
+            return new User
+            {
+                ID = id,
+                UserID = id,
+                ScreenName = screenName,
+                Identifier = new UserIdentifier { ID = id, UserID = id, ScreenName = screenName },
+                CursorMovement = Cursors.CreateCursors(GrandParentOrNull(user)),
+                Name = XTwitterElement.GetString(user, "name"),
+                Location = XTwitterElement.GetString(user, "location"),
+                Description = XTwitterElement.GetString(user, "description"),
+                ProfileImageUrl = XTwitterElement.GetString(user, "profile_image_url"),
+                URL = XTwitterElement.GetString(user, "url"),
+                Protected = XTwitterElement.GetBool(user, "protected"),
+                FollowersCount = GetULong(user, "followers_count"),
+                ProfileBackgroundColor = XTwitterElement.GetString(user, "profile_background_color"),
+                ProfileTextColor = XTwitterElement.GetString(user, "profile_text_color"),
+                ProfileLinkColor = XTwitterElement.GetString(user, "profile_link_color"),
+                ProfileSidebarFillColor = XTwitterElement.GetString(user, "profile_sidebar_fill_color"),
+                ProfileSidebarBorderColor = XTwitterElement.GetString(user, "profile_sidebar_border_color"),
+                FriendsCount = GetULong(user, "friends_count"),
+                CreatedAt = XTwitterElement.GetDate(user, "created_at"),
+                FavoritesCount = GetULong(user, "favourites_count"),
+                UtcOffset = XTwitterElement.GetString(user, "utc_offset"),
+                TimeZone = XTwitterElement.GetString(user, "time_zone"),
+                ProfileBackgroundImageUrl = XTwitterElement.GetString(user, "profile_background_image_url"),
+                ProfileBackgroundTile = XTwitterElement.GetString(user, "profile_background_tile"),
+                StatusesCount = GetULong(user, "statuses_count"),
+                Notifications = XTwitterElement.GetBool(user, "notifications"),
+                GeoEnabled = XTwitterElement.GetBool(user, "geo_enabled"),
+                Verified = XTwitterElement.GetBool(user, "verified"),
+                ContributorsEnabled = XTwitterElement.GetBool(user, "contributors_enabled"),
+                Following = XTwitterElement.GetBool(user, "following"),
+                Status = Status.CreateStatus(user.Element("status")),
+                Categories = user.Elements("category").Select(Category.CreateCategory).ToList(),
+                Lang = XTwitterElement.GetString(user, "lang"),
+                ShowAllInlineMedia = XTwitterElement.GetBool(user, "show_all_inline_media"),
+                ListedCount = XTwitterElement.GetInt(user, "listed_count"),
+                FollowRequestSent = XTwitterElement.GetBool(user, "follow_request_sent")
+            };
+        }
+
+        /// <summary>
+        /// The parent of a node's parent
+        /// </summary>
+        /// <param name="node">The node</param>
+        /// <returns>Its grandparent, or null when it has none</returns>
+        public static XElement GrandParentOrNull(XElement node)
+        {
+            return node == null || node.Parent == null ? null : node.Parent.Parent;
+        }
+
+        /// <summary>
+        /// Reads a count from a child element (0 when it is missing or empty)
+        /// </summary>
+        private static ulong GetULong(XElement elem, string tagName)
+        {
+            return ulong.Parse(XTwitterElement.GetString(elem, tagName, "0"), CultureInfo.InvariantCulture);
+        }
+
         /// <summary>
         /// Type
         /// </summary>
