@@ -57,7 +57,7 @@ namespace LinqToTwitter
             types[1] = typeof(string);
             types[2] = typeof(string);
             types[3] = typeof(bool);
-            types[4] = typeof(Func<XElement, TMention>);
+            types[4] = typeof(Func<,>).MakeGenericType(typeof(XElement), m_privateType.ReferencedType.GetMethod("ProcessMentions", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetGenericArguments()[0]);
             args[0] = entities;
             args[1] = collectionName;
             args[2] = elementName;
