@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
 using LinqToTwitter.Common;
 
 namespace LinqToTwitter
@@ -446,11 +448,72 @@ namespace LinqToTwitter
         /// <returns>The query's result</returns>
         internal object Execute<T>(Expression expression, bool isEnumerable)
         {
-            throw new NotImplementedException();
+            Type recordType = new MethodCallExpressionTypeFinder().GetGenericType(expression);
+
+            if (recordType != typeof(T))
+            {
+                // a projection: the query runs on the records of its source
+                try
+                {
+                    return typeof(TwitterContext)
+                        .GetMethod("Execute", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .MakeGenericMethod(recordType)
+                        .Invoke(this, new object[] { expression, isEnumerable });
+                }
+                catch (TargetInvocationException tie)
+                {
+                    ExceptionDispatchInfo.Capture(tie.InnerException).Throw();
+                    throw;
+                }
+            }
+
+            IRequestProcessor<T> reqProc = CreateRequestProcessor<T>(expression);
+            Dictionary<string, string> parameters = GetRequestParameters(expression, reqProc);
+            string url = reqProc.BuildURL(parameters);
+
+            if (Log != null)
+            {
+                Log.WriteLine(url);
+            }
+
+            if (reqProc is StreamingRequestProcessor<T> || reqProc is UserStreamRequestProcessor<T>)
+            {
+                return RunOnRecords(expression, reqProc.ProcessResults(TwitterExecutor.QueryTwitterStream(url)), isEnumerable);
+            }
+
+            Delegate callback = TwitterExecutor.AsyncCallback;
+
+            if (callback != null)
+            {
+                // the executor hands the records to this, which runs the rest of the query on them
+                TwitterExecutor.AsyncCallback = new Action<IEnumerable<T>>(
+                    records => callback.DynamicInvoke(RunOnRecords(expression, records, true)));
+            }
+
+            string results = TwitterExecutor.QueryTwitter(url, reqProc);
+
+            return RunOnRecords(expression, callback == null ? reqProc.ProcessResults(results) : new List<T>(), isEnumerable);
         }
 
         /// <summary>
-        /// Reads the parameters of the query's first where clause
+        /// Runs the query's expression in memory with the records in place of its source
+        /// </summary>
+        private static object RunOnRecords<T>(Expression expression, IEnumerable<T> records, bool isEnumerable)
+        {
+            IQueryable<T> queryableItems = records.AsQueryable();
+            Expression newExpressionTree = new ExpressionTreeModifier<T>(queryableItems).CopyAndModify(expression);
+
+            if (isEnumerable)
+            {
+                return queryableItems.Provider.CreateQuery(newExpressionTree);
+            }
+
+            return queryableItems.Provider.Execute(newExpressionTree);
+        }
+
+        /// <summary>
+        /// Reads the parameters of the query's first where clause, with the values it captured
+        /// (local variables and the like) evaluated; none when it has no where clause
         /// </summary>
         /// <typeparam name="T">Type of the records</typeparam>
         /// <param name="expression">The query's expression</param>
@@ -458,7 +521,17 @@ namespace LinqToTwitter
         /// <returns>The parameters</returns>
         internal static Dictionary<string, string> GetRequestParameters<T>(Expression expression, IRequestProcessor<T> reqProc)
         {
-            throw new NotImplementedException();
+            MethodCallExpression whereExpression = new FirstWhereClauseFinder().GetFirstWhere(expression);
+
+            if (whereExpression == null)
+            {
+                return new Dictionary<string, string>();
+            }
+
+            var lambdaExpression = (LambdaExpression)((UnaryExpression)whereExpression.Arguments[1]).Operand;
+            lambdaExpression = (LambdaExpression)Evaluator.PartialEval(lambdaExpression);
+
+            return reqProc.GetParameters(lambdaExpression);
         }
 
         /// <summary>

@@ -359,11 +359,30 @@ namespace TwitterApi
                 new XElement("id", Id),
                 new XElement("text", Text),
                 new XElement("source", "web"),
-                new XElement("truncated", "false"));
+                new XElement("truncated", "false"),
+                new XElement("in_reply_to_status_id", InReplyTo == null ? null : (object)InReplyTo.Id),
+                new XElement("in_reply_to_user_id", InReplyTo == null ? null : (object)InReplyTo.User.Id),
+                new XElement("in_reply_to_screen_name", InReplyTo == null ? null : InReplyTo.User.ScreenName));
 
             if (withUser)
             {
                 status.Add(User.ToXml(store, false));
+            }
+
+            if (Latitude != null && Longitude != null)
+            {
+                XNamespace georss = "http://www.georss.org/georss";
+                string point = Latitude.Value.ToString(CultureInfo.InvariantCulture) + " " + Longitude.Value.ToString(CultureInfo.InvariantCulture);
+                status.Add(
+                    new XElement("geo", new XAttribute(XNamespace.Xmlns + "georss", georss), new XElement(georss + "point", point)),
+                    new XElement("coordinates", new XAttribute(XNamespace.Xmlns + "georss", georss), new XElement(georss + "point", point)));
+            }
+
+            if (RetweetOf != null)
+            {
+                XElement retweeted = RetweetOf.ToXml(store, true);
+                retweeted.Name = "retweeted_status";
+                status.Add(retweeted);
             }
 
             return status;

@@ -1,0 +1,214 @@
+/*
+ * The stand-in's user endpoints: one user, lookups, searches, a user's friends and followers, and
+ * the categories of suggested users, all answered from the store's users.
+ */
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Xml.Linq;
+
+namespace TwitterApi
+{
+    /// <summary>
+    /// User endpoints
+    /// </summary>
+    public partial class TwitterApiServer
+    {
+        /// <summary>
+        /// Users on a page of friends or followers
+        /// </summary>
+        private const int UsersPerCursorPage = 100;
+
+        [Route("GET", "1/users/show.xml")]
+        [Route("GET", "1/users/show/{id}.xml")]
+        private ApiResponse ShowUser(ApiRequest request)
+        {
+            User user = Store.FindUser(request);
+
+            if (user == null)
+            {
+                throw new ApiException(HttpStatusCode.NotFound, "Not found");
+            }
+
+            return ApiResponse.Xml(user.ToXml(Store, true));
+        }
+
+        [Route("GET", "1/users/lookup.xml")]
+        private ApiResponse LookupUsers(ApiRequest request)
+        {
+            IEnumerable<string> keys = Split(request["user_id"]).Concat(Split(request["screen_name"]));
+            List<User> users = new List<User>();
+
+            foreach (string key in keys)
+            {
+                try
+                {
+                    users.Add(Store.FindUser(key));
+                }
+                catch (ApiException)
+                {
+                    // the service leaves out the users it does not know
+                }
+            }
+
+            if (users.Count == 0)
+            {
+                throw new ApiException(HttpStatusCode.NotFound, "No user matches for specified terms.");
+            }
+
+            return UsersXml(users.Distinct());
+        }
+
+        [Route("GET", "1/users/search.xml")]
+        private ApiResponse SearchUsers(ApiRequest request)
+        {
+            request.RequireUser();
+            string query = request["q"] ?? string.Empty;
+            int perPage = (int)Math.Min(request.GetULong("per_page", 20), 20);
+            int page = (int)Math.Max(request.GetULong("page", 1), 1);
+            List<User> users;
+
+            lock (Store)
+            {
+                users = Store.Users.Values
+                    .Where(user => Contains(user.ScreenName, query) || Contains(user.Name, query))
+                    .OrderBy(user => user.Id)
+                    .Skip((page - 1) * perPage)
+                    .Take(perPage)
+                    .ToList();
+            }
+
+            return UsersXml(users);
+        }
+
+        [Route("GET", "1/statuses/friends.xml")]
+        [Route("GET", "1/statuses/friends/{id}.xml")]
+        private ApiResponse Friends(ApiRequest request)
+        {
+            User user = Store.FindUser(request) ?? request.RequireUser();
+            List<User> friends;
+
+            lock (Store)
+            {
+                friends = Store.Users.Values.Where(other => user.Following.Contains(other.Id)).ToList();
+            }
+
+            return CursorPage(request, friends);
+        }
+
+        [Route("GET", "1/statuses/followers.xml")]
+        [Route("GET", "1/statuses/followers/{id}.xml")]
+        private ApiResponse Followers(ApiRequest request)
+        {
+            User user = Store.FindUser(request) ?? request.RequireUser();
+            List<User> followers;
+
+            lock (Store)
+            {
+                followers = Store.Users.Values.Where(other => other.Following.Contains(user.Id)).ToList();
+            }
+
+            return CursorPage(request, followers);
+        }
+
+        [Route("GET", "1/users/suggestions.xml")]
+        private ApiResponse Suggestions(ApiRequest request)
+        {
+            lock (Store)
+            {
+                return ApiResponse.Xml(
+                    new XElement("suggestions", new XAttribute("type", "array"),
+                        Store.Categories.Values.Select(category =>
+                            new XElement("category",
+                                new XElement("name", category.Name),
+                                new XElement("slug", category.Slug),
+                                new XElement("size", category.Members.Count)))));
+            }
+        }
+
+        [Route("GET", "1/users/suggestions/{slug}.xml")]
+        private ApiResponse SuggestionCategory(ApiRequest request)
+        {
+            SuggestionCategory category = FindCategory(request["slug"]);
+
+            return ApiResponse.Xml(
+                new XElement("category",
+                    new XElement("name", category.Name),
+                    new XElement("slug", category.Slug),
+                    new XElement("users", new XAttribute("type", "array"), category.Members.Select(user => user.ToXml(Store, true)))));
+        }
+
+        [Route("GET", "1/users/suggestions/{slug}/members.xml")]
+        private ApiResponse SuggestionMembers(ApiRequest request)
+        {
+            return UsersXml(FindCategory(request["slug"]).Members);
+        }
+
+        /// <summary>
+        /// The users as a plain list, or, when the request gives a cursor, the page of them that the
+        /// cursor starts (-1 for the first) with the cursors of the next and previous pages
+        /// </summary>
+        private ApiResponse CursorPage(ApiRequest request, List<User> users)
+        {
+            string cursor = request["cursor"];
+
+            if (cursor == null)
+            {
+                return UsersXml(users);
+            }
+
+            long start;
+
+            // a cursor is the offset of its page's first user; the previous page's is -(offset + 1)
+            if (!long.TryParse(cursor, out start))
+            {
+                start = 0;
+            }
+            else if (start < 0)
+            {
+                start = -(start + 1);
+            }
+
+            List<User> page = users.OrderBy(user => user.Id).Skip((int)start).Take(UsersPerCursorPage).ToList();
+            long next = start + page.Count < users.Count ? start + page.Count : 0;
+            long previous = start > 0 ? -Math.Max(start - UsersPerCursorPage, 0) - 1 : 0;
+
+            return ApiResponse.Xml(
+                new XElement("users_list",
+                    new XElement("users", new XAttribute("type", "array"), page.Select(user => user.ToXml(Store, true))),
+                    new XElement("next_cursor", next),
+                    new XElement("previous_cursor", previous)));
+        }
+
+        private ApiResponse UsersXml(IEnumerable<User> users)
+        {
+            return ApiResponse.Xml(new XElement("users", new XAttribute("type", "array"), users.Select(user => user.ToXml(Store, true))));
+        }
+
+        private SuggestionCategory FindCategory(string slug)
+        {
+            lock (Store)
+            {
+                SuggestionCategory category;
+
+                if (slug == null || !Store.Categories.TryGetValue(slug, out category))
+                {
+                    throw new ApiException(HttpStatusCode.NotFound, "Not found");
+                }
+
+                return category;
+            }
+        }
+
+        private static IEnumerable<string> Split(string list)
+        {
+            return (list ?? string.Empty).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(key => key.Trim());
+        }
+
+        private static bool Contains(string text, string part)
+        {
+            return text != null && text.IndexOf(part, StringComparison.OrdinalIgnoreCase) >= 0;
+        }
+    }
+}
