@@ -348,7 +348,36 @@ namespace LinqToTwitter
         /// <returns>The records</returns>
         public virtual List<T> ProcessResults(string responseXml)
         {
-            throw new NotImplementedException();
+            if (string.IsNullOrEmpty(responseXml))
+            {
+                return new List<T>();
+            }
+
+            XElement twitterResponse = XElement.Parse(responseXml);
+            IEnumerable<XElement> statusElements = twitterResponse.Name == "status"
+                ? new[] { twitterResponse }
+                : twitterResponse.Elements("status");
+
+            List<Status> statusList = statusElements.Select(Status.CreateStatus).ToList();
+
+            foreach (Status status in statusList)
+            {
+                status.Type = Type;
+                status.ID = ID ?? status.ID;
+                status.UserID = UserID ?? status.UserID;
+                status.ScreenName = ScreenName ?? status.ScreenName;
+                status.SinceID = SinceID;
+                status.MaxID = MaxID;
+                status.Count = Count;
+                status.Page = Page;
+                status.IncludeRetweets = IncludeRetweets;
+                status.ExcludeReplies = ExcludeReplies;
+                status.IncludeEntities = IncludeEntities;
+                status.TrimUser = TrimUser;
+                status.IncludeContributorDetails = IncludeContributorDetails;
+            }
+
+            return statusList.OfType<T>().ToList();
         }
 
         private static void RequireID(Dictionary<string, string> parameters)

@@ -178,7 +178,48 @@ namespace LinqToTwitter
         /// <returns>The records</returns>
         public virtual List<T> ProcessResults(string responseXml)
         {
-            throw new NotImplementedException();
+            if (string.IsNullOrEmpty(responseXml))
+            {
+                return new List<T>();
+            }
+
+            XElement twitterResponse = XElement.Parse(responseXml);
+            List<User> userList;
+
+            switch (twitterResponse.Name.LocalName)
+            {
+                case "user":
+                    userList = new List<User> { User.CreateUser(twitterResponse) };
+                    break;
+                case "users_list":
+                    // each user takes the page's cursors from it
+                    userList = twitterResponse.Element("users").Elements("user").Select(User.CreateUser).ToList();
+                    break;
+                case "suggestions":
+                    userList = new List<User> { new User { Categories = twitterResponse.Elements("category").Select(Category.CreateCategory).ToList() } };
+                    break;
+                case "category":
+                    userList = new List<User> { new User { Categories = new List<Category> { Category.CreateCategory(twitterResponse) } } };
+                    break;
+                default:
+                    userList = twitterResponse.Elements("user").Select(User.CreateUser).ToList();
+                    break;
+            }
+
+            foreach (User user in userList)
+            {
+                user.Type = Type;
+                user.ID = ID ?? user.ID;
+                user.UserID = UserID ?? user.UserID;
+                user.ScreenName = ScreenName ?? user.ScreenName;
+                user.Page = Page;
+                user.PerPage = PerPage;
+                user.Cursor = Cursor ?? user.Cursor;
+                user.Slug = Slug ?? user.Slug;
+                user.Query = Query ?? user.Query;
+            }
+
+            return userList.OfType<T>().ToList();
         }
 
         private static string Get(Dictionary<string, string> parameters, string name)
