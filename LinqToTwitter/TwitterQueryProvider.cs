@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 
 namespace LinqToTwitter
 {
@@ -32,7 +33,8 @@ namespace LinqToTwitter
             }
             catch (TargetInvocationException tie)
             {
-                throw tie.InnerException;
+                ExceptionDispatchInfo.Capture(tie.InnerException).Throw();
+                throw;
             }
         }
 
@@ -82,7 +84,8 @@ namespace LinqToTwitter
             }
             catch (TargetInvocationException tie)
             {
-                throw tie.InnerException;
+                ExceptionDispatchInfo.Capture(tie.InnerException).Throw();
+                throw;
             }
         }
     }
