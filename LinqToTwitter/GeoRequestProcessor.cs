@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using System.Linq.Expressions;
+using System.Xml.Linq;
 
 namespace LinqToTwitter
 {
@@ -16,13 +19,35 @@ namespace LinqToTwitter
         public virtual string BaseUrl { get; set; }
 
         /// <summary>
+        /// Parameters of the last URL built, echoed on the records
+        /// </summary>
+        private Dictionary<string, string> query = new Dictionary<string, string>();
+
+        private GeoType type;
+
+        /// <summary>
         /// Reads the parameters from the query's where clause
         /// </summary>
         /// <param name="lambdaExpression">The where clause</param>
         /// <returns>The parameters</returns>
         public virtual Dictionary<string, string> GetParameters(LambdaExpression lambdaExpression)
         {
-            throw new NotImplementedException();
+            return new ParameterFinder<Geo>(
+                lambdaExpression.Body,
+                new List<string>
+                {
+                    "Type",
+                    "Latitude",
+                    "Longitude",
+                    "IP",
+                    "Accuracy",
+                    "Granularity",
+                    "MaxResults",
+                    "Query",
+                    "ContainedWithin",
+                    "Attribute",
+                    "ID"
+                }).Parameters;
         }
 
         /// <summary>
@@ -32,7 +57,102 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            throw new NotImplementedException();
+            if (parameters == null || !parameters.ContainsKey("Type"))
+            {
+                throw new ArgumentException("You must set Type.", "Type");
+            }
+
+            type = (GeoType)Enum.Parse(typeof(GeoType), parameters["Type"]);
+            query = new Dictionary<string, string>(parameters);
+
+            bool hasPoint = parameters.ContainsKey("Latitude") && parameters.ContainsKey("Longitude");
+
+            switch (type)
+            {
+                case GeoType.Reverse:
+                    if (!hasPoint)
+                    {
+                        throw new ArgumentException("Latitude and Longitude are required.", "Latitude");
+                    }
+
+                    return BuildUrlParameters(parameters, BaseUrl + "geo/reverse_geocode.xml", "Accuracy", "Granularity", "MaxResults");
+                case GeoType.ID:
+                    if (!parameters.ContainsKey("ID") || string.IsNullOrEmpty(parameters["ID"]))
+                    {
+                        throw new ArgumentException("ID is required.", "ID");
+                    }
+
+                    return BaseUrl + "geo/id/" + Uri.EscapeDataString(parameters["ID"]) + ".xml";
+                case GeoType.Nearby:
+                    if (!hasPoint && !parameters.ContainsKey("IP"))
+                    {
+                        throw new ArgumentException("Either Latitude and Longitude or IP is required.", "IP");
+                    }
+
+                    return BuildUrlParameters(parameters, BaseUrl + "geo/nearby_places.xml", "IP", "Accuracy", "Granularity", "MaxResults");
+                default:
+                    if (!hasPoint && !parameters.ContainsKey("IP") && !parameters.ContainsKey("Query"))
+                    {
+                        throw new ArgumentException("Either Latitude and Longitude, IP or Query is required.", "Query");
+                    }
+
+                    return BuildUrlParameters(parameters, BaseUrl + "geo/search.xml", "IP", "Query", "Accuracy", "Granularity", "MaxResults", "ContainedWithin", "Attribute");
+            }
+        }
+
+        /// <summary>
+        /// Appends the point and the named parameters that are set to the URL
+        /// </summary>
+        private static string BuildUrlParameters(Dictionary<string, string> parameters, string url, params string[] names)
+        {
+            var urlParams = new List<string>();
+
+            if (parameters.ContainsKey("Latitude") && parameters.ContainsKey("Longitude"))
+            {
+                urlParams.Add("lat=" + ToInvariant(parameters["Latitude"]));
+                urlParams.Add("long=" + ToInvariant(parameters["Longitude"]));
+            }
+
+            foreach (string name in names.Where(parameters.ContainsKey))
+            {
+                urlParams.Add(UrlName(name) + "=" + Uri.EscapeDataString(parameters[name]));
+            }
+
+            return urlParams.Count == 0 ? url : url + "?" + string.Join("&", urlParams);
+        }
+
+        /// <summary>
+        /// The service's name of a parameter
+        /// </summary>
+        private static string UrlName(string name)
+        {
+            switch (name)
+            {
+                case "MaxResults":
+                    return "max_results";
+                case "ContainedWithin":
+                    return "contained_within";
+                case "Attribute":
+                    return "attribute:street_address";
+                default:
+                    return name.ToLowerInvariant();
+            }
+        }
+
+        /// <summary>
+        /// A coordinate written with a dot, whatever the culture that wrote it
+        /// </summary>
+        private static string ToInvariant(string number)
+        {
+            return ParseDouble(number).ToString(CultureInfo.InvariantCulture);
+        }
+
+        private static double ParseDouble(string number)
+        {
+            double value;
+            return double.TryParse(number, NumberStyles.Float, CultureInfo.InvariantCulture, out value)
+                ? value
+                : double.Parse(number, NumberStyles.Float, CultureInfo.CurrentCulture);
         }
 
         /// <summary>
@@ -42,7 +162,53 @@ namespace LinqToTwitter
         /// <returns>The records</returns>
         public virtual List<T> ProcessResults(string responseXml)
         {
-            throw new NotImplementedException();
+            if (string.IsNullOrWhiteSpace(responseXml))
+            {
+                return new List<T>();
+            }
+
+            XElement root = XElement.Parse(responseXml);
+            IEnumerable<XElement> places = root.Name == "place" ? new[] { root } : root.Elements("place");
+
+            var geo = new Geo
+            {
+                Type = type,
+                Places = places.Select(place => Place.CreatePlace(place)).ToList()
+            };
+
+            string value;
+
+            if (query.TryGetValue("Latitude", out value))
+            {
+                geo.Latitude = ParseDouble(value);
+            }
+
+            if (query.TryGetValue("Longitude", out value))
+            {
+                geo.Longitude = ParseDouble(value);
+            }
+
+            if (query.TryGetValue("MaxResults", out value))
+            {
+                geo.MaxResults = int.Parse(value);
+            }
+
+            query.TryGetValue("IP", out value);
+            geo.IP = value;
+            query.TryGetValue("Accuracy", out value);
+            geo.Accuracy = value;
+            query.TryGetValue("Granularity", out value);
+            geo.Granularity = value;
+            query.TryGetValue("Query", out value);
+            geo.Query = value;
+            query.TryGetValue("ContainedWithin", out value);
+            geo.ContainedWithin = value;
+            query.TryGetValue("Attribute", out value);
+            geo.Attribute = value;
+            query.TryGetValue("ID", out value);
+            geo.ID = value;
+
+            return new List<T> { (T)(object)geo };
         }
     }
 }

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Linq.Expressions;
+using System.Xml.Linq;
 
 namespace LinqToTwitter
 {
@@ -16,13 +18,34 @@ namespace LinqToTwitter
         public virtual string BaseUrl { get; set; }
 
         /// <summary>
+        /// Parameters of the last URL built, echoed on the records
+        /// </summary>
+        private Dictionary<string, string> query = new Dictionary<string, string>();
+
+        private ListType type;
+
+        /// <summary>
         /// Reads the parameters from the query's where clause
         /// </summary>
         /// <param name="lambdaExpression">The where clause</param>
         /// <returns>The parameters</returns>
         public virtual Dictionary<string, string> GetParameters(LambdaExpression lambdaExpression)
         {
-            throw new NotImplementedException();
+            return new ParameterFinder<List>(
+                lambdaExpression.Body,
+                new List<string>
+                {
+                    "Type",
+                    "ScreenName",
+                    "Cursor",
+                    "ID",
+                    "ListID",
+                    "MaxID",
+                    "PerPage",
+                    "Page",
+                    "IncludeEntities",
+                    "SinceID"
+                }).Parameters;
         }
 
         /// <summary>
@@ -32,7 +55,75 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            throw new NotImplementedException();
+            if (parameters == null || !parameters.ContainsKey("Type"))
+            {
+                throw new ArgumentException("You must set Type.", "Type");
+            }
+
+            type = (ListType)Enum.Parse(typeof(ListType), parameters["Type"]);
+            query = new Dictionary<string, string>(parameters);
+
+            string user = Require(parameters, "ScreenName");
+
+            switch (type)
+            {
+                case ListType.Lists:
+                    return AddCursor(parameters, BaseUrl + user + "/lists.xml");
+                case ListType.List:
+                    return BaseUrl + user + "/lists/" + Require(parameters, "ListID") + ".xml";
+                case ListType.Statuses:
+                    return BuildStatusesUrl(parameters, BaseUrl + user + "/lists/" + Require(parameters, "ListID") + "/statuses.xml");
+                case ListType.Memberships:
+                    return AddCursor(parameters, BaseUrl + user + "/lists/memberships.xml");
+                case ListType.Subscriptions:
+                    return AddCursor(parameters, BaseUrl + user + "/lists/subscriptions.xml");
+                case ListType.Members:
+                    return AddCursor(parameters, BaseUrl + user + "/" + Require(parameters, "ListID") + "/members.xml");
+                case ListType.IsMember:
+                    return BaseUrl + user + "/" + Require(parameters, "ListID") + "/members/" + Require(parameters, "ID") + ".xml";
+                case ListType.Subscribers:
+                    return AddCursor(parameters, BaseUrl + user + "/" + Require(parameters, "ListID") + "/subscribers.xml");
+                case ListType.IsSubscribed:
+                    return BaseUrl + user + "/" + Require(parameters, "ListID") + "/subscribers/" + Require(parameters, "ID") + ".xml";
+                default:
+                    return BaseUrl + "lists/all.xml?screen_name=" + user;
+            }
+        }
+
+        /// <summary>
+        /// The value of a parameter the query must set, escaped for the URL's path
+        /// </summary>
+        private static string Require(Dictionary<string, string> parameters, string name)
+        {
+            string value;
+
+            if (!parameters.TryGetValue(name, out value) || string.IsNullOrEmpty(value))
+            {
+                throw new ArgumentException(name + " is required.", name);
+            }
+
+            return Uri.EscapeDataString(value);
+        }
+
+        private static string AddCursor(Dictionary<string, string> parameters, string url)
+        {
+            return parameters.ContainsKey("Cursor") ? url + "?cursor=" + Uri.EscapeDataString(parameters["Cursor"]) : url;
+        }
+
+        private static string BuildStatusesUrl(Dictionary<string, string> parameters, string url)
+        {
+            var urlParams = new List<string>();
+
+            foreach (var name in new[] { "SinceID", "MaxID", "PerPage", "Page", "IncludeEntities" })
+            {
+                if (parameters.ContainsKey(name))
+                {
+                    string urlName = name == "SinceID" ? "since_id" : name == "MaxID" ? "max_id" : name == "PerPage" ? "per_page" : name == "Page" ? "page" : "include_entities";
+                    urlParams.Add(urlName + "=" + Uri.EscapeDataString(parameters[name].ToLowerInvariant()));
+                }
+            }
+
+            return urlParams.Count == 0 ? url : url + "?" + string.Join("&", urlParams);
         }
 
         /// <summary>
@@ -42,7 +133,105 @@ namespace LinqToTwitter
         /// <returns>The records</returns>
         public virtual List<T> ProcessResults(string responseXml)
         {
-            throw new NotImplementedException();
+            if (string.IsNullOrWhiteSpace(responseXml))
+            {
+                return new List<T>();
+            }
+
+            XElement root = XElement.Parse(responseXml);
+            List<List> lists;
+
+            switch (root.Name.LocalName)
+            {
+                case "list":
+                    lists = new List<List> { List.CreateList(root, root) };
+                    break;
+                case "lists_list":
+                    lists = root.Element("lists").Elements("list").Select(list => List.CreateList(list, root)).ToList();
+                    break;
+                case "lists":
+                    lists = root.Elements("list").Select(list => List.CreateList(list, root)).ToList();
+                    break;
+                case "users_list":
+                    lists = new List<List>
+                    {
+                        new List
+                        {
+                            Users = root.Element("users").Elements("user").Select(user => User.CreateUser(user)).ToList(),
+                            CursorMovement = Cursors.CreateCursors(root)
+                        }
+                    };
+                    break;
+                case "user":
+                    lists = new List<List> { new List { Users = new List<User> { User.CreateUser(root) } } };
+                    break;
+                case "statuses":
+                    lists = new List<List> { new List { Statuses = root.Elements("status").Select(status => Status.CreateStatus(status)).ToList() } };
+                    break;
+                default:
+                    throw new ArgumentException("Not a list answer: " + root.Name.LocalName, "responseXml");
+            }
+
+            foreach (List list in lists)
+            {
+                Echo(list);
+            }
+
+            return lists.OfType<T>().ToList();
+        }
+
+        /// <summary>
+        /// Puts the query's parameters on a record, so the query's where clause matches it
+        /// </summary>
+        private void Echo(List list)
+        {
+            string value;
+            list.Type = type;
+
+            if (query.TryGetValue("ScreenName", out value))
+            {
+                list.ScreenName = value;
+            }
+
+            if (query.TryGetValue("Cursor", out value))
+            {
+                list.Cursor = value;
+            }
+
+            if (query.TryGetValue("ID", out value))
+            {
+                list.ID = value;
+            }
+
+            if (query.TryGetValue("ListID", out value))
+            {
+                list.ListID = value;
+            }
+
+            if (query.TryGetValue("MaxID", out value))
+            {
+                list.MaxID = ulong.Parse(value);
+            }
+
+            if (query.TryGetValue("SinceID", out value))
+            {
+                list.SinceID = ulong.Parse(value);
+            }
+
+            if (query.TryGetValue("PerPage", out value))
+            {
+                list.PerPage = int.Parse(value);
+            }
+
+            if (query.TryGetValue("Page", out value))
+            {
+                list.Page = int.Parse(value);
+            }
+
+            if (query.TryGetValue("IncludeEntities", out value))
+            {
+                list.IncludeEntities = bool.Parse(value);
+            }
         }
     }
 }

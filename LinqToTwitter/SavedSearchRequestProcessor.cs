@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using System.Linq.Expressions;
+using System.Xml.Linq;
 
 namespace LinqToTwitter
 {
@@ -15,6 +18,8 @@ namespace LinqToTwitter
         /// </summary>
         public virtual string BaseUrl { get; set; }
 
+        private SavedSearchType type;
+
         /// <summary>
         /// Reads the parameters from the query's where clause
         /// </summary>
@@ -22,7 +27,9 @@ namespace LinqToTwitter
         /// <returns>The parameters</returns>
         public virtual Dictionary<string, string> GetParameters(LambdaExpression lambdaExpression)
         {
-            throw new NotImplementedException();
+            return new ParameterFinder<SavedSearch>(
+                lambdaExpression.Body,
+                new List<string> { "Type", "ID" }).Parameters;
         }
 
         /// <summary>
@@ -32,7 +39,26 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            throw new NotImplementedException();
+            if (parameters == null || !parameters.ContainsKey("Type"))
+            {
+                throw new ArgumentException("You must set Type.", "Type");
+            }
+
+            type = (SavedSearchType)Enum.Parse(typeof(SavedSearchType), parameters["Type"]);
+
+            if (type == SavedSearchType.Searches)
+            {
+                return BaseUrl + "saved_searches.xml";
+            }
+
+            string id;
+
+            if (!parameters.TryGetValue("ID", out id) || string.IsNullOrEmpty(id))
+            {
+                throw new ArgumentException("ID is required.", "ID");
+            }
+
+            return BaseUrl + "saved_searches/show/" + Uri.EscapeDataString(id) + ".xml";
         }
 
         /// <summary>
@@ -42,7 +68,30 @@ namespace LinqToTwitter
         /// <returns>The records</returns>
         public virtual List<T> ProcessResults(string responseXml)
         {
-            throw new NotImplementedException();
+            if (string.IsNullOrWhiteSpace(responseXml))
+            {
+                return new List<T>();
+            }
+
+            XElement root = XElement.Parse(responseXml);
+            IEnumerable<XElement> searches = root.Name == "saved_search" ? new[] { root } : root.Elements("saved_search");
+
+            return searches
+                .Select(search => new SavedSearch
+                {
+                    Type = type,
+                    ID = search.Element("id").Value,
+                    Name = (string)search.Element("name"),
+                    Query = (string)search.Element("query"),
+                    Postition = string.IsNullOrEmpty((string)search.Element("position")) ? 0 : int.Parse(search.Element("position").Value),
+                    CreatedAt = DateTime.ParseExact(
+                        search.Element("created_at").Value,
+                        "ddd MMM dd HH:mm:ss zzz yyyy",
+                        CultureInfo.InvariantCulture,
+                        DateTimeStyles.AdjustToUniversal)
+                })
+                .OfType<T>()
+                .ToList();
         }
     }
 }

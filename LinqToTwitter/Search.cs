@@ -4,9 +4,9 @@ using System.Collections.Generic;
 namespace LinqToTwitter
 {
     /// <summary>
-    /// Search
+    /// A search: the query's parameters and the Atom feed of statuses it found
     /// </summary>
-    public class Search
+    public class Search : AtomFeed
     {
         /// <summary>
         /// Type

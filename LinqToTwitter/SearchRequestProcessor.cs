@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using System.Linq.Expressions;
+using System.Xml.Linq;
 
 namespace LinqToTwitter
 {
@@ -10,10 +13,135 @@ namespace LinqToTwitter
     /// <typeparam name="T">Type of the records</typeparam>
     public class SearchRequestProcessor<T> : IRequestProcessor<T>
     {
+        private static readonly XNamespace atom = "http://www.w3.org/2005/Atom";
+        private static readonly XNamespace openSearch = "http://a9.com/-/spec/opensearch/1.1/";
+        private static readonly XNamespace twitter = "http://api.twitter.com/";
+        private static readonly XNamespace google = "http://base.google.com/ns/1.0";
+
         /// <summary>
-        /// Base URL of the requests
+        /// Base URL of the requests (the search API's)
         /// </summary>
         public virtual string BaseUrl { get; set; }
+
+        /// <summary>
+        /// Kind of search
+        /// </summary>
+        public SearchType Type { get; set; }
+
+        /// <summary>
+        /// Search text, which may use the search operators
+        /// </summary>
+        public string Query { get; set; }
+
+        /// <summary>
+        /// Language of the statuses (ISO 639-1)
+        /// </summary>
+        public string SearchLanguage { get; set; }
+
+        /// <summary>
+        /// Language of the query (only ja has an effect)
+        /// </summary>
+        public string Locale { get; set; }
+
+        /// <summary>
+        /// Statuses a page (at most 100)
+        /// </summary>
+        public int PageSize { get; set; }
+
+        /// <summary>
+        /// Page number
+        /// </summary>
+        public int Page { get; set; }
+
+        /// <summary>
+        /// Statuses from this day on
+        /// </summary>
+        public DateTime Since { get; set; }
+
+        /// <summary>
+        /// Statuses before this day
+        /// </summary>
+        public DateTime Until { get; set; }
+
+        /// <summary>
+        /// Statuses after this ID
+        /// </summary>
+        public ulong SinceID { get; set; }
+
+        /// <summary>
+        /// Statuses up to this ID
+        /// </summary>
+        public ulong MaxID { get; set; }
+
+        /// <summary>
+        /// Statuses near a place: "latitude,longitude,radius" with the radius in mi or km
+        /// </summary>
+        public string GeoCode { get; set; }
+
+        /// <summary>
+        /// Puts the author's screen name before each status
+        /// </summary>
+        public bool ShowUser { get; set; }
+
+        /// <summary>
+        /// Recent, popular or mixed statuses
+        /// </summary>
+        public ResultType ResultType { get; set; }
+
+        /// <summary>
+        /// Statuses with this exact phrase
+        /// </summary>
+        public string WordPhrase { get; set; }
+
+        /// <summary>
+        /// Statuses with all of these words
+        /// </summary>
+        public string WordAnd { get; set; }
+
+        /// <summary>
+        /// Statuses with any of these words
+        /// </summary>
+        public string WordOr { get; set; }
+
+        /// <summary>
+        /// Statuses without these words
+        /// </summary>
+        public string WordNot { get; set; }
+
+        /// <summary>
+        /// Statuses with this hashtag
+        /// </summary>
+        public string Hashtag { get; set; }
+
+        /// <summary>
+        /// Statuses from this person
+        /// </summary>
+        public string PersonFrom { get; set; }
+
+        /// <summary>
+        /// Statuses to this person
+        /// </summary>
+        public string PersonTo { get; set; }
+
+        /// <summary>
+        /// Statuses that mention this person
+        /// </summary>
+        public string PersonReference { get; set; }
+
+        /// <summary>
+        /// Statuses of this attitude
+        /// </summary>
+        public Attitude Attitude { get; set; }
+
+        /// <summary>
+        /// Only statuses with links
+        /// </summary>
+        public bool WithLinks { get; set; }
+
+        /// <summary>
+        /// Retweets too
+        /// </summary>
+        public bool WithRetweets { get; set; }
 
         /// <summary>
         /// Reads the parameters from the query's where clause
@@ -22,7 +150,35 @@ namespace LinqToTwitter
         /// <returns>The parameters</returns>
         public virtual Dictionary<string, string> GetParameters(LambdaExpression lambdaExpression)
         {
-            throw new NotImplementedException();
+            return new ParameterFinder<Search>(
+                lambdaExpression.Body,
+                new List<string>
+                {
+                    "Type",
+                    "Query",
+                    "SearchLanguage",
+                    "Locale",
+                    "PageSize",
+                    "Page",
+                    "Since",
+                    "Until",
+                    "SinceID",
+                    "MaxID",
+                    "GeoCode",
+                    "ShowUser",
+                    "ResultType",
+                    "WordPhrase",
+                    "WordAnd",
+                    "WordOr",
+                    "WordNot",
+                    "Hashtag",
+                    "PersonFrom",
+                    "PersonTo",
+                    "PersonReference",
+                    "Attitude",
+                    "WithLinks",
+                    "WithRetweets"
+                }).Parameters;
         }
 
         /// <summary>
@@ -32,17 +188,265 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            throw new NotImplementedException();
+            if (parameters == null || !parameters.ContainsKey("Type"))
+            {
+                throw new ArgumentException("You must set Type.", "Type");
+            }
+
+            Type = (SearchType)Enum.Parse(typeof(SearchType), parameters["Type"]);
+
+            return BuildSearchUrlParameters(parameters, BaseUrl + "search.atom");
         }
 
         /// <summary>
-        /// Turns the answer into records
+        /// Adds the search parameters to the URL and keeps them for the records
+        /// </summary>
+        /// <param name="parameters">The parameters</param>
+        /// <param name="url">URL without a query string</param>
+        /// <returns>The URL with its query string</returns>
+        public string BuildSearchUrlParameters(Dictionary<string, string> parameters, string url)
+        {
+            string[] terms = { "Query", "WordPhrase", "WordAnd", "WordOr", "Hashtag", "PersonFrom", "PersonTo", "PersonReference", "GeoCode" };
+
+            if (!terms.Any(term => parameters.ContainsKey(term) && !string.IsNullOrEmpty(parameters[term])))
+            {
+                throw new ArgumentException("You must search for something: Query, a word, hashtag or person, or a GeoCode.", "Query");
+            }
+
+            var urlParams = new List<string>();
+            string value;
+
+            if (parameters.TryGetValue("Query", out value))
+            {
+                Query = value;
+                urlParams.Add("q=" + Uri.EscapeDataString(value));
+            }
+
+            if (parameters.TryGetValue("SearchLanguage", out value))
+            {
+                SearchLanguage = value;
+                urlParams.Add("lang=" + Uri.EscapeDataString(value));
+            }
+
+            if (parameters.TryGetValue("Locale", out value))
+            {
+                Locale = value;
+                urlParams.Add("locale=" + Uri.EscapeDataString(value));
+            }
+
+            if (parameters.TryGetValue("PageSize", out value))
+            {
+                PageSize = int.Parse(value);
+                urlParams.Add("rpp=" + PageSize);
+            }
+
+            if (parameters.TryGetValue("Page", out value))
+            {
+                Page = int.Parse(value);
+                urlParams.Add("page=" + Page);
+            }
+
+            if (parameters.TryGetValue("Since", out value))
+            {
+                Since = DateTime.Parse(value);
+                urlParams.Add("since=" + Since.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+            }
+
+            if (parameters.TryGetValue("Until", out value))
+            {
+                Until = DateTime.Parse(value);
+                urlParams.Add("until=" + Until.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+            }
+
+            if (parameters.TryGetValue("SinceID", out value))
+            {
+                SinceID = ulong.Parse(value);
+                urlParams.Add("since_id=" + SinceID);
+            }
+
+            if (parameters.TryGetValue("MaxID", out value))
+            {
+                MaxID = ulong.Parse(value);
+                urlParams.Add("max_id=" + MaxID);
+            }
+
+            if (parameters.TryGetValue("GeoCode", out value))
+            {
+                GeoCode = value;
+                urlParams.Add("geocode=" + Uri.EscapeDataString(value));
+            }
+
+            if (parameters.TryGetValue("ShowUser", out value))
+            {
+                ShowUser = bool.Parse(value);
+
+                if (ShowUser)
+                {
+                    urlParams.Add("show_user=true");
+                }
+            }
+
+            if (parameters.TryGetValue("ResultType", out value))
+            {
+                ResultType = (ResultType)Enum.Parse(typeof(ResultType), value);
+                urlParams.Add("result_type=" + ResultType.ToString().ToLowerInvariant());
+            }
+
+            AddWords(parameters, "WordPhrase", "phrase", urlParams, v => WordPhrase = v);
+            AddWords(parameters, "WordAnd", "ands", urlParams, v => WordAnd = v);
+            AddWords(parameters, "WordOr", "ors", urlParams, v => WordOr = v);
+            AddWords(parameters, "WordNot", "nots", urlParams, v => WordNot = v);
+            AddWords(parameters, "Hashtag", "tag", urlParams, v => Hashtag = v);
+            AddWords(parameters, "PersonFrom", "from", urlParams, v => PersonFrom = v);
+            AddWords(parameters, "PersonTo", "to", urlParams, v => PersonTo = v);
+            AddWords(parameters, "PersonReference", "ref", urlParams, v => PersonReference = v);
+
+            if (parameters.TryGetValue("Attitude", out value))
+            {
+                Attitude = (Attitude)Enum.Parse(typeof(Attitude), value);
+                string tude = Attitude == Attitude.Positive ? ":)" : Attitude == Attitude.Negative ? ":(" : "?";
+                urlParams.Add("tude%5B%5D=" + Uri.EscapeDataString(tude));
+            }
+
+            if (parameters.TryGetValue("WithLinks", out value))
+            {
+                WithLinks = bool.Parse(value);
+
+                if (WithLinks)
+                {
+                    urlParams.Add("filter%5B%5D=links");
+                }
+            }
+
+            if (parameters.TryGetValue("WithRetweets", out value))
+            {
+                WithRetweets = bool.Parse(value);
+
+                if (WithRetweets)
+                {
+                    urlParams.Add("include%5B%5D=retweets");
+                }
+            }
+
+            return url + "?" + string.Join("&", urlParams);
+        }
+
+        private static void AddWords(Dictionary<string, string> parameters, string name, string urlName, List<string> urlParams, Action<string> keep)
+        {
+            string value;
+
+            if (parameters.TryGetValue(name, out value))
+            {
+                keep(value);
+                urlParams.Add(urlName + "=" + Uri.EscapeDataString(value));
+            }
+        }
+
+        /// <summary>
+        /// Turns the Atom answer into one record that holds the feed
         /// </summary>
         /// <param name="responseXml">The answer</param>
         /// <returns>The records</returns>
         public virtual List<T> ProcessResults(string responseXml)
         {
-            throw new NotImplementedException();
+            if (string.IsNullOrWhiteSpace(responseXml))
+            {
+                return new List<T>();
+            }
+
+            XElement feed = XElement.Parse(responseXml);
+
+            var search = new Search
+            {
+                Type = Type,
+                Query = Query,
+                SearchLanguage = SearchLanguage,
+                Locale = Locale,
+                PageSize = PageSize,
+                Page = Page,
+                Since = Since,
+                Until = Until,
+                SinceID = SinceID,
+                MaxID = MaxID,
+                GeoCode = GeoCode,
+                ShowUser = ShowUser,
+                ResultType = ResultType,
+                WordPhrase = WordPhrase,
+                WordAnd = WordAnd,
+                WordOr = WordOr,
+                WordNot = WordNot,
+                Hashtag = Hashtag,
+                PersonFrom = PersonFrom,
+                PersonTo = PersonTo,
+                PersonReference = PersonReference,
+                Attitude = Attitude,
+                WithLinks = WithLinks,
+                WithRetweets = WithRetweets,
+
+                ID = (string)feed.Element(atom + "id"),
+                Alternate = Link(feed, "alternate"),
+                Self = Link(feed, "self"),
+                Title = (string)feed.Element(atom + "title"),
+                Search = Link(feed, "search"),
+                Refresh = Link(feed, "refresh"),
+                Updated = Date(feed.Element(atom + "updated")),
+                ItemsPerPage = (int?)feed.Element(openSearch + "itemsPerPage") ?? 0,
+                Language = (string)feed.Element(openSearch + "language"),
+                Next = Link(feed, "next"),
+                TwitterWarning = (string)feed.Element(twitter + "warning"),
+                Entries = feed.Elements(atom + "entry").Select(CreateEntry).ToList()
+            };
+
+            return new List<T> { (T)(object)search };
+        }
+
+        private static AtomEntry CreateEntry(XElement entry)
+        {
+            XElement author = entry.Element(atom + "author");
+            XElement metadata = entry.Element(twitter + "metadata");
+
+            return new AtomEntry
+            {
+                ID = (string)entry.Element(atom + "id"),
+                Published = Date(entry.Element(atom + "published")),
+                Alternate = Link(entry, "alternate"),
+                Title = (string)entry.Element(atom + "title"),
+                Content = (string)entry.Element(atom + "content"),
+                Updated = Date(entry.Element(atom + "updated")),
+                Image = Link(entry, "image"),
+                Source = (string)entry.Element(twitter + "source"),
+                Language = (string)entry.Element(twitter + "lang"),
+                Location = (string)entry.Element(google + "location"),
+                ResultType = metadata == null ? null : (string)metadata.Element(twitter + "result_type"),
+                Author = author == null
+                    ? null
+                    : new AtomAuthor
+                    {
+                        Name = (string)author.Element(atom + "name"),
+                        URI = (string)author.Element(atom + "uri")
+                    }
+            };
+        }
+
+        /// <summary>
+        /// The href of the element's link of the given relation, or null
+        /// </summary>
+        private static string Link(XElement element, string rel)
+        {
+            return element.Elements(atom + "link")
+                .Where(link => (string)link.Attribute("rel") == rel)
+                .Select(link => (string)link.Attribute("href"))
+                .FirstOrDefault();
+        }
+
+        /// <summary>
+        /// An Atom date (2009-05-07T03:27:55Z) in UTC, or the default when absent
+        /// </summary>
+        private static DateTime Date(XElement date)
+        {
+            return date == null || string.IsNullOrEmpty(date.Value)
+                ? DateTime.MinValue
+                : DateTime.Parse(date.Value, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal);
         }
     }
 }

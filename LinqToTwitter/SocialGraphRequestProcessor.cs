@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Linq.Expressions;
+using System.Xml.Linq;
 
 namespace LinqToTwitter
 {
@@ -16,13 +18,45 @@ namespace LinqToTwitter
         public virtual string BaseUrl { get; set; }
 
         /// <summary>
+        /// Friends or followers
+        /// </summary>
+        public SocialGraphType Type { get; set; }
+
+        /// <summary>
+        /// User ID or screen name of the user whose graph is read
+        /// </summary>
+        public string ID { get; set; }
+
+        /// <summary>
+        /// User ID of the user
+        /// </summary>
+        public ulong UserID { get; set; }
+
+        /// <summary>
+        /// Screen name of the user
+        /// </summary>
+        public string ScreenName { get; set; }
+
+        /// <summary>
+        /// Page of the IDs
+        /// </summary>
+        public int Page { get; set; }
+
+        /// <summary>
+        /// Cursor of the IDs: -1 for the first page
+        /// </summary>
+        public string Cursor { get; set; }
+
+        /// <summary>
         /// Reads the parameters from the query's where clause
         /// </summary>
         /// <param name="lambdaExpression">The where clause</param>
         /// <returns>The parameters</returns>
         public virtual Dictionary<string, string> GetParameters(LambdaExpression lambdaExpression)
         {
-            throw new NotImplementedException();
+            return new ParameterFinder<SocialGraph>(
+                lambdaExpression.Body,
+                new List<string> { "Type", "ID", "UserID", "ScreenName", "Page", "Cursor" }).Parameters;
         }
 
         /// <summary>
@@ -32,7 +66,80 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            throw new NotImplementedException();
+            if (parameters == null || !parameters.ContainsKey("Type"))
+            {
+                throw new ArgumentException("You must set Type.", "Type");
+            }
+
+            Type = (SocialGraphType)Enum.Parse(typeof(SocialGraphType), parameters["Type"]);
+
+            return Type == SocialGraphType.Friends
+                ? BuildSocialGraphFriendsUrl(parameters)
+                : BuildSocialGraphFollowersUrl(parameters);
+        }
+
+        /// <summary>
+        /// URL of the IDs of the users a user follows
+        /// </summary>
+        /// <param name="parameters">The parameters</param>
+        /// <returns>The URL</returns>
+        public string BuildSocialGraphFriendsUrl(Dictionary<string, string> parameters)
+        {
+            return BuildSocialGraphUrlParameters(parameters, BaseUrl + "friends/ids.xml");
+        }
+
+        /// <summary>
+        /// URL of the IDs of the users who follow a user
+        /// </summary>
+        /// <param name="parameters">The parameters</param>
+        /// <returns>The URL</returns>
+        public string BuildSocialGraphFollowersUrl(Dictionary<string, string> parameters)
+        {
+            return BuildSocialGraphUrlParameters(parameters, BaseUrl + "followers/ids.xml");
+        }
+
+        /// <summary>
+        /// Adds the user, page and cursor to the URL and keeps them for the records
+        /// </summary>
+        /// <param name="parameters">The parameters</param>
+        /// <param name="url">URL without a query string</param>
+        /// <returns>The URL with its query string</returns>
+        public string BuildSocialGraphUrlParameters(Dictionary<string, string> parameters, string url)
+        {
+            var urlParams = new List<string>();
+            string value;
+
+            if (parameters.TryGetValue("ID", out value))
+            {
+                ID = value;
+                urlParams.Add("id=" + Uri.EscapeDataString(value));
+            }
+
+            if (parameters.TryGetValue("UserID", out value))
+            {
+                UserID = ulong.Parse(value);
+                urlParams.Add("user_id=" + UserID);
+            }
+
+            if (parameters.TryGetValue("ScreenName", out value))
+            {
+                ScreenName = value;
+                urlParams.Add("screen_name=" + Uri.EscapeDataString(value));
+            }
+
+            if (parameters.TryGetValue("Page", out value))
+            {
+                Page = int.Parse(value);
+                urlParams.Add("page=" + Page);
+            }
+
+            if (parameters.TryGetValue("Cursor", out value))
+            {
+                Cursor = value;
+                urlParams.Add("cursor=" + Uri.EscapeDataString(value));
+            }
+
+            return urlParams.Count == 0 ? url : url + "?" + string.Join("&", urlParams);
         }
 
         /// <summary>
@@ -42,7 +149,31 @@ namespace LinqToTwitter
         /// <returns>The records</returns>
         public virtual List<T> ProcessResults(string responseXml)
         {
-            throw new NotImplementedException();
+            if (string.IsNullOrWhiteSpace(responseXml))
+            {
+                return new List<T>();
+            }
+
+            XElement root = XElement.Parse(responseXml);
+
+            // a paged answer (id_list, with cursors) or the whole list of ids
+            IDList ids = root.Name == "id_list"
+                ? IDList.CreateIDList(root)
+                : new IDList { IDs = root.Elements("id").Select(id => id.Value).ToList() };
+
+            var graph = new SocialGraph
+            {
+                Type = Type,
+                ID = ID,
+                UserID = UserID,
+                ScreenName = ScreenName,
+                Page = Page,
+                Cursor = Cursor,
+                CursorMovement = ids.CursorMovement,
+                IDs = ids.IDs
+            };
+
+            return new List<T> { (T)(object)graph };
         }
     }
 }

@@ -1,0 +1,59 @@
+/*
+ * The stand-in's social graph routes: the ids of the users a user follows (friends) and of those
+ * who follow the user (followers), whole or a page at a time by cursor.
+ */
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace TwitterApi
+{
+    public partial class TwitterApiServer
+    {
+        private const int IdsPageSize = 5000;
+
+        [Route("GET", "1/friends/ids.xml")]
+        [Route("GET", "1/friends/ids/{id}.xml")]
+        private ApiResponse FriendIds(ApiRequest request)
+        {
+            User user = Store.FindUser(request) ?? request.RequireUser();
+
+            lock (Store)
+            {
+                return Ids(request, user.Following.ToList());
+            }
+        }
+
+        [Route("GET", "1/followers/ids.xml")]
+        [Route("GET", "1/followers/ids/{id}.xml")]
+        private ApiResponse FollowerIds(ApiRequest request)
+        {
+            User user = Store.FindUser(request) ?? request.RequireUser();
+
+            lock (Store)
+            {
+                return Ids(request, Store.Users.Values.Where(u => u.Following.Contains(user.Id)).Select(u => u.Id).ToList());
+            }
+        }
+
+        /// <summary>
+        /// The ids, highest first: all of them, a page of them, or the cursor's page with its cursors
+        /// </summary>
+        private static ApiResponse Ids(ApiRequest request, List<ulong> ids)
+        {
+            ids.Sort((a, b) => b.CompareTo(a));
+
+            if (request["cursor"] == null)
+            {
+                int page = (int)request.GetULong("page", 0);
+                IEnumerable<ulong> some = page > 0 ? ids.Skip((page - 1) * IdsPageSize).Take(IdsPageSize) : ids;
+                return ApiResponse.Xml(new XElement("ids", some.Select(id => new XElement("id", id))));
+            }
+
+            var answer = new XElement("id_list");
+            List<ulong> pageIds = Store.Page(ids, request["cursor"], IdsPageSize, answer);
+            answer.AddFirst(new XElement("ids", pageIds.Select(id => new XElement("id", id))));
+            return ApiResponse.Xml(answer);
+        }
+    }
+}
