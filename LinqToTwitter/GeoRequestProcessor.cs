@@ -51,7 +51,8 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Builds the request URL from the parameters
+        /// Builds the request URL of the query's Type: Reverse and Nearby need a point (Nearby an
+        /// IP instead), ID an ID, Search a point, an IP or a Query
         /// </summary>
         /// <param name="parameters">The parameters</param>
         /// <returns>The URL</returns>
@@ -62,7 +63,7 @@ namespace LinqToTwitter
                 throw new ArgumentException("You must set Type.", "Type");
             }
 
-            type = (GeoType)Enum.Parse(typeof(GeoType), parameters["Type"]);
+            type = RequestProcessorHelper.ParseQueryEnumType<GeoType>(parameters["Type"]);
             query = new Dictionary<string, string>(parameters);
 
             bool hasPoint = parameters.ContainsKey("Latitude") && parameters.ContainsKey("Longitude");
@@ -82,7 +83,7 @@ namespace LinqToTwitter
                         throw new ArgumentException("ID is required.", "ID");
                     }
 
-                    return BaseUrl + "geo/id/" + Uri.EscapeDataString(parameters["ID"]) + ".xml";
+                    return BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + "geo/id.xml");
                 case GeoType.Nearby:
                     if (!hasPoint && !parameters.ContainsKey("IP"))
                     {
@@ -101,24 +102,24 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Appends the point and the named parameters that are set to the URL
+        /// Appends the point and those of the named parameters that are set to the URL
         /// </summary>
         private static string BuildUrlParameters(Dictionary<string, string> parameters, string url, params string[] names)
         {
-            var urlParams = new List<string>();
+            var urlParams = new List<KeyValuePair<string, string>>();
 
             if (parameters.ContainsKey("Latitude") && parameters.ContainsKey("Longitude"))
             {
-                urlParams.Add("lat=" + ToInvariant(parameters["Latitude"]));
-                urlParams.Add("long=" + ToInvariant(parameters["Longitude"]));
+                urlParams.Add(new KeyValuePair<string, string>("lat", parameters["Latitude"]));
+                urlParams.Add(new KeyValuePair<string, string>("long", parameters["Longitude"]));
             }
 
             foreach (string name in names.Where(parameters.ContainsKey))
             {
-                urlParams.Add(UrlName(name) + "=" + Uri.EscapeDataString(parameters[name]));
+                urlParams.Add(new KeyValuePair<string, string>(UrlName(name), parameters[name]));
             }
 
-            return urlParams.Count == 0 ? url : url + "?" + string.Join("&", urlParams);
+            return Utilities.AppendQueryString(new Uri(url), urlParams).AbsoluteUri;
         }
 
         /// <summary>
@@ -140,23 +141,8 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// A coordinate written with a dot, whatever the culture that wrote it
-        /// </summary>
-        private static string ToInvariant(string number)
-        {
-            return ParseDouble(number).ToString(CultureInfo.InvariantCulture);
-        }
-
-        private static double ParseDouble(string number)
-        {
-            double value;
-            return double.TryParse(number, NumberStyles.Float, CultureInfo.InvariantCulture, out value)
-                ? value
-                : double.Parse(number, NumberStyles.Float, CultureInfo.CurrentCulture);
-        }
-
-        /// <summary>
-        /// Turns the answer into records
+        /// Turns the answer, a list of places or one place, into one Geo record that holds the
+        /// places and carries the query's parameters
         /// </summary>
         /// <param name="responseXml">The answer</param>
         /// <returns>The records</returns>
@@ -180,12 +166,12 @@ namespace LinqToTwitter
 
             if (query.TryGetValue("Latitude", out value))
             {
-                geo.Latitude = ParseDouble(value);
+                geo.Latitude = double.Parse(value, CultureInfo.InvariantCulture);
             }
 
             if (query.TryGetValue("Longitude", out value))
             {
-                geo.Longitude = ParseDouble(value);
+                geo.Longitude = double.Parse(value, CultureInfo.InvariantCulture);
             }
 
             if (query.TryGetValue("MaxResults", out value))
@@ -208,7 +194,7 @@ namespace LinqToTwitter
             query.TryGetValue("ID", out value);
             geo.ID = value;
 
-            return new List<T> { (T)(object)geo };
+            return new List<Geo> { geo }.OfType<T>().ToList();
         }
     }
 }

@@ -49,7 +49,8 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Builds the request URL from the parameters
+        /// Builds the request URL of the query's Type: every type needs the ScreenName of the
+        /// lists' owner, those of one list its ListID, IsMember and IsSubscribed the user's ID
         /// </summary>
         /// <param name="parameters">The parameters</param>
         /// <returns>The URL</returns>
@@ -60,7 +61,7 @@ namespace LinqToTwitter
                 throw new ArgumentException("You must set Type.", "Type");
             }
 
-            type = (ListType)Enum.Parse(typeof(ListType), parameters["Type"]);
+            type = RequestProcessorHelper.ParseQueryEnumType<ListType>(parameters["Type"]);
             query = new Dictionary<string, string>(parameters);
 
             string user = Require(parameters, "ScreenName");
@@ -86,7 +87,7 @@ namespace LinqToTwitter
                 case ListType.IsSubscribed:
                     return BaseUrl + user + "/" + Require(parameters, "ListID") + "/subscribers/" + Require(parameters, "ID") + ".xml";
                 default:
-                    return BaseUrl + "lists/all.xml?screen_name=" + user;
+                    return AddParameters(BaseUrl + "lists/all.xml", new KeyValuePair<string, string>("screen_name", parameters["ScreenName"]));
             }
         }
 
@@ -107,27 +108,47 @@ namespace LinqToTwitter
 
         private static string AddCursor(Dictionary<string, string> parameters, string url)
         {
-            return parameters.ContainsKey("Cursor") ? url + "?cursor=" + Uri.EscapeDataString(parameters["Cursor"]) : url;
+            string cursor;
+            parameters.TryGetValue("Cursor", out cursor);
+            return AddParameters(url, new KeyValuePair<string, string>("cursor", cursor));
         }
 
         private static string BuildStatusesUrl(Dictionary<string, string> parameters, string url)
         {
-            var urlParams = new List<string>();
-
-            foreach (var name in new[] { "SinceID", "MaxID", "PerPage", "Page", "IncludeEntities" })
+            string value;
+            var urlParams = new List<KeyValuePair<string, string>>();
+            var names = new Dictionary<string, string>
             {
-                if (parameters.ContainsKey(name))
+                { "SinceID", "since_id" },
+                { "MaxID", "max_id" },
+                { "PerPage", "per_page" },
+                { "Page", "page" },
+                { "IncludeEntities", "include_entities" }
+            };
+
+            foreach (var name in names)
+            {
+                if (parameters.TryGetValue(name.Key, out value))
                 {
-                    string urlName = name == "SinceID" ? "since_id" : name == "MaxID" ? "max_id" : name == "PerPage" ? "per_page" : name == "Page" ? "page" : "include_entities";
-                    urlParams.Add(urlName + "=" + Uri.EscapeDataString(parameters[name].ToLowerInvariant()));
+                    urlParams.Add(new KeyValuePair<string, string>(name.Value, value.ToLowerInvariant()));
                 }
             }
 
-            return urlParams.Count == 0 ? url : url + "?" + string.Join("&", urlParams);
+            return AddParameters(url, urlParams.ToArray());
         }
 
         /// <summary>
-        /// Turns the answer into records
+        /// The URL with the parameters that have a value as its query
+        /// </summary>
+        private static string AddParameters(string url, params KeyValuePair<string, string>[] urlParams)
+        {
+            return Utilities.AppendQueryString(new Uri(url), urlParams).AbsoluteUri;
+        }
+
+        /// <summary>
+        /// Turns the answer into records: lists (lists_list, lists or one list) with their
+        /// cursors, or one record that holds the users (users_list or one user) or the statuses
+        /// the query asked for; each carries the query's parameters
         /// </summary>
         /// <param name="responseXml">The answer</param>
         /// <returns>The records</returns>
@@ -144,13 +165,13 @@ namespace LinqToTwitter
             switch (root.Name.LocalName)
             {
                 case "list":
-                    lists = new List<List> { List.CreateList(root, root) };
+                    lists = new List<List> { List.CreateList(root, null) };
                     break;
                 case "lists_list":
                     lists = root.Element("lists").Elements("list").Select(list => List.CreateList(list, root)).ToList();
                     break;
                 case "lists":
-                    lists = root.Elements("list").Select(list => List.CreateList(list, root)).ToList();
+                    lists = root.Elements("list").Select(list => List.CreateList(list, null)).ToList();
                     break;
                 case "users_list":
                     lists = new List<List>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Xml.Linq;
@@ -33,7 +32,8 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Builds the request URL from the parameters
+        /// Builds the request URL of the query's Type: all the user's saved searches, or the one
+        /// of the ID (Show)
         /// </summary>
         /// <param name="parameters">The parameters</param>
         /// <returns>The URL</returns>
@@ -44,7 +44,7 @@ namespace LinqToTwitter
                 throw new ArgumentException("You must set Type.", "Type");
             }
 
-            type = (SavedSearchType)Enum.Parse(typeof(SavedSearchType), parameters["Type"]);
+            type = RequestProcessorHelper.ParseQueryEnumType<SavedSearchType>(parameters["Type"]);
 
             if (type == SavedSearchType.Searches)
             {
@@ -58,11 +58,11 @@ namespace LinqToTwitter
                 throw new ArgumentException("ID is required.", "ID");
             }
 
-            return BaseUrl + "saved_searches/show/" + Uri.EscapeDataString(id) + ".xml";
+            return BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + "saved_searches/show.xml");
         }
 
         /// <summary>
-        /// Turns the answer into records
+        /// Turns the answer, a list of saved searches or one, into records of the query's Type
         /// </summary>
         /// <param name="responseXml">The answer</param>
         /// <returns>The records</returns>
@@ -80,15 +80,11 @@ namespace LinqToTwitter
                 .Select(search => new SavedSearch
                 {
                     Type = type,
-                    ID = search.Element("id").Value,
-                    Name = (string)search.Element("name"),
-                    Query = (string)search.Element("query"),
-                    Postition = string.IsNullOrEmpty((string)search.Element("position")) ? 0 : int.Parse(search.Element("position").Value),
-                    CreatedAt = DateTime.ParseExact(
-                        search.Element("created_at").Value,
-                        "ddd MMM dd HH:mm:ss zzz yyyy",
-                        CultureInfo.InvariantCulture,
-                        DateTimeStyles.AdjustToUniversal)
+                    ID = XTwitterElement.GetString(search, "id"),
+                    Name = XTwitterElement.GetString(search, "name"),
+                    Query = XTwitterElement.GetString(search, "query"),
+                    Postition = XTwitterElement.GetInt(search, "position"),
+                    CreatedAt = XTwitterElement.GetDate(search, "created_at")
                 })
                 .OfType<T>()
                 .ToList();

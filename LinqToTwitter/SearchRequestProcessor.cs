@@ -193,7 +193,7 @@ namespace LinqToTwitter
                 throw new ArgumentException("You must set Type.", "Type");
             }
 
-            Type = (SearchType)Enum.Parse(typeof(SearchType), parameters["Type"]);
+            Type = RequestProcessorHelper.ParseQueryEnumType<SearchType>(parameters["Type"]);
 
             return BuildSearchUrlParameters(parameters, BaseUrl + "search.atom");
         }
@@ -213,67 +213,67 @@ namespace LinqToTwitter
                 throw new ArgumentException("You must search for something: Query, a word, hashtag or person, or a GeoCode.", "Query");
             }
 
-            var urlParams = new List<string>();
+            var urlParams = new List<KeyValuePair<string, string>>();
             string value;
 
             if (parameters.TryGetValue("Query", out value))
             {
                 Query = value;
-                urlParams.Add("q=" + Uri.EscapeDataString(value));
+                urlParams.Add(new KeyValuePair<string, string>("q", value));
             }
 
             if (parameters.TryGetValue("SearchLanguage", out value))
             {
                 SearchLanguage = value;
-                urlParams.Add("lang=" + Uri.EscapeDataString(value));
+                urlParams.Add(new KeyValuePair<string, string>("lang", value));
             }
 
             if (parameters.TryGetValue("Locale", out value))
             {
                 Locale = value;
-                urlParams.Add("locale=" + Uri.EscapeDataString(value));
+                urlParams.Add(new KeyValuePair<string, string>("locale", value));
             }
 
             if (parameters.TryGetValue("PageSize", out value))
             {
                 PageSize = int.Parse(value);
-                urlParams.Add("rpp=" + PageSize);
+                urlParams.Add(new KeyValuePair<string, string>("rpp", value));
             }
 
             if (parameters.TryGetValue("Page", out value))
             {
                 Page = int.Parse(value);
-                urlParams.Add("page=" + Page);
+                urlParams.Add(new KeyValuePair<string, string>("page", value));
             }
 
             if (parameters.TryGetValue("Since", out value))
             {
-                Since = DateTime.Parse(value);
-                urlParams.Add("since=" + Since.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+                Since = DateTime.Parse(value, CultureInfo.InvariantCulture);
+                urlParams.Add(new KeyValuePair<string, string>("since", Since.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)));
             }
 
             if (parameters.TryGetValue("Until", out value))
             {
-                Until = DateTime.Parse(value);
-                urlParams.Add("until=" + Until.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+                Until = DateTime.Parse(value, CultureInfo.InvariantCulture);
+                urlParams.Add(new KeyValuePair<string, string>("until", Until.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)));
             }
 
             if (parameters.TryGetValue("SinceID", out value))
             {
                 SinceID = ulong.Parse(value);
-                urlParams.Add("since_id=" + SinceID);
+                urlParams.Add(new KeyValuePair<string, string>("since_id", value));
             }
 
             if (parameters.TryGetValue("MaxID", out value))
             {
                 MaxID = ulong.Parse(value);
-                urlParams.Add("max_id=" + MaxID);
+                urlParams.Add(new KeyValuePair<string, string>("max_id", value));
             }
 
             if (parameters.TryGetValue("GeoCode", out value))
             {
                 GeoCode = value;
-                urlParams.Add("geocode=" + Uri.EscapeDataString(value));
+                urlParams.Add(new KeyValuePair<string, string>("geocode", value));
             }
 
             if (parameters.TryGetValue("ShowUser", out value))
@@ -282,14 +282,14 @@ namespace LinqToTwitter
 
                 if (ShowUser)
                 {
-                    urlParams.Add("show_user=true");
+                    urlParams.Add(new KeyValuePair<string, string>("show_user", "true"));
                 }
             }
 
             if (parameters.TryGetValue("ResultType", out value))
             {
-                ResultType = (ResultType)Enum.Parse(typeof(ResultType), value);
-                urlParams.Add("result_type=" + ResultType.ToString().ToLowerInvariant());
+                ResultType = RequestProcessorHelper.ParseQueryEnumType<ResultType>(value);
+                urlParams.Add(new KeyValuePair<string, string>("result_type", ResultType.ToString().ToLowerInvariant()));
             }
 
             AddWords(parameters, "WordPhrase", "phrase", urlParams, v => WordPhrase = v);
@@ -303,9 +303,9 @@ namespace LinqToTwitter
 
             if (parameters.TryGetValue("Attitude", out value))
             {
-                Attitude = (Attitude)Enum.Parse(typeof(Attitude), value);
+                Attitude = RequestProcessorHelper.ParseQueryEnumType<Attitude>(value);
                 string tude = Attitude == Attitude.Positive ? ":)" : Attitude == Attitude.Negative ? ":(" : "?";
-                urlParams.Add("tude%5B%5D=" + Uri.EscapeDataString(tude));
+                urlParams.Add(new KeyValuePair<string, string>("tude[]", tude));
             }
 
             if (parameters.TryGetValue("WithLinks", out value))
@@ -314,7 +314,7 @@ namespace LinqToTwitter
 
                 if (WithLinks)
                 {
-                    urlParams.Add("filter%5B%5D=links");
+                    urlParams.Add(new KeyValuePair<string, string>("filter[]", "links"));
                 }
             }
 
@@ -324,21 +324,21 @@ namespace LinqToTwitter
 
                 if (WithRetweets)
                 {
-                    urlParams.Add("include%5B%5D=retweets");
+                    urlParams.Add(new KeyValuePair<string, string>("include[]", "retweets"));
                 }
             }
 
-            return url + "?" + string.Join("&", urlParams);
+            return Utilities.AppendQueryString(new Uri(url), urlParams).AbsoluteUri;
         }
 
-        private static void AddWords(Dictionary<string, string> parameters, string name, string urlName, List<string> urlParams, Action<string> keep)
+        private static void AddWords(Dictionary<string, string> parameters, string name, string urlName, List<KeyValuePair<string, string>> urlParams, Action<string> keep)
         {
             string value;
 
             if (parameters.TryGetValue(name, out value))
             {
                 keep(value);
-                urlParams.Add(urlName + "=" + Uri.EscapeDataString(value));
+                urlParams.Add(new KeyValuePair<string, string>(urlName, value));
             }
         }
 
@@ -397,7 +397,7 @@ namespace LinqToTwitter
                 Entries = feed.Elements(atom + "entry").Select(CreateEntry).ToList()
             };
 
-            return new List<T> { (T)(object)search };
+            return new List<Search> { search }.OfType<T>().ToList();
         }
 
         private static AtomEntry CreateEntry(XElement entry)

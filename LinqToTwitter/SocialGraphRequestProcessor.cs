@@ -71,7 +71,7 @@ namespace LinqToTwitter
                 throw new ArgumentException("You must set Type.", "Type");
             }
 
-            Type = (SocialGraphType)Enum.Parse(typeof(SocialGraphType), parameters["Type"]);
+            Type = RequestProcessorHelper.ParseQueryEnumType<SocialGraphType>(parameters["Type"]);
 
             return Type == SocialGraphType.Friends
                 ? BuildSocialGraphFriendsUrl(parameters)
@@ -99,51 +99,53 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Adds the user, page and cursor to the URL and keeps them for the records
+        /// Adds the user (ID into the path, or user_id, screen_name), page and cursor to the URL
+        /// and keeps them for the records
         /// </summary>
         /// <param name="parameters">The parameters</param>
         /// <param name="url">URL without a query string</param>
         /// <returns>The URL with its query string</returns>
         public string BuildSocialGraphUrlParameters(Dictionary<string, string> parameters, string url)
         {
-            var urlParams = new List<string>();
+            var urlParams = new List<KeyValuePair<string, string>>();
             string value;
 
             if (parameters.TryGetValue("ID", out value))
             {
                 ID = value;
-                urlParams.Add("id=" + Uri.EscapeDataString(value));
+                url = BuildUrlHelper.TransformIDUrl(parameters, url);
             }
 
             if (parameters.TryGetValue("UserID", out value))
             {
                 UserID = ulong.Parse(value);
-                urlParams.Add("user_id=" + UserID);
+                urlParams.Add(new KeyValuePair<string, string>("user_id", value));
             }
 
             if (parameters.TryGetValue("ScreenName", out value))
             {
                 ScreenName = value;
-                urlParams.Add("screen_name=" + Uri.EscapeDataString(value));
+                urlParams.Add(new KeyValuePair<string, string>("screen_name", value));
             }
 
             if (parameters.TryGetValue("Page", out value))
             {
                 Page = int.Parse(value);
-                urlParams.Add("page=" + Page);
+                urlParams.Add(new KeyValuePair<string, string>("page", value));
             }
 
             if (parameters.TryGetValue("Cursor", out value))
             {
                 Cursor = value;
-                urlParams.Add("cursor=" + Uri.EscapeDataString(value));
+                urlParams.Add(new KeyValuePair<string, string>("cursor", value));
             }
 
-            return urlParams.Count == 0 ? url : url + "?" + string.Join("&", urlParams);
+            return Utilities.AppendQueryString(new Uri(url), urlParams).AbsoluteUri;
         }
 
         /// <summary>
-        /// Turns the answer into records
+        /// Turns the answer into one record that holds the IDs and cursors and carries the
+        /// query's parameters
         /// </summary>
         /// <param name="responseXml">The answer</param>
         /// <returns>The records</returns>
@@ -156,10 +158,8 @@ namespace LinqToTwitter
 
             XElement root = XElement.Parse(responseXml);
 
-            // a paged answer (id_list, with cursors) or the whole list of ids
-            IDList ids = root.Name == "id_list"
-                ? IDList.CreateIDList(root)
-                : new IDList { IDs = root.Elements("id").Select(id => id.Value).ToList() };
+            // a page of ids with its cursors (id_list), or all of them (ids)
+            IDList ids = IDList.CreateIDList(root);
 
             var graph = new SocialGraph
             {
@@ -173,7 +173,7 @@ namespace LinqToTwitter
                 IDs = ids.IDs
             };
 
-            return new List<T> { (T)(object)graph };
+            return new List<SocialGraph> { graph }.OfType<T>().ToList();
         }
     }
 }

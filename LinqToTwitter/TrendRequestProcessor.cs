@@ -38,7 +38,9 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Builds the request URL from the parameters
+        /// Builds the request URL of the query's Type: Daily and Weekly may take a Date, those
+        /// two and Current may leave hashtags out, Available may take a point, Location needs
+        /// a WeoID
         /// </summary>
         /// <param name="parameters">The parameters</param>
         /// <returns>The URL</returns>
@@ -49,10 +51,10 @@ namespace LinqToTwitter
                 throw new ArgumentException("You must set Type.", "Type");
             }
 
-            type = (TrendType)Enum.Parse(typeof(TrendType), parameters["Type"]);
+            type = RequestProcessorHelper.ParseQueryEnumType<TrendType>(parameters["Type"]);
             query = new Dictionary<string, string>(parameters);
 
-            var urlParams = new List<string>();
+            var urlParams = new List<KeyValuePair<string, string>>();
             string value;
 
             switch (type)
@@ -62,8 +64,8 @@ namespace LinqToTwitter
                 case TrendType.Available:
                     if (parameters.ContainsKey("Latitude") && parameters.ContainsKey("Longitude"))
                     {
-                        urlParams.Add("lat=" + Uri.EscapeDataString(parameters["Latitude"]));
-                        urlParams.Add("long=" + Uri.EscapeDataString(parameters["Longitude"]));
+                        urlParams.Add(new KeyValuePair<string, string>("lat", parameters["Latitude"]));
+                        urlParams.Add(new KeyValuePair<string, string>("long", parameters["Longitude"]));
                     }
 
                     return AddParameters(BaseUrl + "trends/available.xml", urlParams);
@@ -78,24 +80,25 @@ namespace LinqToTwitter
 
             if (type != TrendType.Current && parameters.TryGetValue("Date", out value))
             {
-                urlParams.Add("date=" + DateTime.Parse(value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+                urlParams.Add(new KeyValuePair<string, string>("date", DateTime.Parse(value, CultureInfo.InvariantCulture).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)));
             }
 
             if (parameters.TryGetValue("ExcludeHashtags", out value) && bool.Parse(value))
             {
-                urlParams.Add("exclude=hashtags");
+                urlParams.Add(new KeyValuePair<string, string>("exclude", "hashtags"));
             }
 
             return AddParameters(BaseUrl + "trends/" + type.ToString().ToLowerInvariant() + ".xml", urlParams);
         }
 
-        private static string AddParameters(string url, List<string> urlParams)
+        private static string AddParameters(string url, List<KeyValuePair<string, string>> urlParams)
         {
-            return urlParams.Count == 0 ? url : url + "?" + string.Join("&", urlParams);
+            return Utilities.AppendQueryString(new Uri(url), urlParams).AbsoluteUri;
         }
 
         /// <summary>
-        /// Turns the answer into records
+        /// Turns the answer into records: one trend for each topic of each group of trends, or
+        /// one record that holds the locations (Available); each carries the query's parameters
         /// </summary>
         /// <param name="responseXml">The answer</param>
         /// <returns>The records</returns>
@@ -119,16 +122,16 @@ namespace LinqToTwitter
             else
             {
                 trends =
-                    (from group in root.Elements("trends")
-                     let location = group.Element("locations") == null ? null : group.Element("locations").Element("location")
-                     from trend in group.Elements("trend")
+                    (from trendGroup in root.Elements("trends")
+                     let location = trendGroup.Element("locations") == null ? null : trendGroup.Element("locations").Element("location")
+                     from trend in trendGroup.Elements("trend")
                      select new Trend
                      {
                          Name = trend.Value,
                          Query = (string)trend.Attribute("query"),
                          SearchUrl = (string)trend.Attribute("url"),
-                         AsOf = Date(group.Attribute("as_of")),
-                         Date = Date(group.Attribute("date") ?? group.Attribute("as_of")),
+                         AsOf = Date(trendGroup.Attribute("as_of")),
+                         Date = Date(trendGroup.Attribute("date") ?? trendGroup.Attribute("as_of")),
                          Location = location == null ? null : Location.CreateLocation(location)
                      })
                     .ToList();
@@ -147,7 +150,7 @@ namespace LinqToTwitter
 
                 if (query.TryGetValue("Date", out value))
                 {
-                    trend.Date = DateTime.Parse(value);
+                    trend.Date = DateTime.Parse(value, CultureInfo.InvariantCulture);
                 }
 
                 if (query.TryGetValue("Latitude", out value))

@@ -16,8 +16,8 @@ namespace TwitterApi
         [Route("GET", "1/geo/reverse_geocode.xml")]
         private ApiResponse ReverseGeocode(ApiRequest request)
         {
-            double? lat = Coordinate(request, "lat");
-            double? lng = Coordinate(request, "long");
+            double? lat = GeoCoordinate(request, "lat");
+            double? lng = GeoCoordinate(request, "long");
 
             if (lat == null || lng == null)
             {
@@ -48,8 +48,8 @@ namespace TwitterApi
         [Route("GET", "1/geo/search.xml")]
         private ApiResponse SearchPlaces(ApiRequest request)
         {
-            double? lat = Coordinate(request, "lat");
-            double? lng = Coordinate(request, "long");
+            double? lat = GeoCoordinate(request, "lat");
+            double? lng = GeoCoordinate(request, "long");
             string name = request["query"];
             string within = request["contained_within"];
             int rank = Place.RankOf(request["granularity"]);
@@ -87,7 +87,7 @@ namespace TwitterApi
             }
         }
 
-        private static double? Coordinate(ApiRequest request, string name)
+        private static double? GeoCoordinate(ApiRequest request, string name)
         {
             double value;
 

@@ -278,11 +278,12 @@ namespace TwitterApi
         }
 
         /// <summary>
-        /// The word (or #hashtag, @mention) stands alone in the text, in any case
+        /// The word (or #hashtag, @mention) stands alone in the text, in any case; a word also
+        /// finds its hashtag, but not a mention
         /// </summary>
         private static Func<Status, bool> HasWord(string word)
         {
-            var pattern = new Regex("(?<![\\w#@])" + Regex.Escape(word) + "(?!\\w)", RegexOptions.IgnoreCase);
+            var pattern = new Regex("(?<![\\w@])" + Regex.Escape(word) + "(?!\\w)", RegexOptions.IgnoreCase);
             return s => pattern.IsMatch(s.Text);
         }
 

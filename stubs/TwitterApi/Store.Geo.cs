@@ -176,38 +176,30 @@ namespace TwitterApi
         }
 
         /// <summary>
-        /// The place as the service's XML
+        /// The place as the service's XML: its bounding box a georss polygon of latitude
+        /// longitude pairs, the place it lies in (of the same form) in contained_within
         /// </summary>
         public XElement ToXml()
         {
-            Func<double, double, XElement> corner = (lat, lng) =>
-                new XElement("item",
-                    new XElement("item", lng.ToString(CultureInfo.InvariantCulture)),
-                    new XElement("item", lat.ToString(CultureInfo.InvariantCulture)));
+            return ToXml("place");
+        }
 
-            var place = new XElement("place",
+        private XElement ToXml(string elementName)
+        {
+            XNamespace georss = "http://www.georss.org/georss";
+            string box = string.Join(" ", new[] { South, West, South, East, North, East, North, West }
+                .Select(value => value.ToString(CultureInfo.InvariantCulture)));
+
+            return new XElement(elementName,
+                new XAttribute(XNamespace.Xmlns + "georss", georss),
                 new XElement("id", Id),
                 new XElement("name", Name),
                 new XElement("full_name", FullName),
                 new XElement("place_type", PlaceType),
                 new XElement("url", "http://api.twitter.com/1/geo/id/" + Id + ".json"),
-                new XElement("country", Country),
-                new XElement("country_code", CountryCode),
-                new XElement("bounding_box",
-                    new XElement("type", "Polygon"),
-                    new XElement("coordinates",
-                        new XElement("item",
-                            corner(South, West),
-                            corner(South, East),
-                            corner(North, East),
-                            corner(North, West)))));
-
-            if (ContainedWithin != null)
-            {
-                place.Add(new XElement("contained_within", ContainedWithin.ToXml()));
-            }
-
-            return place;
+                new XElement("bounding_box", new XElement(georss + "polygon", box)),
+                new XElement("country", new XAttribute("code", CountryCode), Country),
+                ContainedWithin == null ? null : ContainedWithin.ToXml("contained_within"));
         }
     }
 

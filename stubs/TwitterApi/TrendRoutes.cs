@@ -67,8 +67,8 @@ namespace TwitterApi
 
         private ApiResponse AvailableTrendLocations(ApiRequest request)
         {
-            double? lat = Coordinate(request, "lat");
-            double? lng = Coordinate(request, "long");
+            double? lat = GeoCoordinate(request, "lat");
+            double? lng = GeoCoordinate(request, "long");
             IEnumerable<TrendLocation> locations = Store.TrendLocations;
 
             if (lat != null && lng != null)
@@ -120,7 +120,8 @@ namespace TwitterApi
                         continue;
                     }
 
-                    var topics = Regex.Matches(status.Text ?? string.Empty, @"(?<![\w@#/])#?\p{L}[\p{L}\d_]*")
+                    // hashtags and words of four letters or more, links left out
+                    var topics = Regex.Matches(Regex.Replace(status.Text, @"\S+://\S*", " "), @"(?<![\w@#])#?\p{L}[\p{L}\d_]*")
                         .Cast<Match>()
                         .Select(m => m.Value)
                         .Where(t => t.StartsWith("#") ? !noHashtags : t.Length >= 4 && !stopWords.Contains(t))
