@@ -1,17 +1,18 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Linq.Expressions;
 
 namespace LinqToTwitter
 {
     /// <summary>
-    /// Processes UserStream requests
+    /// Processes UserStream requests: builds the URL of the user or site stream the query opens
     /// </summary>
     /// <typeparam name="T">Type of the records</typeparam>
     public class UserStreamRequestProcessor<T> : IRequestProcessor<T>
     {
         /// <summary>
-        /// Base URL of the requests
+        /// Base URL of the last stream built: UserStreamUrl or SiteStreamUrl
         /// </summary>
         public virtual string BaseUrl { get; set; }
 
@@ -26,9 +27,39 @@ namespace LinqToTwitter
         public string SiteStreamUrl { get; set; }
 
         /// <summary>
-        /// Opens the stream
+        /// Opens the stream; handed to the record so that it can close the stream
         /// </summary>
         public ITwitterExecute TwitterExecutor { get; set; }
+
+        /// <summary>
+        /// Kind of stream
+        /// </summary>
+        public UserStreamType Type { get; set; }
+
+        /// <summary>
+        /// "length" for messages preceded by their length
+        /// </summary>
+        public string Delimited { get; set; }
+
+        /// <summary>
+        /// User IDs a site stream is for
+        /// </summary>
+        public string Follow { get; set; }
+
+        /// <summary>
+        /// Phrases a user stream tracks
+        /// </summary>
+        public string Track { get; set; }
+
+        /// <summary>
+        /// "user" or "followings"
+        /// </summary>
+        public string With { get; set; }
+
+        /// <summary>
+        /// True for all replies of the users followed
+        /// </summary>
+        public bool AllReplies { get; set; }
 
         /// <summary>
         /// Reads the parameters from the query's where clause
@@ -37,27 +68,103 @@ namespace LinqToTwitter
         /// <returns>The parameters</returns>
         public virtual Dictionary<string, string> GetParameters(LambdaExpression lambdaExpression)
         {
-            throw new NotImplementedException();
+            return new ParameterFinder<UserStream>(
+                lambdaExpression.Body,
+                new List<string>
+                {
+                    "Type",
+                    "Delimited",
+                    "Follow",
+                    "Track",
+                    "With",
+                    "AllReplies"
+                }).Parameters;
         }
 
         /// <summary>
-        /// Builds the request URL from the parameters
+        /// Builds the URL of the stream: user.json under UserStreamUrl, or site.json under
+        /// SiteStreamUrl
         /// </summary>
-        /// <param name="parameters">The parameters</param>
+        /// <param name="parameters">The parameters; Type is required, and a site stream needs Follow</param>
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            throw new NotImplementedException();
+            if (parameters == null || !parameters.ContainsKey("Type"))
+            {
+                throw new ArgumentException("You must set Type.", "Type");
+            }
+
+            Type = (UserStreamType)Enum.Parse(typeof(UserStreamType), parameters["Type"]);
+            Delimited = Value(parameters, "Delimited");
+            Follow = Value(parameters, "Follow");
+            Track = Value(parameters, "Track");
+            With = Value(parameters, "With");
+            AllReplies = parameters.ContainsKey("AllReplies") && bool.Parse(parameters["AllReplies"]);
+
+            var urlParams = new List<string>();
+            AddParameter(urlParams, "delimited", Delimited);
+
+            if (Type == UserStreamType.Site)
+            {
+                if (Follow == null)
+                {
+                    throw new ArgumentException("A site stream needs Follow, the IDs of its users.", "Follow");
+                }
+
+                AddParameter(urlParams, "follow", Follow);
+            }
+            else
+            {
+                AddParameter(urlParams, "track", Track);
+            }
+
+            AddParameter(urlParams, "with", With);
+
+            if (AllReplies)
+            {
+                urlParams.Add("replies=all");
+            }
+
+            BaseUrl = Type == UserStreamType.Site ? SiteStreamUrl : UserStreamUrl;
+
+            return BaseUrl + (Type == UserStreamType.Site ? "site.json" : "user.json") +
+                (urlParams.Count == 0 ? string.Empty : "?" + string.Join("&", urlParams));
         }
 
         /// <summary>
-        /// Turns the answer into records
+        /// The record of the stream opened: it carries the query's parameters and the executor
+        /// that can close the stream (the messages themselves go to StreamingCallback)
         /// </summary>
-        /// <param name="responseXml">The answer</param>
-        /// <returns>The records</returns>
+        /// <param name="responseXml">The executor's answer (empty)</param>
+        /// <returns>One record</returns>
         public virtual List<T> ProcessResults(string responseXml)
         {
-            throw new NotImplementedException();
+            var stream = new UserStream
+            {
+                Type = Type,
+                Delimited = Delimited,
+                Follow = Follow,
+                Track = Track,
+                With = With,
+                AllReplies = AllReplies,
+                TwitterExecutor = TwitterExecutor
+            };
+
+            return new List<UserStream> { stream }.OfType<T>().ToList();
+        }
+
+        private static string Value(Dictionary<string, string> parameters, string name)
+        {
+            string value;
+            return parameters.TryGetValue(name, out value) && !string.IsNullOrEmpty(value) ? value : null;
+        }
+
+        private static void AddParameter(List<string> urlParams, string name, string value)
+        {
+            if (value != null)
+            {
+                urlParams.Add(name + "=" + Uri.EscapeDataString(value));
+            }
         }
     }
 }

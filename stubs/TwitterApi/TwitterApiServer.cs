@@ -413,6 +413,11 @@ namespace TwitterApi
             {
                 request.User = store.UserOfAccessToken(token);
             }
+            else if (auth != null && auth.StartsWith("Basic "))
+            {
+                // basic auth (streams): any password is accepted
+                request.User = store.UserNamed(Encoding.UTF8.GetString(Convert.FromBase64String(auth.Substring(6))).Split(':')[0]);
+            }
 
             return request;
         }
