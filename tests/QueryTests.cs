@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using LinqToTwitter;
+using TwitterApiServer = TwitterApi.TwitterApiServer;
+using Store = TwitterApi.Store;
+using Xunit;
+
+namespace LinqToTwitterTests
+{
+    public class QueryTests : IDisposable
+    {
+        private readonly TwitterApiServer server = new TwitterApiServer(0);
+        private readonly TwitterContext_Accessor twitterCtx;
+
+        public QueryTests()
+        {
+            server.Start();
+            twitterCtx = TwitterContext_Accessor.AttachShadow(new TwitterContext(SignIn("joe"), server.BaseAddress + "1/", server.BaseAddress));
+        }
+
+        public void Dispose()
+        {
+            server.Dispose();
+        }
+
+        private ITwitterAuthorizer SignIn(string screenName)
+        {
+            var authorizer = new XAuthAuthorizer
+            {
+                Credentials = new XAuthCredentials { ConsumerKey = "key", ConsumerSecret = "secret", UserName = screenName, Password = "pw" },
+                OAuthAccessTokenUrl = server.BaseAddress + "oauth/access_token"
+            };
+            XAuthAuthorizer_Accessor.AttachShadow(authorizer).Authorize();
+            return authorizer;
+        }
+
+        [Fact]
+        public void PostedStatusComesBackThroughStatusQueries()
+        {
+            Status first = twitterCtx.UpdateStatus("first post");
+            Status reply = twitterCtx.UpdateStatus("second post", 37.5m, -122.25m, true, first.StatusID);
+            string screenName = "joe";
+
+            List<string> home = (from s in twitterCtx.Status where s.Type == StatusType.Home select s.Text).ToList();
+            Status shown = twitterCtx.Status.Where(s => s.Type == StatusType.Show && s.ID == reply.StatusID).Single();
+            List<Status> timeline = twitterCtx.Status.Where(s => s.Type == StatusType.User && s.ScreenName == screenName && s.Count == 1).ToList();
+
+            Xunit.Assert.Equal(new[] { "second post", "first post" }, home);
+            Xunit.Assert.Equal(first.StatusID, shown.InReplyToStatusID);
+            Xunit.Assert.Equal(37.5m, server.Store.Statuses[ulong.Parse(reply.StatusID)].Latitude);
+            Xunit.Assert.Equal(reply.StatusID, timeline.Single().StatusID);
+            Xunit.Assert.Equal("joe", timeline.Single().ScreenName);
+            Xunit.Assert.EndsWith("1/statuses/user_timeline.xml?screen_name=joe&count=1", twitterCtx.LastUrl);
+
+            twitterCtx.DestroyStatus(first.StatusID);
+
+            Xunit.Assert.Single(twitterCtx.Status.Where(s => s.Type == StatusType.Home));
+        }
+
+        [Fact]
+        public void UserQueryReturnsUsers()
+        {
+            server.Store.UserNamed("ann").Name = "Ann Example";
+            server.Store.Suggest("Science", server.Store.UserNamed("ann"));
+            server.Store.UserNamed("joe").Following.Add(server.Store.UserNamed("ann").Id);
+
+            User ann = twitterCtx.User.Where(u => u.Type == UserType.Show && u.ScreenName == "ann").SingleOrDefault();
+            List<User> lookup = twitterCtx.User.Where(u => u.Type == UserType.Lookup && u.ScreenName == "ann,joe").ToList();
+            User category = twitterCtx.User.Where(u => u.Type == UserType.Category && u.Slug == "science").Single();
+            User friend = twitterCtx.User.Where(u => u.Type == UserType.Friends && u.Cursor == "-1").Single();
+
+            Xunit.Assert.Equal("Ann Example", ann.Name);
+            Xunit.Assert.Equal(2, lookup.Count);
+            Xunit.Assert.Equal("Ann Example", category.Categories.Single().Users.Single().Name);
+            Xunit.Assert.Equal("Ann Example", friend.Name);
+            Xunit.Assert.Equal("0", friend.CursorMovement.Next);
+            Xunit.Assert.Throws<ArgumentException>(() => twitterCtx.User.Where(u => u.Type == UserType.Search).ToList());
+        }
+
+        [Fact]
+        public void AsyncCallbackGetsTheResultsInTheBackground()
+        {
+            var done = new ManualResetEvent(false);
+            TwitterAsyncResponse<Status> posted = null;
+            List<string> texts = null;
+
+            twitterCtx.UpdateStatus("in the background", response => { posted = response; done.Set(); });
+            Xunit.Assert.True(done.WaitOne(10000));
+            done.Reset();
+
+            List<string> atOnce = twitterCtx.Status
+                .Where(s => s.Type == StatusType.Public)
+                .Select(s => s.Text)
+                .AsyncCallback(results => { texts = results.ToList(); done.Set(); })
+                .ToList();
+            Xunit.Assert.True(done.WaitOne(10000));
+
+            Xunit.Assert.Equal(TwitterErrorStatus.Success, posted.Status);
+            Xunit.Assert.Equal("in the background", posted.State.Text);
+            Xunit.Assert.Empty(atOnce);
+            Xunit.Assert.Equal(new[] { "in the background" }, texts);
+        }
+
+        [Fact]
+        public void ErrorAnswerRaisesTwitterQueryExceptionWithRateLimits()
+        {
+            var ex = Xunit.Assert.Throws<TwitterQueryException>(() => twitterCtx.Status.Where(s => s.Type == StatusType.Show && s.ID == "999").ToList());
+            var exAccessor = TwitterQueryException_Accessor.AttachShadow(ex);
+
+            Xunit.Assert.Equal("404 Not Found", exAccessor.HttpError);
+            Xunit.Assert.Equal("No status found with that ID.", exAccessor.Response.Error);
+            Xunit.Assert.Equal("/1/statuses/show/999.xml", exAccessor.Response.Request);
+            Xunit.Assert.Equal(Store.HourlyLimit, twitterCtx.RateLimitCurrent);
+            Xunit.Assert.Equal(Store.HourlyLimit - 1, twitterCtx.RateLimitRemaining);
+            Xunit.Assert.True(twitterCtx.RateLimitReset > 0);
+            Xunit.Assert.Equal(-1, twitterCtx.RetryAfter);
+
+            twitterCtx.BaseUrl = "http://127.0.0.1:1/1/";
+            var noAnswer = Xunit.Assert.Throws<InvalidQueryException>(() => twitterCtx.Status.Where(s => s.Type == StatusType.Public).ToList());
+            Xunit.Assert.IsNotType<TwitterQueryException>(noAnswer);
+        }
+    }
+}
