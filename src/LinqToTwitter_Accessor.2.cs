@@ -417,6 +417,7 @@ namespace LinqToTwitter
 		#endregion
     }
 
+    [ShadowingAttribute("LinqToTwitter.IRequestProcessor`1")]
     public class IRequestProcessor_Impl<T> : BaseShadow, LinqToTwitter.IRequestProcessor_Accessor<T>
     {
         protected static PrivateType m_privateType;
