@@ -37,7 +37,7 @@ namespace TwitterApi
                 shown.Add(value);
             }
 
-            foreach (string word in Words(request["ands"]))
+            foreach (string word in SearchWords(request["ands"]))
             {
                 tests.Add(HasWord(word));
                 shown.Add(word);
@@ -49,14 +49,14 @@ namespace TwitterApi
                 shown.Add("\"" + value + "\"");
             }
 
-            if (Words(request["ors"]).Any())
+            if (SearchWords(request["ors"]).Any())
             {
-                List<Func<Status, bool>> any = Words(request["ors"]).Select(HasWord).ToList();
+                List<Func<Status, bool>> any = SearchWords(request["ors"]).Select(HasWord).ToList();
                 tests.Add(s => any.Any(test => test(s)));
-                shown.Add(string.Join(" OR ", Words(request["ors"])));
+                shown.Add(string.Join(" OR ", SearchWords(request["ors"])));
             }
 
-            foreach (string word in Words(request["nots"]))
+            foreach (string word in SearchWords(request["nots"]))
             {
                 Func<Status, bool> has = HasWord(word);
                 tests.Add(s => !has(s));
@@ -144,7 +144,7 @@ namespace TwitterApi
                 new XAttribute(XNamespace.Xml + "lang", "en-US"),
                 new XElement(atom + "id", "tag:search.twitter.com,2005:search/" + query),
                 AtomLink("text/html", SearchSite + "search?q=" + Uri.EscapeDataString(query), "alternate"),
-                AtomLink("application/atom+xml", SearchSite + "search.atom?" + QueryString(request.Params), "self"),
+                AtomLink("application/atom+xml", SearchSite + "search.atom?" + AtomQueryString(request.Params), "self"),
                 new XElement(atom + "title", query + " - Twitter Search"),
                 AtomLink("application/opensearchdescription+xml", SearchSite + "opensearch.xml", "search"),
                 AtomLink("application/atom+xml", SearchSite + "search.atom?q=" + Uri.EscapeDataString(query) + "&since_id=" + (found.Count > 0 ? found.Max(s => s.Id) : sinceId), "refresh"),
@@ -157,7 +157,7 @@ namespace TwitterApi
             {
                 var next = new Dictionary<string, string>(request.Params);
                 next["page"] = (page + 1).ToString(CultureInfo.InvariantCulture);
-                feed.Add(AtomLink("application/atom+xml", SearchSite + "search.atom?" + QueryString(next), "next"));
+                feed.Add(AtomLink("application/atom+xml", SearchSite + "search.atom?" + AtomQueryString(next), "next"));
             }
 
             bool showUser = request["show_user"] == "true";
@@ -272,7 +272,7 @@ namespace TwitterApi
             }
         }
 
-        private static IEnumerable<string> Words(string words)
+        private static IEnumerable<string> SearchWords(string words)
         {
             return (words ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
         }
@@ -347,7 +347,7 @@ namespace TwitterApi
             return date.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture);
         }
 
-        private static string QueryString(Dictionary<string, string> parameters)
+        private static string AtomQueryString(Dictionary<string, string> parameters)
         {
             return string.Join("&", parameters.Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(p.Value)));
         }

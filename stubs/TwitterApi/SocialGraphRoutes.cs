@@ -20,7 +20,7 @@ namespace TwitterApi
 
             lock (Store)
             {
-                return Ids(request, user.Following.ToList());
+                return IdsAnswer(request, user.Following.ToList());
             }
         }
 
@@ -32,14 +32,14 @@ namespace TwitterApi
 
             lock (Store)
             {
-                return Ids(request, Store.Users.Values.Where(u => u.Following.Contains(user.Id)).Select(u => u.Id).ToList());
+                return IdsAnswer(request, Store.Users.Values.Where(u => u.Following.Contains(user.Id)).Select(u => u.Id).ToList());
             }
         }
 
         /// <summary>
         /// The ids, highest first: all of them, a page of them, or the cursor's page with its cursors
         /// </summary>
-        private static ApiResponse Ids(ApiRequest request, List<ulong> ids)
+        private static ApiResponse IdsAnswer(ApiRequest request, List<ulong> ids)
         {
             ids.Sort((a, b) => b.CompareTo(a));
 
