@@ -117,6 +117,36 @@ namespace LinqToTwitterTests
         }
 
         [Fact]
+        public void ListAndSavedSearchCommandsShowInTheirQueries()
+        {
+            var fay = SignIn("fay");
+            var gus = SignIn("gus");
+            server.Store.UserNamed("hal");
+            ulong ivy = server.Store.UserNamed("ivy").Id;
+
+            string id = fay.CreateList("fay", "Pals", "public", "old pals").ListID;
+            fay.UpdateList("fay", id, "Old Pals", null, null);
+            fay.AddMemberToList("fay", id, "gus");
+            fay.AddMemberRangeToList("fay", id, new List<string> { "hal" });
+            fay.AddMemberRangeToList("fay", id, new List<ulong> { ivy });
+            fay.DeleteMemberFromList("fay", id, "hal");
+            List members = fay.List.Where(l => l.Type == ListType.Members && l.ScreenName == "fay" && l.ListID == id).Single();
+            Xunit.Assert.Equal(new[] { "gus", "ivy" }, members.Users.Select(u => u.ScreenName).OrderBy(n => n));
+
+            gus.SubscribeToList("fay", id);
+            Xunit.Assert.Equal("gus", fay.List.Where(l => l.Type == ListType.Subscribers && l.ScreenName == "fay" && l.ListID == id).Single().Users.Single().ScreenName);
+            gus.UnsubscribeFromList("fay", id);
+            Xunit.Assert.Empty(fay.List.Where(l => l.Type == ListType.Subscribers && l.ScreenName == "fay" && l.ListID == id).Single().Users);
+            Xunit.Assert.Equal("Old Pals", fay.DeleteList("fay", id).Name);
+            Xunit.Assert.Empty(fay.List.Where(l => l.Type == ListType.Lists && l.ScreenName == "fay").ToList());
+
+            SavedSearch saved = fay.CreateSavedSearch("#pals");
+            Xunit.Assert.Equal("#pals", fay.SavedSearch.Where(q => q.Type == SavedSearchType.Searches).Single().Query);
+            fay.DestroySavedSearch(int.Parse(saved.ID));
+            Xunit.Assert.Empty(fay.SavedSearch.Where(q => q.Type == SavedSearchType.Searches).ToList());
+        }
+
+        [Fact]
         public void CommandsRefuseMissingArguments()
         {
             var ctx = SignIn("eve");
