@@ -1,40 +1,37 @@
-using System;
-using System.Collections.Generic;
-
 namespace LinqToTwitter
 {
     /// <summary>
-    /// Account
+    /// The signed-in user's account: what an account query asks (Type) and what it answers
     /// </summary>
     public class Account
     {
         /// <summary>
-        /// Type
+        /// Kind of account query
         /// </summary>
         public AccountType Type { get; set; }
 
         /// <summary>
-        /// User
+        /// The signed-in user (VerifyCredentials)
         /// </summary>
         public User User { get; set; }
 
         /// <summary>
-        /// RateLimitStatus
+        /// The user's hourly request limit and what is left of it (RateLimitStatus)
         /// </summary>
         public RateLimitStatus RateLimitStatus { get; set; }
 
         /// <summary>
-        /// EndSessionStatus
+        /// The service's answer to ending the session
         /// </summary>
         public TwitterHashResponse EndSessionStatus { get; set; }
 
         /// <summary>
-        /// Totals
+        /// The user's counts of updates, friends, favorites and followers (Totals)
         /// </summary>
         public Totals Totals { get; set; }
 
         /// <summary>
-        /// Settings
+        /// The user's account settings (Settings)
         /// </summary>
         public Settings Settings { get; set; }
     }

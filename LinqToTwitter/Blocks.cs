@@ -4,52 +4,52 @@ using System.Collections.Generic;
 namespace LinqToTwitter
 {
     /// <summary>
-    /// Blocks
+    /// Blocks of the signed-in user: what a block query asks and what it answers
     /// </summary>
     public class Blocks
     {
         /// <summary>
-        /// Type
+        /// Kind of block query
         /// </summary>
         public BlockingType Type { get; set; }
 
         /// <summary>
-        /// ID
+        /// ID or screen name of the user who may be blocked (Exists)
         /// </summary>
         public string ID { get; set; }
 
         /// <summary>
-        /// UserID
+        /// ID of the user who may be blocked (Exists)
         /// </summary>
         public ulong UserID { get; set; }
 
         /// <summary>
-        /// ScreenName
+        /// Screen name of the user who may be blocked (Exists)
         /// </summary>
         public string ScreenName { get; set; }
 
         /// <summary>
-        /// Page
+        /// Page of blocked users (Blocking)
         /// </summary>
         public int Page { get; set; }
 
         /// <summary>
-        /// IDs
+        /// IDs of the blocked users (IDS)
         /// </summary>
         public List<string> IDs { get; set; }
 
         /// <summary>
-        /// User
+        /// The blocked user (Exists)
         /// </summary>
         public User User { get; set; }
 
         /// <summary>
-        /// Users
+        /// The blocked users (Blocking)
         /// </summary>
         public List<User> Users { get; set; }
 
         /// <summary>
-        /// NoBlock
+        /// The service's answer that the user is not blocked (Exists)
         /// </summary>
         public TwitterHashResponse NoBlock { get; set; }
     }

@@ -1,80 +1,79 @@
 using System;
-using System.Collections.Generic;
 
 namespace LinqToTwitter
 {
     /// <summary>
-    /// DirectMessage
+    /// A direct message, with the query's parameters
     /// </summary>
     public class DirectMessage
     {
         /// <summary>
-        /// Type
+        /// Kind of direct message query
         /// </summary>
         public DirectMessageType Type { get; set; }
 
         /// <summary>
-        /// ID
+        /// ID of the message
         /// </summary>
         public ulong ID { get; set; }
 
         /// <summary>
-        /// SenderID
+        /// ID of the sender
         /// </summary>
         public ulong SenderID { get; set; }
 
         /// <summary>
-        /// SinceID
+        /// Only messages newer than this ID (query)
         /// </summary>
         public ulong SinceID { get; set; }
 
         /// <summary>
-        /// MaxID
+        /// Only messages at most this ID (query)
         /// </summary>
         public ulong MaxID { get; set; }
 
         /// <summary>
-        /// Page
+        /// Page of messages (query)
         /// </summary>
         public int Page { get; set; }
 
         /// <summary>
-        /// Count
+        /// Number of messages a page (query)
         /// </summary>
         public int Count { get; set; }
 
         /// <summary>
-        /// Text
+        /// Text of the message
         /// </summary>
         public string Text { get; set; }
 
         /// <summary>
-        /// RecipientID
+        /// ID of the recipient
         /// </summary>
         public ulong RecipientID { get; set; }
 
         /// <summary>
-        /// CreatedAt
+        /// When the message was sent (UTC)
         /// </summary>
         public DateTime CreatedAt { get; set; }
 
         /// <summary>
-        /// SenderScreenName
+        /// Screen name of the sender
         /// </summary>
         public string SenderScreenName { get; set; }
 
         /// <summary>
-        /// RecipientScreenName
+        /// Screen name of the recipient
         /// </summary>
         public string RecipientScreenName { get; set; }
 
         /// <summary>
-        /// Sender
+        /// The sender
         /// </summary>
         public User Sender { get; set; }
 
         /// <summary>
-        /// Recipient
+        /// The recipient
         /// </summary>
         public User Recipient { get; set; }
     }

@@ -1,26 +1,24 @@
-using System;
-using System.Collections.Generic;
-
 namespace LinqToTwitter
 {
     /// <summary>
-    /// Favorites
+    /// A favorite status, with the query's parameters: the status's own members are inherited,
+    /// and the query's Type, ID (of the user whose favorites to get) and Page hide the status's
     /// </summary>
-    public class Favorites
+    public class Favorites : Status
     {
         /// <summary>
-        /// Type
+        /// Kind of favorites query
         /// </summary>
-        public FavoritesType Type { get; set; }
+        public new FavoritesType Type { get; set; }
 
         /// <summary>
-        /// ID
+        /// ID or screen name of the user whose favorites to get; the signed-in user's when absent
         /// </summary>
-        public string ID { get; set; }
+        public new string ID { get; set; }
 
         /// <summary>
-        /// Page
+        /// Page of favorites to get
         /// </summary>
-        public int Page { get; set; }
+        public new int Page { get; set; }
     }
 }

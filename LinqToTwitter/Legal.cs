@@ -1,20 +1,17 @@
-using System;
-using System.Collections.Generic;
-
 namespace LinqToTwitter
 {
     /// <summary>
-    /// Legal
+    /// A legal text of the service
     /// </summary>
     public class Legal
     {
         /// <summary>
-        /// Type
+        /// Which text
         /// </summary>
         public LegalType Type { get; set; }
 
         /// <summary>
-        /// Text
+        /// The text
         /// </summary>
         public string Text { get; set; }
     }

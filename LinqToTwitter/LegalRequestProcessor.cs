@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Linq.Expressions;
+using System.Xml.Linq;
 
 namespace LinqToTwitter
 {
     /// <summary>
-    /// Processes Legal requests
+    /// Processes Legal requests: the service's privacy policy and terms of service
     /// </summary>
     /// <typeparam name="T">Type of the records</typeparam>
     public class LegalRequestProcessor<T> : IRequestProcessor<T>
@@ -16,33 +18,61 @@ namespace LinqToTwitter
         public virtual string BaseUrl { get; set; }
 
         /// <summary>
+        /// Kind of query
+        /// </summary>
+        public LegalType Type { get; set; }
+
+        /// <summary>
         /// Reads the parameters from the query's where clause
         /// </summary>
         /// <param name="lambdaExpression">The where clause</param>
         /// <returns>The parameters</returns>
         public virtual Dictionary<string, string> GetParameters(LambdaExpression lambdaExpression)
         {
-            throw new NotImplementedException();
+            return new ParameterFinder<Legal>(lambdaExpression.Body, new List<string> { "Type" }).Parameters;
         }
 
         /// <summary>
-        /// Builds the request URL from the parameters
+        /// Builds the request URL of the query's Type: legal/privacy.xml or legal/tos.xml
         /// </summary>
-        /// <param name="parameters">The parameters</param>
+        /// <param name="parameters">The parameters, which must give Type</param>
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            throw new NotImplementedException();
+            if (parameters == null || !parameters.ContainsKey("Type"))
+            {
+                throw new ArgumentException("You must set Type.", "Type");
+            }
+
+            Type = RequestProcessorHelper.ParseQueryEnumType<LegalType>(parameters["Type"]);
+
+            switch (Type)
+            {
+                case LegalType.Privacy:
+                    return BaseUrl + "legal/privacy.xml";
+                case LegalType.TOS:
+                    return BaseUrl + "legal/tos.xml";
+                default:
+                    throw new ArgumentException("Unknown LegalType: " + Type, "Type");
+            }
         }
 
         /// <summary>
-        /// Turns the answer into records
+        /// Turns the answer, &lt;privacy&gt; or &lt;tos&gt; with the text, into one Legal; an
+        /// empty answer makes none
         /// </summary>
         /// <param name="responseXml">The answer</param>
         /// <returns>The records</returns>
         public virtual List<T> ProcessResults(string responseXml)
         {
-            throw new NotImplementedException();
+            if (string.IsNullOrEmpty(responseXml))
+            {
+                return new List<T>();
+            }
+
+            var legal = new Legal { Type = Type, Text = XElement.Parse(responseXml).Value };
+
+            return new List<Legal> { legal }.OfType<T>().ToList();
         }
     }
 }

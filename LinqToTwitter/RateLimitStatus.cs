@@ -1,30 +1,29 @@
 using System;
-using System.Collections.Generic;
 
 namespace LinqToTwitter
 {
     /// <summary>
-    /// RateLimitStatus
+    /// Hourly request limit of a user
     /// </summary>
     public class RateLimitStatus
     {
         /// <summary>
-        /// RemainingHits
+        /// Requests left this hour
         /// </summary>
         public int RemainingHits { get; set; }
 
         /// <summary>
-        /// HourlyLimit
+        /// Requests allowed an hour
         /// </summary>
         public int HourlyLimit { get; set; }
 
         /// <summary>
-        /// ResetTime
+        /// When the limit resets (UTC)
         /// </summary>
         public DateTime ResetTime { get; set; }
 
         /// <summary>
-        /// ResetTimeInSeconds
+        /// When the limit resets, in seconds since the epoch
         /// </summary>
         public int ResetTimeInSeconds { get; set; }
     }

@@ -1,20 +1,17 @@
-using System;
-using System.Collections.Generic;
-
 namespace LinqToTwitter
 {
     /// <summary>
-    /// Raw
+    /// A query of any URL, answered as the service's text
     /// </summary>
     public class Raw
     {
         /// <summary>
-        /// QueryString
+        /// Path and query after the base URL, such as "statuses/public_timeline.xml"
         /// </summary>
         public string QueryString { get; set; }
 
         /// <summary>
-        /// Result
+        /// The service's answer, as it is
         /// </summary>
         public string Result { get; set; }
     }

@@ -1,25 +1,22 @@
-using System;
-using System.Collections.Generic;
-
 namespace LinqToTwitter
 {
     /// <summary>
-    /// Settings
+    /// Settings of a user's account
     /// </summary>
     public class Settings
     {
         /// <summary>
-        /// TrendLocation
+        /// Place whose trends the user follows
         /// </summary>
         public Location TrendLocation { get; set; }
 
         /// <summary>
-        /// GeoEnabled
+        /// Whether the user's statuses may carry where they were posted
         /// </summary>
         public bool GeoEnabled { get; set; }
 
         /// <summary>
-        /// SleepTime
+        /// Hours the user's device notifications pause
         /// </summary>
         public SleepTime SleepTime { get; set; }
     }

@@ -1,30 +1,27 @@
-using System;
-using System.Collections.Generic;
-
 namespace LinqToTwitter
 {
     /// <summary>
-    /// Totals
+    /// Counts of a user's account
     /// </summary>
     public class Totals
     {
         /// <summary>
-        /// Updates
+        /// Statuses the user posted
         /// </summary>
         public int Updates { get; set; }
 
         /// <summary>
-        /// Friends
+        /// Users the user follows
         /// </summary>
         public int Friends { get; set; }
 
         /// <summary>
-        /// Favorites
+        /// Statuses the user marked as favorites
         /// </summary>
         public int Favorites { get; set; }
 
         /// <summary>
-        /// Followers
+        /// Users who follow the user
         /// </summary>
         public int Followers { get; set; }
     }

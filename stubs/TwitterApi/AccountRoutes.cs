@@ -1,0 +1,73 @@
+/*
+ * The stand-in's account queries (REST API v1): the signed-in user, its rate limit, its totals
+ * and its settings, all computed from the store.
+ */
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace TwitterApi
+{
+    public partial class TwitterApiServer
+    {
+        [Route("GET", "1/account/verify_credentials.xml")]
+        private ApiResponse AccountVerifyCredentials(ApiRequest request)
+        {
+            return ApiResponse.Xml(request.RequireUser().ToXml(Store, true));
+        }
+
+        [Route("GET", "1/account/rate_limit_status.xml")]
+        private ApiResponse AccountRateLimitStatus(ApiRequest request)
+        {
+            RateLimit limit = Store.PeekRateLimit(request.User);
+            DateTime reset = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(limit.Reset);
+
+            return ApiResponse.Xml(new XElement("hash",
+                AccountInteger("remaining-hits", limit.Remaining),
+                AccountInteger("hourly-limit", limit.Limit),
+                AccountInteger("reset-time-in-seconds", limit.Reset),
+                new XElement("reset-time",
+                    new XAttribute("type", "datetime"),
+                    reset.ToString("yyyy-MM-dd'T'HH:mm:ss+00:00", CultureInfo.InvariantCulture))));
+        }
+
+        [Route("GET", "1/account/totals.xml")]
+        private ApiResponse AccountTotals(ApiRequest request)
+        {
+            User user = request.RequireUser();
+
+            lock (Store)
+            {
+                return ApiResponse.Xml(new XElement("hash",
+                    AccountInteger("updates", Store.Statuses.Values.Count(s => s.User == user)),
+                    AccountInteger("friends", user.Following.Count),
+                    AccountInteger("favorites", user.Favorites.Count(id => Store.Statuses.ContainsKey(id))),
+                    AccountInteger("followers", Store.Users.Values.Count(u => u.Following.Contains(user.Id)))));
+            }
+        }
+
+        [Route("GET", "1/account/settings.xml")]
+        private ApiResponse AccountSettings(ApiRequest request)
+        {
+            User user = request.RequireUser();
+
+            return ApiResponse.Xml(new XElement("settings",
+                new XElement("screen_name", user.ScreenName),
+                new XElement("trend_location",
+                    new XElement("woeid", user.TrendWoeid),
+                    new XElement("name", user.TrendPlace),
+                    new XElement("url", "http://where.yahooapis.com/v1/place/" + user.TrendWoeid)),
+                new XElement("geo_enabled", Store.Flag(user.GeoEnabled)),
+                new XElement("sleep_time",
+                    new XElement("enabled", Store.Flag(user.SleepStartHour != null)),
+                    new XElement("start_time", user.SleepStartHour),
+                    new XElement("end_time", user.SleepEndHour))));
+        }
+
+        private static XElement AccountInteger(string name, long value)
+        {
+            return new XElement(name, new XAttribute("type", "integer"), value);
+        }
+    }
+}
