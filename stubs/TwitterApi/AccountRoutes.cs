@@ -53,7 +53,6 @@ namespace TwitterApi
             User user = request.RequireUser();
 
             return ApiResponse.Xml(new XElement("settings",
-                new XElement("screen_name", user.ScreenName),
                 new XElement("trend_location",
                     new XElement("woeid", user.TrendWoeid),
                     new XElement("name", user.TrendPlace),
