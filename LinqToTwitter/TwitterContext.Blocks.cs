@@ -31,8 +31,9 @@ namespace LinqToTwitter
                 throw new ArgumentException("id is a required parameter.", "id");
             }
 
-            string url = BuildUserCommandUrl("blocks/create", id, null, null, new Dictionary<string, string>());
-            return ExecuteUserCommand(url, new Dictionary<string, string>(), callback);
+            var parameters = new Dictionary<string, string>();
+            string url = BuildUserCommandUrl("blocks/create", id, null, null, parameters);
+            return ExecuteUserCommand(url, parameters, callback);
         }
 
         /// <summary>
@@ -58,8 +59,9 @@ namespace LinqToTwitter
                 throw new ArgumentException("id is a required parameter.", "id");
             }
 
-            string url = BuildUserCommandUrl("blocks/destroy", id, null, null, new Dictionary<string, string>());
-            return ExecuteUserCommand(url, new Dictionary<string, string>(), callback);
+            var parameters = new Dictionary<string, string>();
+            string url = BuildUserCommandUrl("blocks/destroy", id, null, null, parameters);
+            return ExecuteUserCommand(url, parameters, callback);
         }
     }
 }

@@ -35,8 +35,16 @@ namespace LinqToTwitter
             }
 
             string url = BaseUrl + queryString.TrimStart('/');
-            var reqProc = new RawRequestProcessor<string>();
-            TwitterExecutor.AsyncCallback = callback;
+            var reqProc = new RawRequestProcessor<Raw> { BaseUrl = BaseUrl, QueryString = queryString };
+            TwitterExecutor.AsyncCallback = callback == null
+                ? null
+                : new Action<TwitterAsyncResponse<Raw>>(response => callback(new TwitterAsyncResponse<string>
+                {
+                    Status = response.Status,
+                    Message = response.Message,
+                    Error = response.Error,
+                    State = response.State == null ? null : response.State.Result
+                }));
             return TwitterExecutor.ExecuteTwitter(url, parameters ?? new Dictionary<string, string>(), reqProc);
         }
     }

@@ -117,6 +117,54 @@ namespace LinqToTwitterTests
         }
 
         [Fact]
+        public void FriendshipAndNotificationCommandsShowInTheFriendshipQuery()
+        {
+            var jim = SignIn("jim");
+            server.Store.UserNamed("kim");
+            Func<Relationship> jimToKim = () => jim.Friendship.Where(f => f.Type == FriendshipType.Show && f.TargetScreenName == "kim").Single().SourceRelationship;
+
+            Xunit.Assert.Equal("kim", jim.CreateFriendship(null, null, "kim", false).ScreenName);
+            jim.EnableNotifications("kim", null, null);
+            jim.UpdateFriendshipSettings("kim", false, true);
+            Relationship relationship = jimToKim();
+            Xunit.Assert.True(relationship.Following);
+            Xunit.Assert.True(relationship.NotificationsEnabled);
+            Xunit.Assert.False(relationship.RetweetsWanted);
+
+            jim.DisableNotifications(null, null, "kim");
+            Xunit.Assert.False(jimToKim().NotificationsEnabled);
+            jim.DestroyFriendship("kim", null, null);
+            Xunit.Assert.False(jimToKim().Following);
+        }
+
+        [Fact]
+        public void BlockFavoriteAndMessageCommandsShowInTheirQueries()
+        {
+            var lea = SignIn("lea");
+            TwitterApi.User mo = server.Store.UserNamed("mo");
+            TwitterApi.User ned = server.Store.UserNamed("ned");
+            string hi = server.Store.Post(mo, "hi").Id.ToString();
+
+            Xunit.Assert.True(lea.HelpTest());
+            lea.CreateFavorite(hi);
+            Xunit.Assert.Equal("hi", lea.Favorites.Where(f => f.Type == FavoritesType.Favorites).Single().Text);
+            lea.DestroyFavorite(hi);
+            Xunit.Assert.Empty(lea.Favorites.Where(f => f.Type == FavoritesType.Favorites).ToList());
+
+            lea.CreateBlock("mo");
+            lea.ReportSpam(null, null, "ned");
+            Func<List<string>> blocked = () => lea.Blocks.Where(b => b.Type == BlockingType.IDS).Single().IDs;
+            Xunit.Assert.Equal(new[] { mo.Id.ToString(), ned.Id.ToString() }, blocked());
+            lea.DestroyBlock("mo");
+            Xunit.Assert.Equal(new[] { ned.Id.ToString() }, blocked());
+
+            DirectMessage sent = lea.NewDirectMessage("mo", "hello mo");
+            Xunit.Assert.Equal("hello mo", lea.DirectMessage.Where(d => d.Type == DirectMessageType.SentBy).Single().Text);
+            lea.DestroyDirectMessage(sent.ID.ToString());
+            Xunit.Assert.Empty(lea.DirectMessage.Where(d => d.Type == DirectMessageType.SentBy).ToList());
+        }
+
+        [Fact]
         public void ListAndSavedSearchCommandsShowInTheirQueries()
         {
             var fay = SignIn("fay");

@@ -1,6 +1,7 @@
 /*
  * The stand-in's account commands (delivery device, profile colors, profile and background image
- * uploads, profile, end of session), spam reports and retweets, answered from and kept in the Store.
+ * uploads, profile, end of session), spam reports (which block the spammer) and retweets, answered
+ * from and kept in the Store; and the POST form of help/test that the library's HelpTest sends.
  */
 using System;
 using System.Collections.Generic;
@@ -135,10 +136,17 @@ namespace TwitterApi
             lock (Store)
             {
                 spammer.SpamReports++;
-                user.Following.Remove(spammer.Id);
             }
 
+            Store.Block(user, spammer);
+
             return ApiResponse.Xml(spammer.ToXml(Store, true));
+        }
+
+        [Route("POST", "1/help/test.xml")]
+        private ApiResponse HelpTestPosted(ApiRequest request)
+        {
+            return HelpTest(request);
         }
 
         [Route("POST", "1/statuses/retweet/{id}.xml")]
