@@ -307,7 +307,7 @@ namespace TwitterApi
                     new XElement("description", Description),
                     new XElement("profile_image_url", ProfileImageUrl ?? "http://a0.twimg.com/profile_images/" + Id + "/normal.png"),
                     new XElement("url", Url),
-                    new XElement("protected", "false"),
+                    new XElement("protected", Store.Flag(Protected)),
                     new XElement("followers_count", store.Users.Values.Count(u => u.Following.Contains(Id))),
                     new XElement("friends_count", Following.Count),
                     new XElement("created_at", Store.FormatDate(CreatedAt)),
