@@ -63,39 +63,7 @@ namespace LinqToTwitter
             request.ContentLength = body.Length;
             request.AllowWriteStreamBuffering = false;
 
-            Delegate callback = TakeAsyncCallback();
-
-            if (callback == null)
-            {
-                return SendUpload(request, body);
-            }
-
-            ThreadPool.QueueUserWorkItem(state =>
-            {
-                var response = new TwitterAsyncResponse<T>();
-
-                try
-                {
-                    response.State = reqProc.ProcessResults(SendUpload(request, body)).FirstOrDefault();
-                    response.Status = TwitterErrorStatus.Success;
-                }
-                catch (TwitterQueryException tqe)
-                {
-                    response.Status = TwitterErrorStatus.TwitterApiError;
-                    response.Message = tqe.Message;
-                    response.Error = tqe;
-                }
-                catch (Exception ex)
-                {
-                    response.Status = TwitterErrorStatus.RequestProcessingException;
-                    response.Message = ex.Message;
-                    response.Error = ex;
-                }
-
-                callback.DynamicInvoke(response);
-            });
-
-            return string.Empty;
+            return SendCommand(() => SendUpload(request, body), reqProc);
         }
 
         /// <summary>

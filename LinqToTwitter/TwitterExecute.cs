@@ -147,11 +147,23 @@ namespace LinqToTwitter
             Dictionary<string, string> args = parameters
                 .Where(pair => pair.Value != null)
                 .ToDictionary(pair => pair.Key, pair => pair.Value);
+            return SendCommand(() => PostTwitterResponse(url, args), reqProc);
+        }
+
+        /// <summary>
+        /// Sends a command now, or, when a callback waits for it, in the background: the callback
+        /// then gets the command's record, or the error
+        /// </summary>
+        /// <param name="send">Sends the command and returns Twitter's answer</param>
+        /// <param name="reqProc">Turns the answer into records for the callback</param>
+        /// <returns>Twitter's answer, or an empty string when the callback gets it</returns>
+        private string SendCommand<T>(Func<string> send, IRequestProcessor<T> reqProc)
+        {
             Delegate callback = TakeAsyncCallback();
 
             if (callback == null)
             {
-                return PostTwitterResponse(url, args);
+                return send();
             }
 
             ThreadPool.QueueUserWorkItem(state =>
@@ -160,7 +172,7 @@ namespace LinqToTwitter
 
                 try
                 {
-                    response.State = reqProc.ProcessResults(PostTwitterResponse(url, args)).FirstOrDefault();
+                    response.State = reqProc.ProcessResults(send()).FirstOrDefault();
                     response.Status = TwitterErrorStatus.Success;
                 }
                 catch (TwitterQueryException tqe)
