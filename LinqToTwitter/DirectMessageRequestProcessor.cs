@@ -69,12 +69,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            Type = RequestProcessorHelper.ParseQueryEnumType<DirectMessageType>(parameters["Type"]);
+            Type = RequestProcessorHelper.GetQueryType<DirectMessageType>(parameters);
 
             switch (Type)
             {

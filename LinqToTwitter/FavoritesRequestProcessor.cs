@@ -52,12 +52,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            Type = RequestProcessorHelper.ParseQueryEnumType<FavoritesType>(parameters["Type"]);
+            Type = RequestProcessorHelper.GetQueryType<FavoritesType>(parameters);
 
             return BuildFavoritesUrlParameters(parameters, BaseUrl + "favorites.xml");
         }

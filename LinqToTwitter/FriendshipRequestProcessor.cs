@@ -104,12 +104,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            Type = RequestProcessorHelper.ParseQueryEnumType<FriendshipType>(parameters["Type"]);
+            Type = RequestProcessorHelper.GetQueryType<FriendshipType>(parameters);
             var urlParams = new List<KeyValuePair<string, string>>();
             string url;
 

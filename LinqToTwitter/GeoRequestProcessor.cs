@@ -58,12 +58,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            type = RequestProcessorHelper.ParseQueryEnumType<GeoType>(parameters["Type"]);
+            type = RequestProcessorHelper.GetQueryType<GeoType>(parameters);
             query = new Dictionary<string, string>(parameters);
 
             bool hasPoint = parameters.ContainsKey("Latitude") && parameters.ContainsKey("Longitude");

@@ -39,12 +39,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            Type = RequestProcessorHelper.ParseQueryEnumType<LegalType>(parameters["Type"]);
+            Type = RequestProcessorHelper.GetQueryType<LegalType>(parameters);
 
             switch (Type)
             {

@@ -56,12 +56,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            type = RequestProcessorHelper.ParseQueryEnumType<ListType>(parameters["Type"]);
+            type = RequestProcessorHelper.GetQueryType<ListType>(parameters);
             query = new Dictionary<string, string>(parameters);
 
             string user = Require(parameters, "ScreenName");

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace LinqToTwitter
 {
@@ -7,6 +8,22 @@ namespace LinqToTwitter
     /// </summary>
     internal static class RequestProcessorHelper
     {
+        /// <summary>
+        /// Reads the query's Type, which the parameters must give
+        /// </summary>
+        /// <typeparam name="T">The enum type of the query's Type</typeparam>
+        /// <param name="parameters">The query's parameters</param>
+        /// <returns>The Type</returns>
+        internal static T GetQueryType<T>(Dictionary<string, string> parameters)
+        {
+            if (parameters == null || !parameters.ContainsKey("Type"))
+            {
+                throw new ArgumentException("You must set Type.", "Type");
+            }
+
+            return ParseQueryEnumType<T>(parameters["Type"]);
+        }
+
         /// <summary>
         /// Reads an enum parameter of a query, given as the value's name or number
         /// </summary>

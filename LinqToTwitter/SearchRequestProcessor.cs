@@ -188,12 +188,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            Type = RequestProcessorHelper.ParseQueryEnumType<SearchType>(parameters["Type"]);
+            Type = RequestProcessorHelper.GetQueryType<SearchType>(parameters);
 
             return BuildSearchUrlParameters(parameters, BaseUrl + "search.atom");
         }

@@ -66,12 +66,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            Type = RequestProcessorHelper.ParseQueryEnumType<SocialGraphType>(parameters["Type"]);
+            Type = RequestProcessorHelper.GetQueryType<SocialGraphType>(parameters);
 
             return Type == SocialGraphType.Friends
                 ? BuildSocialGraphFriendsUrl(parameters)

@@ -78,12 +78,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            Type = (StreamingType)Enum.Parse(typeof(StreamingType), parameters["Type"]);
+            Type = RequestProcessorHelper.GetQueryType<StreamingType>(parameters);
             Count = parameters.ContainsKey("Count") ? int.Parse(parameters["Count"]) : 0;
             Delimited = Value(parameters, "Delimited");
             Follow = Value(parameters, "Follow");

@@ -46,12 +46,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            type = RequestProcessorHelper.ParseQueryEnumType<TrendType>(parameters["Type"]);
+            type = RequestProcessorHelper.GetQueryType<TrendType>(parameters);
             query = new Dictionary<string, string>(parameters);
 
             var urlParams = new List<KeyValuePair<string, string>>();

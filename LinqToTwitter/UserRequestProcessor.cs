@@ -93,12 +93,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            Type = RequestProcessorHelper.ParseQueryEnumType<UserType>(parameters["Type"]);
+            Type = RequestProcessorHelper.GetQueryType<UserType>(parameters);
             ID = Get(parameters, "ID");
             UserID = Get(parameters, "UserID");
             ScreenName = Get(parameters, "ScreenName");

@@ -89,12 +89,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            Type = (UserStreamType)Enum.Parse(typeof(UserStreamType), parameters["Type"]);
+            Type = RequestProcessorHelper.GetQueryType<UserStreamType>(parameters);
             Delimited = Value(parameters, "Delimited");
             Follow = Value(parameters, "Follow");
             Track = Value(parameters, "Track");
