@@ -25,6 +25,18 @@ namespace LinqToTwitter
         }
 
         /// <summary>
+        /// The value of a query parameter, or null when the query leaves it out or gives it empty
+        /// </summary>
+        /// <param name="parameters">The query's parameters</param>
+        /// <param name="name">Name of the parameter</param>
+        /// <returns>The value, or null</returns>
+        internal static string ValueOrNull(Dictionary<string, string> parameters, string name)
+        {
+            string value;
+            return parameters.TryGetValue(name, out value) && !string.IsNullOrEmpty(value) ? value : null;
+        }
+
+        /// <summary>
         /// Reads an enum parameter of a query, given as the value's name or number
         /// </summary>
         /// <typeparam name="T">The enum type</typeparam>

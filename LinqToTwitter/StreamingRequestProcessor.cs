@@ -80,19 +80,19 @@ namespace LinqToTwitter
         {
             Type = RequestProcessorHelper.GetQueryType<StreamingType>(parameters);
             Count = parameters.ContainsKey("Count") ? int.Parse(parameters["Count"]) : 0;
-            Delimited = Value(parameters, "Delimited");
-            Follow = Value(parameters, "Follow");
-            Track = Value(parameters, "Track");
-            Locations = Value(parameters, "Locations");
+            Delimited = RequestProcessorHelper.ValueOrNull(parameters, "Delimited");
+            Follow = RequestProcessorHelper.ValueOrNull(parameters, "Follow");
+            Track = RequestProcessorHelper.ValueOrNull(parameters, "Track");
+            Locations = RequestProcessorHelper.ValueOrNull(parameters, "Locations");
 
-            var urlParams = new List<string>();
+            var urlParams = new List<KeyValuePair<string, string>>();
 
             if (parameters.ContainsKey("Count"))
             {
-                urlParams.Add("count=" + Count);
+                urlParams.Add(new KeyValuePair<string, string>("count", Count.ToString()));
             }
 
-            AddParameter(urlParams, "delimited", Delimited);
+            urlParams.Add(new KeyValuePair<string, string>("delimited", Delimited));
 
             string resource;
 
@@ -104,9 +104,9 @@ namespace LinqToTwitter
                         throw new ArgumentException("A filter stream needs Follow, Track or Locations.", "Follow");
                     }
 
-                    AddParameter(urlParams, "follow", Follow);
-                    AddParameter(urlParams, "locations", Locations);
-                    AddParameter(urlParams, "track", Track);
+                    urlParams.Add(new KeyValuePair<string, string>("follow", Follow));
+                    urlParams.Add(new KeyValuePair<string, string>("locations", Locations));
+                    urlParams.Add(new KeyValuePair<string, string>("track", Track));
                     resource = "statuses/filter.json";
                     break;
                 case StreamingType.Firehose:
@@ -124,7 +124,7 @@ namespace LinqToTwitter
                     break;
             }
 
-            return BaseUrl + resource + (urlParams.Count == 0 ? string.Empty : "?" + string.Join("&", urlParams));
+            return Utilities.AppendQueryString(new Uri(BaseUrl + resource), urlParams).AbsoluteUri;
         }
 
         /// <summary>
@@ -147,20 +147,6 @@ namespace LinqToTwitter
             };
 
             return new List<Streaming> { stream }.OfType<T>().ToList();
-        }
-
-        private static string Value(Dictionary<string, string> parameters, string name)
-        {
-            string value;
-            return parameters.TryGetValue(name, out value) && !string.IsNullOrEmpty(value) ? value : null;
-        }
-
-        private static void AddParameter(List<string> urlParams, string name, string value)
-        {
-            if (value != null)
-            {
-                urlParams.Add(name + "=" + Uri.EscapeDataString(value));
-            }
         }
     }
 }

@@ -90,14 +90,14 @@ namespace LinqToTwitter
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
             Type = RequestProcessorHelper.GetQueryType<UserStreamType>(parameters);
-            Delimited = Value(parameters, "Delimited");
-            Follow = Value(parameters, "Follow");
-            Track = Value(parameters, "Track");
-            With = Value(parameters, "With");
+            Delimited = RequestProcessorHelper.ValueOrNull(parameters, "Delimited");
+            Follow = RequestProcessorHelper.ValueOrNull(parameters, "Follow");
+            Track = RequestProcessorHelper.ValueOrNull(parameters, "Track");
+            With = RequestProcessorHelper.ValueOrNull(parameters, "With");
             AllReplies = parameters.ContainsKey("AllReplies") && bool.Parse(parameters["AllReplies"]);
 
-            var urlParams = new List<string>();
-            AddParameter(urlParams, "delimited", Delimited);
+            var urlParams = new List<KeyValuePair<string, string>>();
+            urlParams.Add(new KeyValuePair<string, string>("delimited", Delimited));
 
             if (Type == UserStreamType.Site)
             {
@@ -106,24 +106,23 @@ namespace LinqToTwitter
                     throw new ArgumentException("A site stream needs Follow, the IDs of its users.", "Follow");
                 }
 
-                AddParameter(urlParams, "follow", Follow);
+                urlParams.Add(new KeyValuePair<string, string>("follow", Follow));
             }
             else
             {
-                AddParameter(urlParams, "track", Track);
+                urlParams.Add(new KeyValuePair<string, string>("track", Track));
             }
 
-            AddParameter(urlParams, "with", With);
+            urlParams.Add(new KeyValuePair<string, string>("with", With));
 
             if (AllReplies)
             {
-                urlParams.Add("replies=all");
+                urlParams.Add(new KeyValuePair<string, string>("replies", "all"));
             }
 
             BaseUrl = Type == UserStreamType.Site ? SiteStreamUrl : UserStreamUrl;
 
-            return BaseUrl + (Type == UserStreamType.Site ? "site.json" : "user.json") +
-                (urlParams.Count == 0 ? string.Empty : "?" + string.Join("&", urlParams));
+            return Utilities.AppendQueryString(new Uri(BaseUrl + (Type == UserStreamType.Site ? "site.json" : "user.json")), urlParams).AbsoluteUri;
         }
 
         /// <summary>
@@ -146,20 +145,6 @@ namespace LinqToTwitter
             };
 
             return new List<UserStream> { stream }.OfType<T>().ToList();
-        }
-
-        private static string Value(Dictionary<string, string> parameters, string name)
-        {
-            string value;
-            return parameters.TryGetValue(name, out value) && !string.IsNullOrEmpty(value) ? value : null;
-        }
-
-        private static void AddParameter(List<string> urlParams, string name, string value)
-        {
-            if (value != null)
-            {
-                urlParams.Add(name + "=" + Uri.EscapeDataString(value));
-            }
         }
     }
 }
