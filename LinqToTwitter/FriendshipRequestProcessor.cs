@@ -111,8 +111,8 @@ namespace LinqToTwitter
             switch (Type)
             {
                 case FriendshipType.Exists:
-                    SubjectUser = Take(parameters, "SubjectUser", "user_a", urlParams);
-                    FollowingUser = Take(parameters, "FollowingUser", "user_b", urlParams);
+                    SubjectUser = RequestProcessorHelper.AddUrlParameter(parameters, "SubjectUser", "user_a", urlParams);
+                    FollowingUser = RequestProcessorHelper.AddUrlParameter(parameters, "FollowingUser", "user_b", urlParams);
 
                     if (string.IsNullOrEmpty(SubjectUser) || string.IsNullOrEmpty(FollowingUser))
                     {
@@ -122,10 +122,10 @@ namespace LinqToTwitter
                     url = BaseUrl + "friendships/exists.xml";
                     break;
                 case FriendshipType.Show:
-                    SourceUserID = Take(parameters, "SourceUserID", "source_id", urlParams);
-                    SourceScreenName = Take(parameters, "SourceScreenName", "source_screen_name", urlParams);
-                    TargetUserID = Take(parameters, "TargetUserID", "target_id", urlParams);
-                    TargetScreenName = Take(parameters, "TargetScreenName", "target_screen_name", urlParams);
+                    SourceUserID = RequestProcessorHelper.AddUrlParameter(parameters, "SourceUserID", "source_id", urlParams);
+                    SourceScreenName = RequestProcessorHelper.AddUrlParameter(parameters, "SourceScreenName", "source_screen_name", urlParams);
+                    TargetUserID = RequestProcessorHelper.AddUrlParameter(parameters, "TargetUserID", "target_id", urlParams);
+                    TargetScreenName = RequestProcessorHelper.AddUrlParameter(parameters, "TargetScreenName", "target_screen_name", urlParams);
 
                     if (string.IsNullOrEmpty(TargetUserID) && string.IsNullOrEmpty(TargetScreenName))
                     {
@@ -135,16 +135,16 @@ namespace LinqToTwitter
                     url = BaseUrl + "friendships/show.xml";
                     break;
                 case FriendshipType.Incoming:
-                    Cursor = Take(parameters, "Cursor", "cursor", urlParams);
+                    Cursor = RequestProcessorHelper.AddUrlParameter(parameters, "Cursor", "cursor", urlParams);
                     url = BaseUrl + "friendships/incoming.xml";
                     break;
                 case FriendshipType.Outgoing:
-                    Cursor = Take(parameters, "Cursor", "cursor", urlParams);
+                    Cursor = RequestProcessorHelper.AddUrlParameter(parameters, "Cursor", "cursor", urlParams);
                     url = BaseUrl + "friendships/outgoing.xml";
                     break;
                 case FriendshipType.Lookup:
-                    ScreenName = Take(parameters, "ScreenName", "screen_name", urlParams);
-                    UserID = Take(parameters, "UserID", "user_id", urlParams);
+                    ScreenName = RequestProcessorHelper.AddUrlParameter(parameters, "ScreenName", "screen_name", urlParams);
+                    UserID = RequestProcessorHelper.AddUrlParameter(parameters, "UserID", "user_id", urlParams);
 
                     if (string.IsNullOrEmpty(ScreenName) && string.IsNullOrEmpty(UserID))
                     {
@@ -158,19 +158,6 @@ namespace LinqToTwitter
             }
 
             return Utilities.AppendQueryString(new Uri(url), urlParams).AbsoluteUri;
-        }
-
-        private static string Take(Dictionary<string, string> parameters, string name, string urlName, List<KeyValuePair<string, string>> urlParams)
-        {
-            string value;
-
-            if (!parameters.TryGetValue(name, out value))
-            {
-                return null;
-            }
-
-            urlParams.Add(new KeyValuePair<string, string>(urlName, value));
-            return value;
         }
 
         /// <summary>

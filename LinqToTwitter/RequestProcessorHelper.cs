@@ -37,6 +37,28 @@ namespace LinqToTwitter
         }
 
         /// <summary>
+        /// Adds a query parameter, when the query gives it, to the URL's parameters under the
+        /// service's name for it
+        /// </summary>
+        /// <param name="parameters">The query's parameters</param>
+        /// <param name="name">Name of the parameter</param>
+        /// <param name="urlName">The service's name of the parameter</param>
+        /// <param name="urlParams">The URL's parameters</param>
+        /// <returns>The value, or null when the query leaves the parameter out</returns>
+        internal static string AddUrlParameter(Dictionary<string, string> parameters, string name, string urlName, List<KeyValuePair<string, string>> urlParams)
+        {
+            string value;
+
+            if (!parameters.TryGetValue(name, out value))
+            {
+                return null;
+            }
+
+            urlParams.Add(new KeyValuePair<string, string>(urlName, value));
+            return value;
+        }
+
+        /// <summary>
         /// Reads an enum parameter of a query, given as the value's name or number
         /// </summary>
         /// <typeparam name="T">The enum type</typeparam>

@@ -211,23 +211,9 @@ namespace LinqToTwitter
             var urlParams = new List<KeyValuePair<string, string>>();
             string value;
 
-            if (parameters.TryGetValue("Query", out value))
-            {
-                Query = value;
-                urlParams.Add(new KeyValuePair<string, string>("q", value));
-            }
-
-            if (parameters.TryGetValue("SearchLanguage", out value))
-            {
-                SearchLanguage = value;
-                urlParams.Add(new KeyValuePair<string, string>("lang", value));
-            }
-
-            if (parameters.TryGetValue("Locale", out value))
-            {
-                Locale = value;
-                urlParams.Add(new KeyValuePair<string, string>("locale", value));
-            }
+            Query = RequestProcessorHelper.AddUrlParameter(parameters, "Query", "q", urlParams);
+            SearchLanguage = RequestProcessorHelper.AddUrlParameter(parameters, "SearchLanguage", "lang", urlParams);
+            Locale = RequestProcessorHelper.AddUrlParameter(parameters, "Locale", "locale", urlParams);
 
             if (parameters.TryGetValue("PageSize", out value))
             {
@@ -265,11 +251,7 @@ namespace LinqToTwitter
                 urlParams.Add(new KeyValuePair<string, string>("max_id", value));
             }
 
-            if (parameters.TryGetValue("GeoCode", out value))
-            {
-                GeoCode = value;
-                urlParams.Add(new KeyValuePair<string, string>("geocode", value));
-            }
+            GeoCode = RequestProcessorHelper.AddUrlParameter(parameters, "GeoCode", "geocode", urlParams);
 
             if (parameters.TryGetValue("ShowUser", out value))
             {
@@ -287,14 +269,14 @@ namespace LinqToTwitter
                 urlParams.Add(new KeyValuePair<string, string>("result_type", ResultType.ToString().ToLowerInvariant()));
             }
 
-            AddWords(parameters, "WordPhrase", "phrase", urlParams, v => WordPhrase = v);
-            AddWords(parameters, "WordAnd", "ands", urlParams, v => WordAnd = v);
-            AddWords(parameters, "WordOr", "ors", urlParams, v => WordOr = v);
-            AddWords(parameters, "WordNot", "nots", urlParams, v => WordNot = v);
-            AddWords(parameters, "Hashtag", "tag", urlParams, v => Hashtag = v);
-            AddWords(parameters, "PersonFrom", "from", urlParams, v => PersonFrom = v);
-            AddWords(parameters, "PersonTo", "to", urlParams, v => PersonTo = v);
-            AddWords(parameters, "PersonReference", "ref", urlParams, v => PersonReference = v);
+            WordPhrase = RequestProcessorHelper.AddUrlParameter(parameters, "WordPhrase", "phrase", urlParams);
+            WordAnd = RequestProcessorHelper.AddUrlParameter(parameters, "WordAnd", "ands", urlParams);
+            WordOr = RequestProcessorHelper.AddUrlParameter(parameters, "WordOr", "ors", urlParams);
+            WordNot = RequestProcessorHelper.AddUrlParameter(parameters, "WordNot", "nots", urlParams);
+            Hashtag = RequestProcessorHelper.AddUrlParameter(parameters, "Hashtag", "tag", urlParams);
+            PersonFrom = RequestProcessorHelper.AddUrlParameter(parameters, "PersonFrom", "from", urlParams);
+            PersonTo = RequestProcessorHelper.AddUrlParameter(parameters, "PersonTo", "to", urlParams);
+            PersonReference = RequestProcessorHelper.AddUrlParameter(parameters, "PersonReference", "ref", urlParams);
 
             if (parameters.TryGetValue("Attitude", out value))
             {
@@ -324,17 +306,6 @@ namespace LinqToTwitter
             }
 
             return Utilities.AppendQueryString(new Uri(url), urlParams).AbsoluteUri;
-        }
-
-        private static void AddWords(Dictionary<string, string> parameters, string name, string urlName, List<KeyValuePair<string, string>> urlParams, Action<string> keep)
-        {
-            string value;
-
-            if (parameters.TryGetValue(name, out value))
-            {
-                keep(value);
-                urlParams.Add(new KeyValuePair<string, string>(urlName, value));
-            }
         }
 
         /// <summary>
