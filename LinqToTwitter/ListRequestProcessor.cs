@@ -82,7 +82,9 @@ namespace LinqToTwitter
                 case ListType.IsSubscribed:
                     return BaseUrl + user + "/" + Require(parameters, "ListID") + "/subscribers/" + Require(parameters, "ID") + ".xml";
                 default:
-                    return AddParameters(BaseUrl + "lists/all.xml", new KeyValuePair<string, string>("screen_name", parameters["ScreenName"]));
+                    return Utilities.AppendQueryString(
+                        new Uri(BaseUrl + "lists/all.xml"),
+                        new[] { new KeyValuePair<string, string>("screen_name", parameters["ScreenName"]) }).AbsoluteUri;
             }
         }
 
@@ -105,7 +107,7 @@ namespace LinqToTwitter
         {
             string cursor;
             parameters.TryGetValue("Cursor", out cursor);
-            return AddParameters(url, new KeyValuePair<string, string>("cursor", cursor));
+            return Utilities.AppendQueryString(new Uri(url), new[] { new KeyValuePair<string, string>("cursor", cursor) }).AbsoluteUri;
         }
 
         private static string BuildStatusesUrl(Dictionary<string, string> parameters, string url)
@@ -129,14 +131,6 @@ namespace LinqToTwitter
                 }
             }
 
-            return AddParameters(url, urlParams.ToArray());
-        }
-
-        /// <summary>
-        /// The URL with the parameters that have a value as its query
-        /// </summary>
-        private static string AddParameters(string url, params KeyValuePair<string, string>[] urlParams)
-        {
             return Utilities.AppendQueryString(new Uri(url), urlParams).AbsoluteUri;
         }
 

@@ -63,7 +63,7 @@ namespace LinqToTwitter
                         urlParams.Add(new KeyValuePair<string, string>("long", parameters["Longitude"]));
                     }
 
-                    return AddParameters(BaseUrl + "trends/available.xml", urlParams);
+                    return Utilities.AppendQueryString(new Uri(BaseUrl + "trends/available.xml"), urlParams).AbsoluteUri;
                 case TrendType.Location:
                     if (!parameters.TryGetValue("WeoID", out value) || string.IsNullOrEmpty(value))
                     {
@@ -83,12 +83,7 @@ namespace LinqToTwitter
                 urlParams.Add(new KeyValuePair<string, string>("exclude", "hashtags"));
             }
 
-            return AddParameters(BaseUrl + "trends/" + type.ToString().ToLowerInvariant() + ".xml", urlParams);
-        }
-
-        private static string AddParameters(string url, List<KeyValuePair<string, string>> urlParams)
-        {
-            return Utilities.AppendQueryString(new Uri(url), urlParams).AbsoluteUri;
+            return Utilities.AppendQueryString(new Uri(BaseUrl + "trends/" + type.ToString().ToLowerInvariant() + ".xml"), urlParams).AbsoluteUri;
         }
 
         /// <summary>
