@@ -78,12 +78,7 @@ namespace LinqToTwitter
                 case DirectMessageType.SentTo:
                     return BuildListUrl(parameters, BaseUrl + "direct_messages.xml");
                 case DirectMessageType.Show:
-                    if (!parameters.ContainsKey("ID") || string.IsNullOrEmpty(parameters["ID"]))
-                    {
-                        throw new ArgumentException("ID is required.", "ID");
-                    }
-
-                    ID = ulong.Parse(parameters["ID"]);
+                    ID = ulong.Parse(RequestProcessorHelper.RequireParameter(parameters, "ID"));
                     return BaseUrl + "direct_messages/show/" + ID + ".xml";
                 default:
                     throw new ArgumentException("Unknown DirectMessageType: " + Type, "Type");

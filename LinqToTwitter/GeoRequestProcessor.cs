@@ -73,11 +73,7 @@ namespace LinqToTwitter
 
                     return BuildUrlParameters(parameters, BaseUrl + "geo/reverse_geocode.xml", "Accuracy", "Granularity", "MaxResults");
                 case GeoType.ID:
-                    if (!parameters.ContainsKey("ID") || string.IsNullOrEmpty(parameters["ID"]))
-                    {
-                        throw new ArgumentException("ID is required.", "ID");
-                    }
-
+                    RequestProcessorHelper.RequireParameter(parameters, "ID");
                     return BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + "geo/id.xml");
                 case GeoType.Nearby:
                     if (!hasPoint && !parameters.ContainsKey("IP"))

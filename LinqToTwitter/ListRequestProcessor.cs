@@ -93,14 +93,7 @@ namespace LinqToTwitter
         /// </summary>
         private static string Require(Dictionary<string, string> parameters, string name)
         {
-            string value;
-
-            if (!parameters.TryGetValue(name, out value) || string.IsNullOrEmpty(value))
-            {
-                throw new ArgumentException(name + " is required.", name);
-            }
-
-            return Uri.EscapeDataString(value);
+            return Uri.EscapeDataString(RequestProcessorHelper.RequireParameter(parameters, name));
         }
 
         private static string AddCursor(Dictionary<string, string> parameters, string url)

@@ -37,6 +37,24 @@ namespace LinqToTwitter
         }
 
         /// <summary>
+        /// The value of a parameter the query must give
+        /// </summary>
+        /// <param name="parameters">The query's parameters</param>
+        /// <param name="name">Name of the parameter</param>
+        /// <returns>The value</returns>
+        internal static string RequireParameter(Dictionary<string, string> parameters, string name)
+        {
+            string value;
+
+            if (!parameters.TryGetValue(name, out value) || string.IsNullOrEmpty(value))
+            {
+                throw new ArgumentException(name + " is required.", name);
+            }
+
+            return value;
+        }
+
+        /// <summary>
         /// Adds a query parameter, when the query gives it, to the URL's parameters under the
         /// service's name for it
         /// </summary>

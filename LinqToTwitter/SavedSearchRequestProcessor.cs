@@ -46,13 +46,7 @@ namespace LinqToTwitter
                 return BaseUrl + "saved_searches.xml";
             }
 
-            string id;
-
-            if (!parameters.TryGetValue("ID", out id) || string.IsNullOrEmpty(id))
-            {
-                throw new ArgumentException("ID is required.", "ID");
-            }
-
+            RequestProcessorHelper.RequireParameter(parameters, "ID");
             return BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + "saved_searches/show.xml");
         }
 

@@ -157,7 +157,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public string BuildShowUrl(Dictionary<string, string> parameters)
         {
-            RequireID(parameters);
+            RequestProcessorHelper.RequireParameter(parameters, "ID");
             return BuildFriendRepliesAndUrlParameters(parameters, BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + "statuses/show.xml"));
         }
 
@@ -280,7 +280,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public string BuildRetweetsUrl(Dictionary<string, string> parameters)
         {
-            RequireID(parameters);
+            RequestProcessorHelper.RequireParameter(parameters, "ID");
             return BuildFriendRepliesAndUrlParameters(parameters, BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + "statuses/retweets.xml"));
         }
 
@@ -373,14 +373,6 @@ namespace LinqToTwitter
             }
 
             return statusList.OfType<T>().ToList();
-        }
-
-        private static void RequireID(Dictionary<string, string> parameters)
-        {
-            if (!parameters.ContainsKey("ID") || string.IsNullOrEmpty(parameters["ID"]))
-            {
-                throw new ArgumentException("ID is required.", "ID");
-            }
         }
 
         private static bool AddFlag(Dictionary<string, string> parameters, string name, string urlName, List<KeyValuePair<string, string>> urlParams)

@@ -65,12 +65,7 @@ namespace LinqToTwitter
 
                     return Utilities.AppendQueryString(new Uri(BaseUrl + "trends/available.xml"), urlParams).AbsoluteUri;
                 case TrendType.Location:
-                    if (!parameters.TryGetValue("WeoID", out value) || string.IsNullOrEmpty(value))
-                    {
-                        throw new ArgumentException("WeoID is required.", "WeoID");
-                    }
-
-                    return BaseUrl + "trends/" + int.Parse(value) + ".xml";
+                    return BaseUrl + "trends/" + int.Parse(RequestProcessorHelper.RequireParameter(parameters, "WeoID")) + ".xml";
             }
 
             if (type != TrendType.Current && parameters.TryGetValue("Date", out value))
