@@ -25,10 +25,7 @@ namespace LinqToTwitter
         /// <returns>True when it does</returns>
         public virtual bool HelpTest(Action<TwitterAsyncResponse<bool>> callback)
         {
-            var reqProc = new HelpRequestProcessor<bool>();
-            TwitterExecutor.AsyncCallback = callback;
-            string resultsXml = TwitterExecutor.ExecuteTwitter(BaseUrl + "help/test.xml", new Dictionary<string, string>(), reqProc);
-            return reqProc.ProcessResults(resultsXml).FirstOrDefault();
+            return ExecuteCommand(BaseUrl + "help/test.xml", new Dictionary<string, string>(), new HelpRequestProcessor<bool>(), callback);
         }
 
         /// <summary>
@@ -47,10 +44,7 @@ namespace LinqToTwitter
         /// <returns>The service's answer</returns>
         public virtual TwitterHashResponse EndAccountSession(Action<TwitterAsyncResponse<Account>> callback)
         {
-            var reqProc = new AccountRequestProcessor<Account>();
-            TwitterExecutor.AsyncCallback = callback;
-            string resultsXml = TwitterExecutor.ExecuteTwitter(BaseUrl + "account/end_session.xml", new Dictionary<string, string>(), reqProc);
-            Account account = reqProc.ProcessResults(resultsXml).FirstOrDefault();
+            Account account = ExecuteCommand(BaseUrl + "account/end_session.xml", new Dictionary<string, string>(), new AccountRequestProcessor<Account>(), callback);
             return account == null ? null : account.EndSessionStatus;
         }
 
@@ -78,7 +72,7 @@ namespace LinqToTwitter
                 { "device", device.ToString().ToLower() }
             };
 
-            return ExecuteUserCommand(BaseUrl + "account/update_delivery_device.xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + "account/update_delivery_device.xml", parameters, new UserRequestProcessor<User>(), callback);
         }
 
         /// <summary>
@@ -120,7 +114,7 @@ namespace LinqToTwitter
                 throw new ArgumentException("At least one of background, text, link, sidebarFill or sidebarBorder is required.", "NoColors");
             }
 
-            return ExecuteUserCommand(BaseUrl + "account/update_profile_colors.xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + "account/update_profile_colors.xml", parameters, new UserRequestProcessor<User>(), callback);
         }
 
         /// <summary>
@@ -263,7 +257,7 @@ namespace LinqToTwitter
                 throw new ArgumentException("At least one of name, url, location or description is required.", "NoInput");
             }
 
-            return ExecuteUserCommand(BaseUrl + "account/update_profile.xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + "account/update_profile.xml", parameters, new UserRequestProcessor<User>(), callback);
         }
 
         /// <summary>
@@ -299,7 +293,7 @@ namespace LinqToTwitter
             AddIfGiven(parameters, "user_id", userID);
             AddIfGiven(parameters, "screen_name", screenName);
 
-            return ExecuteUserCommand(BaseUrl + "report_spam.xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + "report_spam.xml", parameters, new UserRequestProcessor<User>(), callback);
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace LinqToTwitter
 
             var parameters = new Dictionary<string, string>();
             string url = BuildUserCommandUrl("blocks/create", id, null, null, parameters);
-            return ExecuteUserCommand(url, parameters, callback);
+            return ExecuteCommand(url, parameters, new UserRequestProcessor<User>(), callback);
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace LinqToTwitter
 
             var parameters = new Dictionary<string, string>();
             string url = BuildUserCommandUrl("blocks/destroy", id, null, null, parameters);
-            return ExecuteUserCommand(url, parameters, callback);
+            return ExecuteCommand(url, parameters, new UserRequestProcessor<User>(), callback);
         }
     }
 }

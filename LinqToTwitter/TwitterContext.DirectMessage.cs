@@ -46,7 +46,7 @@ namespace LinqToTwitter
                 { "text", text }
             };
 
-            return ExecuteDirectMessageCommand(BaseUrl + "direct_messages/new.xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + "direct_messages/new.xml", parameters, new DirectMessageRequestProcessor<DirectMessage>(), callback);
         }
 
         /// <summary>
@@ -73,22 +73,7 @@ namespace LinqToTwitter
                 throw new ArgumentException("id is a required parameter.", "id");
             }
 
-            return ExecuteDirectMessageCommand(BaseUrl + "direct_messages/destroy/" + id + ".xml", new Dictionary<string, string>(), callback);
-        }
-
-        /// <summary>
-        /// Posts a command whose answer is a direct message
-        /// </summary>
-        /// <param name="url">URL of the command</param>
-        /// <param name="parameters">Its parameters</param>
-        /// <param name="callback">Receives the result of an asynchronous call, or null</param>
-        /// <returns>The message of the answer</returns>
-        private DirectMessage ExecuteDirectMessageCommand(string url, Dictionary<string, string> parameters, Action<TwitterAsyncResponse<DirectMessage>> callback)
-        {
-            var reqProc = new DirectMessageRequestProcessor<DirectMessage>();
-            TwitterExecutor.AsyncCallback = callback;
-            string resultsXml = TwitterExecutor.ExecuteTwitter(url, parameters, reqProc);
-            return reqProc.ProcessResults(resultsXml).FirstOrDefault();
+            return ExecuteCommand(BaseUrl + "direct_messages/destroy/" + id + ".xml", new Dictionary<string, string>(), new DirectMessageRequestProcessor<DirectMessage>(), callback);
         }
     }
 }

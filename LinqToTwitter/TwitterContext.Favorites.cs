@@ -67,10 +67,7 @@ namespace LinqToTwitter
                 throw new ArgumentException("id is a required parameter.", "id");
             }
 
-            var reqProc = new StatusRequestProcessor<Status>();
-            TwitterExecutor.AsyncCallback = callback;
-            string resultsXml = TwitterExecutor.ExecuteTwitter(BaseUrl + path + id + ".xml", new Dictionary<string, string>(), reqProc);
-            return reqProc.ProcessResults(resultsXml).FirstOrDefault();
+            return ExecuteCommand(BaseUrl + path + id + ".xml", new Dictionary<string, string>(), new StatusRequestProcessor<Status>(), callback);
         }
     }
 }

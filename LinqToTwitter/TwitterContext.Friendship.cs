@@ -41,7 +41,7 @@ namespace LinqToTwitter
                 parameters.Add("follow", "true");
             }
 
-            return ExecuteUserCommand(url, parameters, callback);
+            return ExecuteCommand(url, parameters, new UserRequestProcessor<User>(), callback);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace LinqToTwitter
         {
             var parameters = new Dictionary<string, string>();
             string url = BuildUserCommandUrl("friendships/destroy", id, userID, screenName, parameters);
-            return ExecuteUserCommand(url, parameters, callback);
+            return ExecuteCommand(url, parameters, new UserRequestProcessor<User>(), callback);
         }
 
         /// <summary>
@@ -106,10 +106,7 @@ namespace LinqToTwitter
                 { "device", device.ToString().ToLower() }
             };
 
-            var reqProc = new FriendshipRequestProcessor<Friendship>();
-            TwitterExecutor.AsyncCallback = callback;
-            string resultsXml = TwitterExecutor.ExecuteTwitter(BaseUrl + "friendships/update.xml", parameters, reqProc);
-            return reqProc.ProcessResults(resultsXml).FirstOrDefault();
+            return ExecuteCommand(BaseUrl + "friendships/update.xml", parameters, new FriendshipRequestProcessor<Friendship>(), callback);
         }
 
         /// <summary>
@@ -137,7 +134,7 @@ namespace LinqToTwitter
         {
             var parameters = new Dictionary<string, string>();
             string url = BuildUserCommandUrl("notifications/follow", id, userID, screenName, parameters);
-            return ExecuteUserCommand(url, parameters, callback);
+            return ExecuteCommand(url, parameters, new UserRequestProcessor<User>(), callback);
         }
 
         /// <summary>
@@ -165,7 +162,7 @@ namespace LinqToTwitter
         {
             var parameters = new Dictionary<string, string>();
             string url = BuildUserCommandUrl("notifications/leave", id, userID, screenName, parameters);
-            return ExecuteUserCommand(url, parameters, callback);
+            return ExecuteCommand(url, parameters, new UserRequestProcessor<User>(), callback);
         }
 
         /// <summary>
@@ -198,21 +195,6 @@ namespace LinqToTwitter
             return string.IsNullOrEmpty(id)
                 ? BaseUrl + path + ".xml"
                 : BaseUrl + path + "/" + Uri.EscapeDataString(id) + ".xml";
-        }
-
-        /// <summary>
-        /// Posts a command whose answer is a user
-        /// </summary>
-        /// <param name="url">URL of the command</param>
-        /// <param name="parameters">Its parameters</param>
-        /// <param name="callback">Receives the result of an asynchronous call, or null</param>
-        /// <returns>The user of the answer</returns>
-        private User ExecuteUserCommand(string url, Dictionary<string, string> parameters, Action<TwitterAsyncResponse<User>> callback)
-        {
-            var reqProc = new UserRequestProcessor<User>();
-            TwitterExecutor.AsyncCallback = callback;
-            string resultsXml = TwitterExecutor.ExecuteTwitter(url, parameters, reqProc);
-            return reqProc.ProcessResults(resultsXml).FirstOrDefault();
         }
     }
 }

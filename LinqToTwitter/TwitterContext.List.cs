@@ -42,7 +42,7 @@ namespace LinqToTwitter
             };
             AddListDetails(parameters, mode, description);
 
-            return ExecuteListCommand(BaseUrl + screenName + "/lists.xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + screenName + "/lists.xml", parameters, new ListRequestProcessor<List>(), callback);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace LinqToTwitter
 
             AddListDetails(parameters, mode, description);
 
-            return ExecuteListCommand(BaseUrl + screenName + "/lists/" + listID + ".xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + screenName + "/lists/" + listID + ".xml", parameters, new ListRequestProcessor<List>(), callback);
         }
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace LinqToTwitter
                 { "_method", "DELETE" }
             };
 
-            return ExecuteListCommand(BaseUrl + screenName + "/lists/" + listID + ".xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + screenName + "/lists/" + listID + ".xml", parameters, new ListRequestProcessor<List>(), callback);
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace LinqToTwitter
                 { "id", memberID }
             };
 
-            return ExecuteListCommand(BaseUrl + screenName + "/" + listID + "/members.xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + screenName + "/" + listID + "/members.xml", parameters, new ListRequestProcessor<List>(), callback);
         }
 
         /// <summary>
@@ -245,7 +245,7 @@ namespace LinqToTwitter
                 { "_method", "DELETE" }
             };
 
-            return ExecuteListCommand(BaseUrl + screenName + "/" + listID + "/members.xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + screenName + "/" + listID + "/members.xml", parameters, new ListRequestProcessor<List>(), callback);
         }
 
         /// <summary>
@@ -271,7 +271,7 @@ namespace LinqToTwitter
             RequireListArgument(screenName, "screenName");
             RequireListArgument(listID, "listID");
 
-            return ExecuteListCommand(BaseUrl + screenName + "/" + listID + "/subscribers.xml", new Dictionary<string, string>(), callback);
+            return ExecuteCommand(BaseUrl + screenName + "/" + listID + "/subscribers.xml", new Dictionary<string, string>(), new ListRequestProcessor<List>(), callback);
         }
 
         /// <summary>
@@ -303,7 +303,7 @@ namespace LinqToTwitter
                 { "_method", "DELETE" }
             };
 
-            return ExecuteListCommand(BaseUrl + screenName + "/" + listID + "/subscribers.xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + screenName + "/" + listID + "/subscribers.xml", parameters, new ListRequestProcessor<List>(), callback);
         }
 
         /// <summary>
@@ -357,22 +357,7 @@ namespace LinqToTwitter
                 { key, members }
             };
 
-            return ExecuteListCommand(BaseUrl + screenName + "/" + listID + "/create_all.xml", parameters, callback);
-        }
-
-        /// <summary>
-        /// Posts a command whose answer is a list
-        /// </summary>
-        /// <param name="url">URL of the command</param>
-        /// <param name="parameters">Its parameters</param>
-        /// <param name="callback">Receives the result of an asynchronous call, or null</param>
-        /// <returns>The list of the answer</returns>
-        private List ExecuteListCommand(string url, Dictionary<string, string> parameters, Action<TwitterAsyncResponse<List>> callback)
-        {
-            var reqProc = new ListRequestProcessor<List>();
-            TwitterExecutor.AsyncCallback = callback;
-            string resultsXml = TwitterExecutor.ExecuteTwitter(url, parameters, reqProc);
-            return reqProc.ProcessResults(resultsXml).FirstOrDefault();
+            return ExecuteCommand(BaseUrl + screenName + "/" + listID + "/create_all.xml", parameters, new ListRequestProcessor<List>(), callback);
         }
     }
 }

@@ -37,7 +37,7 @@ namespace LinqToTwitter
                 { "query", query }
             };
 
-            return ExecuteSavedSearchCommand(BaseUrl + "saved_searches/create.xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + "saved_searches/create.xml", parameters, new SavedSearchRequestProcessor<SavedSearch>(), callback);
         }
 
         /// <summary>
@@ -64,22 +64,7 @@ namespace LinqToTwitter
                 throw new ArgumentException("Invalid Saved Search ID: " + id, "id");
             }
 
-            return ExecuteSavedSearchCommand(BaseUrl + "saved_searches/destroy/" + id + ".xml", new Dictionary<string, string>(), callback);
-        }
-
-        /// <summary>
-        /// Posts a command whose answer is a saved search
-        /// </summary>
-        /// <param name="url">URL of the command</param>
-        /// <param name="parameters">Its parameters</param>
-        /// <param name="callback">Receives the result of an asynchronous call, or null</param>
-        /// <returns>The saved search of the answer</returns>
-        private SavedSearch ExecuteSavedSearchCommand(string url, Dictionary<string, string> parameters, Action<TwitterAsyncResponse<SavedSearch>> callback)
-        {
-            var reqProc = new SavedSearchRequestProcessor<SavedSearch>();
-            TwitterExecutor.AsyncCallback = callback;
-            string resultsXml = TwitterExecutor.ExecuteTwitter(url, parameters, reqProc);
-            return reqProc.ProcessResults(resultsXml).FirstOrDefault();
+            return ExecuteCommand(BaseUrl + "saved_searches/destroy/" + id + ".xml", new Dictionary<string, string>(), new SavedSearchRequestProcessor<SavedSearch>(), callback);
         }
     }
 }

@@ -311,10 +311,8 @@ namespace LinqToTwitter
             }
 
             bool hasCoordinates = latitude != NoCoordinate && longitude != NoCoordinate;
-            var reqProc = new StatusRequestProcessor<Status>();
 
-            TwitterExecutor.AsyncCallback = callback;
-            string resultsXml = TwitterExecutor.ExecuteTwitter(
+            return ExecuteCommand(
                 BaseUrl + "statuses/update.xml",
                 new Dictionary<string, string>
                 {
@@ -325,9 +323,8 @@ namespace LinqToTwitter
                     { "place_id", placeID },
                     { "display_coordinates", hasCoordinates || placeID != null ? displayCoordinates.ToString().ToLower() : null }
                 },
-                reqProc);
-
-            return reqProc.ProcessResults(resultsXml).FirstOrDefault();
+                new StatusRequestProcessor<Status>(),
+                callback);
         }
 
         /// <summary>
@@ -353,15 +350,11 @@ namespace LinqToTwitter
                 throw new ArgumentNullException("id", "id is a required parameter.");
             }
 
-            var reqProc = new StatusRequestProcessor<Status>();
-
-            TwitterExecutor.AsyncCallback = callback;
-            string resultsXml = TwitterExecutor.ExecuteTwitter(
+            return ExecuteCommand(
                 BaseUrl + "statuses/destroy/" + Uri.EscapeDataString(id) + ".xml",
                 new Dictionary<string, string>(),
-                reqProc);
-
-            return reqProc.ProcessResults(resultsXml).FirstOrDefault();
+                new StatusRequestProcessor<Status>(),
+                callback);
         }
     }
 }

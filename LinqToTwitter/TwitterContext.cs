@@ -612,6 +612,23 @@ namespace LinqToTwitter
         }
 
         /// <summary>
+        /// Posts a command and reads its record from the answer; with a callback, the command is
+        /// sent in the background and the callback receives the record
+        /// </summary>
+        /// <typeparam name="T">Type of the record</typeparam>
+        /// <param name="url">URL of the command</param>
+        /// <param name="parameters">Its parameters</param>
+        /// <param name="reqProc">Reads the record from the answer</param>
+        /// <param name="callback">Receives the result of an asynchronous call, or null</param>
+        /// <returns>The record of the answer; the default when the command is sent in the background</returns>
+        private T ExecuteCommand<T>(string url, Dictionary<string, string> parameters, IRequestProcessor<T> reqProc, Action<TwitterAsyncResponse<T>> callback)
+        {
+            TwitterExecutor.AsyncCallback = callback;
+            string resultsXml = TwitterExecutor.ExecuteTwitter(url, parameters, reqProc);
+            return reqProc.ProcessResults(resultsXml).FirstOrDefault();
+        }
+
+        /// <summary>
         /// Releases the context
         /// </summary>
         public void Dispose()
