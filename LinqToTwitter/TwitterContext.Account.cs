@@ -335,10 +335,7 @@ namespace LinqToTwitter
         /// <returns>The user of the answer</returns>
         private User UploadFile(string url, string imageFilePath, Dictionary<string, string> parameters, Action<TwitterAsyncResponse<User>> callback)
         {
-            if (string.IsNullOrEmpty(imageFilePath))
-            {
-                throw new ArgumentException("imageFilePath is a required parameter.", "imageFilePath");
-            }
+            RequireArgument(imageFilePath, "imageFilePath");
 
             var reqProc = new UserRequestProcessor<User>();
             TwitterExecutor.AsyncCallback = callback;
@@ -363,15 +360,8 @@ namespace LinqToTwitter
                 throw new ArgumentException("image is a required parameter.", "image");
             }
 
-            if (string.IsNullOrEmpty(fileName))
-            {
-                throw new ArgumentException("fileName is a required parameter.", "fileName");
-            }
-
-            if (string.IsNullOrEmpty(imageType))
-            {
-                throw new ArgumentException("imageType is a required parameter.", "imageType");
-            }
+            RequireArgument(fileName, "fileName");
+            RequireArgument(imageType, "imageType");
 
             var reqProc = new UserRequestProcessor<User>();
             TwitterExecutor.AsyncCallback = callback;

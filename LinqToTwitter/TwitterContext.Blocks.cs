@@ -26,10 +26,7 @@ namespace LinqToTwitter
         /// <returns>The user blocked</returns>
         public virtual User CreateBlock(string id, Action<TwitterAsyncResponse<User>> callback)
         {
-            if (string.IsNullOrEmpty(id))
-            {
-                throw new ArgumentException("id is a required parameter.", "id");
-            }
+            RequireArgument(id, "id");
 
             var parameters = new Dictionary<string, string>();
             string url = BuildUserCommandUrl("blocks/create", id, null, null, parameters);
@@ -54,10 +51,7 @@ namespace LinqToTwitter
         /// <returns>The user unblocked</returns>
         public virtual User DestroyBlock(string id, Action<TwitterAsyncResponse<User>> callback)
         {
-            if (string.IsNullOrEmpty(id))
-            {
-                throw new ArgumentException("id is a required parameter.", "id");
-            }
+            RequireArgument(id, "id");
 
             var parameters = new Dictionary<string, string>();
             string url = BuildUserCommandUrl("blocks/destroy", id, null, null, parameters);

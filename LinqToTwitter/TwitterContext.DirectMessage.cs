@@ -30,15 +30,8 @@ namespace LinqToTwitter
         /// <returns>The message sent</returns>
         public virtual DirectMessage NewDirectMessage(string user, string text, Action<TwitterAsyncResponse<DirectMessage>> callback)
         {
-            if (string.IsNullOrEmpty(user))
-            {
-                throw new ArgumentException("user is a required parameter.", "user");
-            }
-
-            if (string.IsNullOrEmpty(text))
-            {
-                throw new ArgumentException("text is a required parameter.", "text");
-            }
+            RequireArgument(user, "user");
+            RequireArgument(text, "text");
 
             var parameters = new Dictionary<string, string>
             {
@@ -68,10 +61,7 @@ namespace LinqToTwitter
         /// <returns>The message deleted</returns>
         public virtual DirectMessage DestroyDirectMessage(string id, Action<TwitterAsyncResponse<DirectMessage>> callback)
         {
-            if (string.IsNullOrEmpty(id))
-            {
-                throw new ArgumentException("id is a required parameter.", "id");
-            }
+            RequireArgument(id, "id");
 
             return ExecuteCommand(BaseUrl + "direct_messages/destroy/" + id + ".xml", new Dictionary<string, string>(), new DirectMessageRequestProcessor<DirectMessage>(), callback);
         }

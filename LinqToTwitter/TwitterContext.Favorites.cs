@@ -62,10 +62,7 @@ namespace LinqToTwitter
         /// <returns>The status of the answer</returns>
         private Status ExecuteStatusIdCommand(string path, string id, Action<TwitterAsyncResponse<Status>> callback)
         {
-            if (string.IsNullOrEmpty(id))
-            {
-                throw new ArgumentException("id is a required parameter.", "id");
-            }
+            RequireArgument(id, "id");
 
             return ExecuteCommand(BaseUrl + path + id + ".xml", new Dictionary<string, string>(), new StatusRequestProcessor<Status>(), callback);
         }

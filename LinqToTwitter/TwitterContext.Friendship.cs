@@ -94,10 +94,7 @@ namespace LinqToTwitter
         /// <returns>The friendship with its new settings</returns>
         public virtual Friendship UpdateFriendshipSettings(string screenName, bool retweets, bool device, Action<TwitterAsyncResponse<Friendship>> callback)
         {
-            if (string.IsNullOrEmpty(screenName))
-            {
-                throw new ArgumentException("screenName is a required parameter.", "screenName");
-            }
+            RequireArgument(screenName, "screenName");
 
             var parameters = new Dictionary<string, string>
             {

@@ -33,8 +33,8 @@ namespace LinqToTwitter
         /// <returns>The new list</returns>
         public virtual List CreateList(string screenName, string listName, string mode, string description, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listName, "listName");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listName, "listName");
 
             var parameters = new Dictionary<string, string>
             {
@@ -72,8 +72,8 @@ namespace LinqToTwitter
         /// <returns>The changed list</returns>
         public virtual List UpdateList(string screenName, string listID, string listName, string mode, string description, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listID, "listID");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listID, "listID");
 
             var parameters = new Dictionary<string, string>();
 
@@ -107,8 +107,8 @@ namespace LinqToTwitter
         /// <returns>The deleted list</returns>
         public virtual List DeleteList(string screenName, string listID, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listID, "listID");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listID, "listID");
 
             var parameters = new Dictionary<string, string>
             {
@@ -140,9 +140,9 @@ namespace LinqToTwitter
         /// <returns>The list</returns>
         public virtual List AddMemberToList(string screenName, string listID, string memberID, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listID, "listID");
-            RequireListArgument(memberID, "memberID");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listID, "listID");
+            RequireArgument(memberID, "memberID");
 
             var parameters = new Dictionary<string, string>
             {
@@ -235,9 +235,9 @@ namespace LinqToTwitter
         /// <returns>The list</returns>
         public virtual List DeleteMemberFromList(string screenName, string listID, string memberID, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listID, "listID");
-            RequireListArgument(memberID, "memberID");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listID, "listID");
+            RequireArgument(memberID, "memberID");
 
             var parameters = new Dictionary<string, string>
             {
@@ -268,8 +268,8 @@ namespace LinqToTwitter
         /// <returns>The list</returns>
         public virtual List SubscribeToList(string screenName, string listID, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listID, "listID");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listID, "listID");
 
             return ExecuteCommand(BaseUrl + screenName + "/" + listID + "/subscribers.xml", new Dictionary<string, string>(), new ListRequestProcessor<List>(), callback);
         }
@@ -295,8 +295,8 @@ namespace LinqToTwitter
         /// <returns>The list</returns>
         public virtual List UnsubscribeFromList(string screenName, string listID, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listID, "listID");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listID, "listID");
 
             var parameters = new Dictionary<string, string>
             {
@@ -304,19 +304,6 @@ namespace LinqToTwitter
             };
 
             return ExecuteCommand(BaseUrl + screenName + "/" + listID + "/subscribers.xml", parameters, new ListRequestProcessor<List>(), callback);
-        }
-
-        /// <summary>
-        /// Refuses an empty argument of a list command
-        /// </summary>
-        /// <param name="value">The argument</param>
-        /// <param name="name">Its name</param>
-        private static void RequireListArgument(string value, string name)
-        {
-            if (string.IsNullOrEmpty(value))
-            {
-                throw new ArgumentException(name + " is a required parameter.", name);
-            }
         }
 
         /// <summary>
@@ -349,8 +336,8 @@ namespace LinqToTwitter
         /// <returns>The list</returns>
         private List AddMembers(string screenName, string listID, string key, string members, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listID, "listID");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listID, "listID");
 
             var parameters = new Dictionary<string, string>
             {

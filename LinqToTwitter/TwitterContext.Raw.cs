@@ -29,10 +29,7 @@ namespace LinqToTwitter
         /// <returns>The answer's text</returns>
         public string ExecuteRaw(string queryString, Dictionary<string, string> parameters, Action<TwitterAsyncResponse<string>> callback)
         {
-            if (string.IsNullOrEmpty(queryString))
-            {
-                throw new ArgumentException("queryString is a required parameter.", "queryString");
-            }
+            RequireArgument(queryString, "queryString");
 
             string url = BaseUrl + queryString.TrimStart('/');
             var reqProc = new RawRequestProcessor<Raw> { BaseUrl = BaseUrl, QueryString = queryString };

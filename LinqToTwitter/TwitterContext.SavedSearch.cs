@@ -27,10 +27,7 @@ namespace LinqToTwitter
         /// <returns>The saved search</returns>
         public virtual SavedSearch CreateSavedSearch(string query, Action<TwitterAsyncResponse<SavedSearch>> callback)
         {
-            if (string.IsNullOrEmpty(query))
-            {
-                throw new ArgumentException("query is a required parameter.", "query");
-            }
+            RequireArgument(query, "query");
 
             var parameters = new Dictionary<string, string>
             {

@@ -629,6 +629,19 @@ namespace LinqToTwitter
         }
 
         /// <summary>
+        /// Refuses an empty argument of a command
+        /// </summary>
+        /// <param name="value">The argument</param>
+        /// <param name="name">Its name</param>
+        private static void RequireArgument(string value, string name)
+        {
+            if (string.IsNullOrEmpty(value))
+            {
+                throw new ArgumentException(name + " is a required parameter.", name);
+            }
+        }
+
+        /// <summary>
         /// Releases the context
         /// </summary>
         public void Dispose()
