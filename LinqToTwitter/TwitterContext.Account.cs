@@ -297,20 +297,6 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Adds a parameter when its value is given
-        /// </summary>
-        /// <param name="parameters">The command's parameters</param>
-        /// <param name="key">Name of the parameter</param>
-        /// <param name="value">Its value, or null</param>
-        private static void AddIfGiven(Dictionary<string, string> parameters, string key, string value)
-        {
-            if (!string.IsNullOrEmpty(value))
-            {
-                parameters.Add(key, value);
-            }
-        }
-
-        /// <summary>
         /// The parameters of a background image upload
         /// </summary>
         /// <param name="tile">Repeat the image over the background</param>

@@ -179,15 +179,8 @@ namespace LinqToTwitter
                 throw new ArgumentException("Either id, userID, or screenName is a required parameter.", "IdOrUserIDOrScreenName");
             }
 
-            if (!string.IsNullOrEmpty(userID))
-            {
-                parameters.Add("user_id", userID);
-            }
-
-            if (!string.IsNullOrEmpty(screenName))
-            {
-                parameters.Add("screen_name", screenName);
-            }
+            AddIfGiven(parameters, "user_id", userID);
+            AddIfGiven(parameters, "screen_name", screenName);
 
             return string.IsNullOrEmpty(id)
                 ? BaseUrl + path + ".xml"

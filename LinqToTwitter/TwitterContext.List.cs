@@ -40,7 +40,8 @@ namespace LinqToTwitter
             {
                 { "name", listName }
             };
-            AddListDetails(parameters, mode, description);
+            AddIfGiven(parameters, "mode", mode);
+            AddIfGiven(parameters, "description", description);
 
             return ExecuteCommand(BaseUrl + screenName + "/lists.xml", parameters, new ListRequestProcessor<List>(), callback);
         }
@@ -76,13 +77,9 @@ namespace LinqToTwitter
             RequireArgument(listID, "listID");
 
             var parameters = new Dictionary<string, string>();
-
-            if (!string.IsNullOrEmpty(listName))
-            {
-                parameters.Add("name", listName);
-            }
-
-            AddListDetails(parameters, mode, description);
+            AddIfGiven(parameters, "name", listName);
+            AddIfGiven(parameters, "mode", mode);
+            AddIfGiven(parameters, "description", description);
 
             return ExecuteCommand(BaseUrl + screenName + "/lists/" + listID + ".xml", parameters, new ListRequestProcessor<List>(), callback);
         }
@@ -304,25 +301,6 @@ namespace LinqToTwitter
             };
 
             return ExecuteCommand(BaseUrl + screenName + "/" + listID + "/subscribers.xml", parameters, new ListRequestProcessor<List>(), callback);
-        }
-
-        /// <summary>
-        /// Adds the mode and description parameters that are given
-        /// </summary>
-        /// <param name="parameters">The command's parameters</param>
-        /// <param name="mode">public or private, or null</param>
-        /// <param name="description">Description, or null</param>
-        private static void AddListDetails(Dictionary<string, string> parameters, string mode, string description)
-        {
-            if (!string.IsNullOrEmpty(mode))
-            {
-                parameters.Add("mode", mode);
-            }
-
-            if (!string.IsNullOrEmpty(description))
-            {
-                parameters.Add("description", description);
-            }
         }
 
         /// <summary>
