@@ -55,7 +55,7 @@ namespace LinqToTwitter
         /// <returns>The request</returns>
         public override HttpWebRequest PostAsync(string url, Dictionary<string, string> args)
         {
-            HttpWebRequest request = Post(AppendQuery(url, EncodeForm(args)));
+            HttpWebRequest request = Post(Utilities.AppendQuery(url, EncodeForm(args)));
             request.ContentLength = 0;
             return request;
         }

@@ -167,7 +167,7 @@ namespace LinqToTwitter
             string postData = EncodeForm(args);
             var request = (HttpWebRequest)WebRequest.Create(url);
             request.Method = "POST";
-            request.Headers[HttpRequestHeader.Authorization] = PrepareAuthHeader(OAuthTwitter.GetOAuthQueryStringForPost(AppendQuery(url, postData)));
+            request.Headers[HttpRequestHeader.Authorization] = PrepareAuthHeader(OAuthTwitter.GetOAuthQueryStringForPost(Utilities.AppendQuery(url, postData)));
             InitializeRequest(request);
             return Send(request, postData);
         }
@@ -183,7 +183,7 @@ namespace LinqToTwitter
         {
             LoadOAuthTwitter();
 
-            string fullUrl = AppendQuery(url, EncodeForm(args));
+            string fullUrl = Utilities.AppendQuery(url, EncodeForm(args));
             var request = (HttpWebRequest)WebRequest.Create(fullUrl);
             request.Method = "POST";
             request.ContentLength = 0;
@@ -301,14 +301,6 @@ namespace LinqToTwitter
                 (args ?? new Dictionary<string, string>())
                     .Where(arg => arg.Value != null)
                     .Select(arg => OAuthTwitter.TwitterParameterUrlEncode(arg.Key) + "=" + OAuthTwitter.TwitterParameterUrlEncode(arg.Value)));
-        }
-
-        /// <summary>
-        /// Appends a query to a URL
-        /// </summary>
-        protected static string AppendQuery(string url, string query)
-        {
-            return string.IsNullOrEmpty(query) ? url : url + (url.Contains("?") ? "&" : "?") + query;
         }
 
         /// <summary>

@@ -74,7 +74,7 @@ namespace LinqToTwitter
             OAuthToken = GetUrlParamValue(response, OAuthTokenKey);
             OAuthTokenSecret = GetUrlParamValue(response, OAuthTokenSecretKey);
 
-            string link = authorizeUrl + (authorizeUrl.Contains("?") ? "&" : "?") + OAuthTokenKey + "=" + UrlEncode(OAuthToken);
+            string link = Utilities.AppendQuery(authorizeUrl, OAuthTokenKey + "=" + UrlEncode(OAuthToken));
 
             if (forceLogin)
             {
@@ -208,13 +208,7 @@ namespace LinqToTwitter
         /// <returns>The answer</returns>
         public string OAuthWebRequest(HttpMethod method, string url, string postData, string callback)
         {
-            string signedUrl = url;
-
-            if (method == HttpMethod.POST && !string.IsNullOrEmpty(postData))
-            {
-                signedUrl += (url.Contains("?") ? "&" : "?") + postData;
-            }
-
+            string signedUrl = method == HttpMethod.POST ? Utilities.AppendQuery(url, postData) : url;
             string outUrl;
             string queryString;
             GetOAuthQueryString(method, signedUrl, callback, out outUrl, out queryString);
@@ -375,14 +369,7 @@ namespace LinqToTwitter
         public void PostAccessTokenAsync(Uri accessTokenUrl, string postData, Action<TwitterAsyncResponse<UserIdentifier>> authenticationCompleteCallback)
         {
             ClearToken();
-            string url = accessTokenUrl.AbsoluteUri;
-
-            if (!string.IsNullOrEmpty(postData))
-            {
-                url += (url.Contains("?") ? "&" : "?") + postData;
-            }
-
-            BeginRequest(GetHttpPostRequest(new Uri(url)), authenticationCompleteCallback, ToUserIdentifier);
+            BeginRequest(GetHttpPostRequest(new Uri(Utilities.AppendQuery(accessTokenUrl.AbsoluteUri, postData))), authenticationCompleteCallback, ToUserIdentifier);
         }
 
         /// <summary>

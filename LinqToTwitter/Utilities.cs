@@ -31,6 +31,17 @@ namespace LinqToTwitter
         }
 
         /// <summary>
+        /// The URL with the query, already encoded, appended to its own query
+        /// </summary>
+        /// <param name="url">The URL</param>
+        /// <param name="query">The query to add, without a leading question mark; none when empty</param>
+        /// <returns>The longer URL</returns>
+        internal static string AppendQuery(string url, string query)
+        {
+            return string.IsNullOrEmpty(query) ? url : url + (url.Contains("?") ? "&" : "?") + query;
+        }
+
+        /// <summary>
         /// The parameters as a URL's query, name=value joined by &amp;, each name and value escaped;
         /// those with a null value are left out
         /// </summary>
