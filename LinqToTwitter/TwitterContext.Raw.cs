@@ -31,8 +31,8 @@ namespace LinqToTwitter
         {
             RequireArgument(queryString, "queryString");
 
-            string url = BaseUrl + queryString.TrimStart('/');
-            var reqProc = new RawRequestProcessor<Raw> { BaseUrl = BaseUrl, QueryString = queryString };
+            var reqProc = new RawRequestProcessor<Raw> { BaseUrl = BaseUrl };
+            string url = reqProc.BuildURL(new Dictionary<string, string> { { "QueryString", queryString } });
             TwitterExecutor.AsyncCallback = callback == null
                 ? null
                 : new Action<TwitterAsyncResponse<Raw>>(response => callback(new TwitterAsyncResponse<string>
