@@ -45,19 +45,5 @@ namespace LinqToTwitter
             HttpWebRequest request = Post(url);
             return Send(request, EncodeForm(args));
         }
-
-        /// <summary>
-        /// An unsigned POST of the arguments, to be sent asynchronously: the arguments go in the
-        /// URL's query and the body is empty
-        /// </summary>
-        /// <param name="url">URL</param>
-        /// <param name="args">Arguments; those without a value are left out</param>
-        /// <returns>The request</returns>
-        public override HttpWebRequest PostAsync(string url, Dictionary<string, string> args)
-        {
-            HttpWebRequest request = Post(Utilities.AppendQuery(url, EncodeForm(args)));
-            request.ContentLength = 0;
-            return request;
-        }
     }
 }

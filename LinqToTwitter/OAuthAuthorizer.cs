@@ -173,22 +173,17 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// A signed POST of the arguments, to be sent asynchronously: the arguments go in the
-        /// URL's query and the body is empty, so the caller only calls BeginGetResponse
+        /// A POST of the arguments, made by Post(url) (signed, or not by an anonymous authorizer),
+        /// to be sent asynchronously: the arguments go in the URL's query and the body is empty,
+        /// so the caller only calls BeginGetResponse
         /// </summary>
         /// <param name="url">URL</param>
         /// <param name="args">Arguments; those without a value are left out</param>
         /// <returns>The request</returns>
         public virtual HttpWebRequest PostAsync(string url, Dictionary<string, string> args)
         {
-            LoadOAuthTwitter();
-
-            string fullUrl = Utilities.AppendQuery(url, EncodeForm(args));
-            var request = (HttpWebRequest)WebRequest.Create(fullUrl);
-            request.Method = "POST";
+            HttpWebRequest request = Post(Utilities.AppendQuery(url, EncodeForm(args)));
             request.ContentLength = 0;
-            request.Headers[HttpRequestHeader.Authorization] = PrepareAuthHeader(OAuthTwitter.GetOAuthQueryStringForPost(fullUrl));
-            InitializeRequest(request);
             return request;
         }
 
