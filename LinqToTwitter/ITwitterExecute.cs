@@ -59,7 +59,7 @@ namespace LinqToTwitter
         string StreamingPassword { get; set; }
 
         /// <summary>
-        /// Callback that a query runs in the background for
+        /// Callback that the next query or command runs in the background for
         /// </summary>
         Delegate AsyncCallback { get; set; }
 
