@@ -46,7 +46,7 @@ namespace LinqToTwitterTests
                 Send(auth, server.BaseAddress + "1/favorites/create/" + hello.Id + ".xml");
                 Send(auth, server.BaseAddress + "1/friendships/create/ann.xml", "follow", "true");
                 Send(auth, server.BaseAddress + "1/friendships/create.xml", "screen_name", "bob");
-                Send(auth, server.BaseAddress + "1/blocks/create.xml", "screen_name", "carl");
+                Send(auth, server.BaseAddress + "1/blocks/create/carl.xml");
                 Send(SignIn(store, ann), server.BaseAddress + "1/direct_messages/new.xml", "user", "joe", "text", "hi joe");
 
                 Totals totals = twitterCtx.Account.Where(a => a.Type == AccountType.Totals).Single().Totals;

@@ -1,7 +1,7 @@
 /*
  * The stand-in's account commands (delivery device, profile colors, profile and background image
  * uploads, profile, end of session), spam reports (which block the spammer) and retweets, answered
- * from and kept in the Store; and the POST form of help/test that the library's HelpTest sends.
+ * from and kept in the Store.
  */
 using System;
 using System.Collections.Generic;
@@ -141,12 +141,6 @@ namespace TwitterApi
             Store.Block(user, spammer);
 
             return ApiResponse.Xml(spammer.ToXml(Store, true));
-        }
-
-        [Route("POST", "1/help/test.xml")]
-        private ApiResponse HelpTestPosted(ApiRequest request)
-        {
-            return HelpTest(request);
         }
 
         [Route("POST", "1/statuses/retweet/{id}.xml")]

@@ -61,7 +61,6 @@ namespace TwitterApi
             }
         }
 
-        [Route("POST", "1/blocks/create.xml")]
         [Route("POST", "1/blocks/create/{id}.xml")]
         private ApiResponse BlockCreate(ApiRequest request)
         {
@@ -71,7 +70,6 @@ namespace TwitterApi
             return ApiResponse.Xml(other.ToXml(Store, true));
         }
 
-        [Route("POST", "1/blocks/destroy.xml")]
         [Route("POST", "1/blocks/destroy/{id}.xml")]
         private ApiResponse BlockDestroy(ApiRequest request)
         {

@@ -36,7 +36,7 @@ namespace TwitterApi
         private ApiResponse DirectMessageNew(ApiRequest request)
         {
             User user = request.RequireUser();
-            string recipient = request["user"] ?? request["user_id"] ?? request["screen_name"];
+            string recipient = request["user"];
 
             if (recipient == null)
             {

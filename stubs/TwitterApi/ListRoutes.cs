@@ -1,7 +1,7 @@
 /*
  * The stand-in's list routes: a user's lists, one list, its statuses, members and subscribers,
  * the lists a user is in or follows, and the commands that make, change and delete lists and
- * add or remove their members and subscribers. A DELETE may come as a POST with _method=DELETE.
+ * add or remove their members and subscribers. A delete comes as a POST with _method=DELETE.
  */
 using System;
 using System.Collections.Generic;
@@ -70,7 +70,6 @@ namespace TwitterApi
         }
 
         [Route("POST", "1/{owner}/lists/{list_id}.xml")]
-        [Route("DELETE", "1/{owner}/lists/{list_id}.xml")]
         private ApiResponse UpdateOrDeleteList(ApiRequest request)
         {
             User owner = ListOwner(request);
@@ -123,7 +122,6 @@ namespace TwitterApi
         }
 
         [Route("POST", "1/{owner}/{list_id}/members.xml")]
-        [Route("DELETE", "1/{owner}/{list_id}/members.xml")]
         private ApiResponse AddOrRemoveMember(ApiRequest request)
         {
             User owner = ListOwner(request);
@@ -183,7 +181,6 @@ namespace TwitterApi
         }
 
         [Route("POST", "1/{owner}/{list_id}/subscribers.xml")]
-        [Route("DELETE", "1/{owner}/{list_id}/subscribers.xml")]
         private ApiResponse SubscribeOrUnsubscribe(ApiRequest request)
         {
             User user = request.RequireUser();
@@ -243,7 +240,7 @@ namespace TwitterApi
 
         private static bool IsDelete(ApiRequest request)
         {
-            return request.HttpMethod == "DELETE" || "DELETE".Equals(request["_method"], StringComparison.OrdinalIgnoreCase);
+            return "DELETE".Equals(request["_method"], StringComparison.OrdinalIgnoreCase);
         }
 
         private ApiResponse ListsPage(ApiRequest request, Func<UserList, bool> which)

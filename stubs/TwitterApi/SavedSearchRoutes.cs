@@ -51,7 +51,6 @@ namespace TwitterApi
         }
 
         [Route("POST", "1/saved_searches/destroy/{id}.xml")]
-        [Route("DELETE", "1/saved_searches/destroy/{id}.xml")]
         private ApiResponse DestroySavedSearch(ApiRequest request)
         {
             SavedSearch search = FindSavedSearch(request);

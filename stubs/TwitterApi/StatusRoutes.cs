@@ -96,7 +96,6 @@ namespace TwitterApi
             return Timeline(request, status => status.RetweetOf != null && user.Following.Contains(status.User.Id));
         }
 
-        [Route("GET", "1/statuses/show.xml")]
         [Route("GET", "1/statuses/show/{id}.xml")]
         private ApiResponse ShowStatus(ApiRequest request)
         {
