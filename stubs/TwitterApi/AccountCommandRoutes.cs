@@ -68,7 +68,6 @@ namespace TwitterApi
 
             lock (Store)
             {
-                user.ProfileImage = image.Data;
                 user.ProfileImageUrl = ImageUrl("profile_images", image.FileName, "_normal");
             }
 
@@ -83,7 +82,6 @@ namespace TwitterApi
 
             lock (Store)
             {
-                user.BackgroundImage = image.Data;
                 user.BackgroundImageUrl = ImageUrl("profile_background_images", image.FileName, string.Empty);
                 user.BackgroundTile = request["tile"] == "true";
                 user.UseBackgroundImage = request["use"] != "false";
@@ -131,11 +129,6 @@ namespace TwitterApi
             if (spammer == null)
             {
                 throw new ApiException(HttpStatusCode.BadRequest, "id, user_id or screen_name is required.");
-            }
-
-            lock (Store)
-            {
-                spammer.SpamReports++;
             }
 
             Store.Block(user, spammer);

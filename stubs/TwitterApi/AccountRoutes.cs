@@ -51,12 +51,17 @@ namespace TwitterApi
         private ApiResponse AccountSettings(ApiRequest request)
         {
             User user = request.RequireUser();
+            XElement trendLocation;
+
+            lock (Store)
+            {
+                trendLocation = Store.TrendLocations.First(l => l.WoeId == user.TrendWoeid).ToXml();
+            }
+
+            trendLocation.Name = "trend_location";
 
             return ApiResponse.Xml(new XElement("settings",
-                new XElement("trend_location",
-                    new XElement("woeid", user.TrendWoeid),
-                    new XElement("name", user.TrendPlace),
-                    new XElement("url", "http://where.yahooapis.com/v1/place/" + user.TrendWoeid)),
+                trendLocation,
                 new XElement("geo_enabled", Store.Flag(user.GeoEnabled)),
                 new XElement("sleep_time",
                     new XElement("enabled", Store.Flag(user.SleepStartHour != null)),

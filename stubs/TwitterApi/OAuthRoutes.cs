@@ -26,7 +26,8 @@ namespace TwitterApi
         {
             string callback;
             request.OAuth.TryGetValue("oauth_callback", out callback);
-            RequestToken token = Store.IssueRequestToken(RequireConsumer(request), callback);
+            RequireConsumer(request);
+            RequestToken token = Store.IssueRequestToken(callback);
 
             return FormAnswer(
                 "oauth_token=" + Uri.EscapeDataString(token.Token) +
@@ -95,7 +96,7 @@ namespace TwitterApi
                 "&screen_name=" + Uri.EscapeDataString(user.ScreenName));
         }
 
-        private static string RequireConsumer(ApiRequest request)
+        private static void RequireConsumer(ApiRequest request)
         {
             string consumerKey;
 
@@ -103,8 +104,6 @@ namespace TwitterApi
             {
                 throw new ApiException(HttpStatusCode.Unauthorized, "Failed to validate oauth signature and token");
             }
-
-            return consumerKey;
         }
 
         private static ApiResponse FormAnswer(string text)

@@ -185,7 +185,7 @@ namespace TwitterApi
                 new XElement(atom + "title", title),
                 new XElement(atom + "content", new XAttribute("type", "html"), HttpUtility.HtmlEncode(title)),
                 new XElement(atom + "updated", AtomDate(status.CreatedAt)),
-                AtomLink("image/png", "http://a0.twimg.com/profile_images/" + status.User.Id + "/normal.png", "image"),
+                AtomLink("image/png", status.User.ProfileImageUrl, "image"),
                 new XElement(twitterNs + "geo"),
                 new XElement(twitterNs + "metadata", new XElement(twitterNs + "result_type", popular ? "popular" : "recent")),
                 new XElement(twitterNs + "source", "web"),

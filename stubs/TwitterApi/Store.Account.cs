@@ -33,14 +33,9 @@ namespace TwitterApi
     public partial class User
     {
         /// <summary>
-        /// Where-on-earth id of the place whose trends the user follows (1: the whole world)
+        /// Where-on-earth id of the trend location (of Store.TrendLocations) the user follows (1: the whole world)
         /// </summary>
         public int TrendWoeid { get; set; } = 1;
-
-        /// <summary>
-        /// Name of that place
-        /// </summary>
-        public string TrendPlace { get; set; } = "Worldwide";
 
         /// <summary>
         /// Whether the user's statuses may carry where they were posted

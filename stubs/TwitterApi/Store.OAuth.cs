@@ -16,15 +16,14 @@ namespace TwitterApi
         private readonly Random pins = new Random();
 
         /// <summary>
-        /// Hands out a fresh request token for a consumer
+        /// Hands out a fresh request token
         /// </summary>
-        /// <param name="consumerKey">The consumer's key</param>
         /// <param name="callback">Where the authorize step sends the user back, or "oob" for a PIN</param>
-        public RequestToken IssueRequestToken(string consumerKey, string callback)
+        public RequestToken IssueRequestToken(string callback)
         {
             lock (this)
             {
-                var token = new RequestToken { Token = NewToken(), Secret = NewToken(), ConsumerKey = consumerKey, Callback = callback };
+                var token = new RequestToken { Token = NewToken(), Secret = NewToken(), Callback = callback };
                 requestTokens[token.Token] = token;
                 return token;
             }
@@ -90,11 +89,6 @@ namespace TwitterApi
         /// Its secret
         /// </summary>
         public string Secret { get; set; }
-
-        /// <summary>
-        /// Key of the consumer it was handed to
-        /// </summary>
-        public string ConsumerKey { get; set; }
 
         /// <summary>
         /// Where the authorize step sends the user back, or "oob"

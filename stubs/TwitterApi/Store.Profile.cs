@@ -1,6 +1,6 @@
 /*
  * The stand-in's store: what the account commands change on a user (profile colors, images,
- * delivery device, spam reports), and retweets.
+ * delivery device), and retweets.
  */
 using System;
 using System.Xml.Linq;
@@ -65,19 +65,9 @@ namespace TwitterApi
         public string SidebarBorderColor { get; set; } = "C0DEED";
 
         /// <summary>
-        /// The uploaded profile image, or null
-        /// </summary>
-        public byte[] ProfileImage { get; set; }
-
-        /// <summary>
-        /// URL of the profile image
+        /// URL of the profile image (the uploaded one, or the default the user was made with)
         /// </summary>
         public string ProfileImageUrl { get; set; }
-
-        /// <summary>
-        /// The uploaded background image, or null
-        /// </summary>
-        public byte[] BackgroundImage { get; set; }
 
         /// <summary>
         /// URL of the background image
@@ -98,11 +88,6 @@ namespace TwitterApi
         /// Device the notifications go to: none, sms or im
         /// </summary>
         public string Device { get; set; } = "none";
-
-        /// <summary>
-        /// Number of spam reports against the user
-        /// </summary>
-        public int SpamReports { get; set; }
 
         /// <summary>
         /// Adds the profile's colors and background image to the user's XML

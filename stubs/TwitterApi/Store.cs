@@ -72,7 +72,8 @@ namespace TwitterApi
 
                 if (user == null)
                 {
-                    user = new User { Id = NextId(), ScreenName = screenName, Name = screenName, CreatedAt = DateTime.UtcNow };
+                    ulong id = NextId();
+                    user = new User { Id = id, ScreenName = screenName, Name = screenName, CreatedAt = DateTime.UtcNow, ProfileImageUrl = "http://a0.twimg.com/profile_images/" + id + "/normal.png" };
                     Users[user.Id] = user;
                 }
 
@@ -305,7 +306,7 @@ namespace TwitterApi
                     new XElement("screen_name", ScreenName),
                     new XElement("location", Location),
                     new XElement("description", Description),
-                    new XElement("profile_image_url", ProfileImageUrl ?? "http://a0.twimg.com/profile_images/" + Id + "/normal.png"),
+                    new XElement("profile_image_url", ProfileImageUrl),
                     new XElement("url", Url),
                     new XElement("protected", Store.Flag(Protected)),
                     new XElement("followers_count", store.Users.Values.Count(u => u.Following.Contains(Id))),
