@@ -43,7 +43,7 @@ namespace TwitterApi
                     AccountInteger("updates", Store.Statuses.Values.Count(s => s.User == user)),
                     AccountInteger("friends", user.Following.Count),
                     AccountInteger("favorites", user.Favorites.Count(id => Store.Statuses.ContainsKey(id))),
-                    AccountInteger("followers", Store.Users.Values.Count(u => u.Following.Contains(user.Id)))));
+                    AccountInteger("followers", Store.FollowersOf(user).Count())));
             }
         }
 
@@ -62,9 +62,9 @@ namespace TwitterApi
 
             return ApiResponse.Xml(new XElement("settings",
                 trendLocation,
-                new XElement("geo_enabled", Store.Flag(user.GeoEnabled)),
+                new XElement("geo_enabled", user.GeoEnabled),
                 new XElement("sleep_time",
-                    new XElement("enabled", Store.Flag(user.SleepStartHour != null)),
+                    new XElement("enabled", user.SleepStartHour != null),
                     new XElement("start_time", user.SleepStartHour),
                     new XElement("end_time", user.SleepEndHour))));
         }

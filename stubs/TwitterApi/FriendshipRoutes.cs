@@ -3,7 +3,6 @@
  * relationship of two users, pending follow requests, lookups, and following, unfollowing,
  * the settings of a friendship and device notifications.
  */
-using System;
 using System.Linq;
 using System.Net;
 using System.Xml.Linq;
@@ -25,7 +24,7 @@ namespace TwitterApi
 
             lock (Store)
             {
-                return ApiResponse.Xml(new XElement("friends", Store.Flag(userA.Following.Contains(userB.Id))));
+                return ApiResponse.Xml(new XElement("friends", userA.Following.Contains(userB.Id)));
             }
         }
 
@@ -82,19 +81,8 @@ namespace TwitterApi
 
             lock (Store)
             {
-                foreach (string name in names.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Take(100))
+                foreach (User other in Store.FindUsers(names).Take(100))
                 {
-                    User other;
-
-                    try
-                    {
-                        other = Store.FindUser(name.Trim());
-                    }
-                    catch (ApiException)
-                    {
-                        continue;
-                    }
-
                     relationships.Add(new XElement("relationship",
                         new XElement("id", other.Id),
                         new XElement("name", other.Name),

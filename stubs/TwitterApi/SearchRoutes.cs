@@ -133,7 +133,7 @@ namespace TwitterApi
             lock (Store)
             {
                 IEnumerable<Status> matches = Store.Statuses.Values.Where(s => tests.All(test => test(s))).Reverse();
-                found = (popular ? matches.OrderByDescending(s => Store.Users.Values.Count(u => u.Following.Contains(s.User.Id))) : matches).ToList();
+                found = (popular ? matches.OrderByDescending(s => Store.FollowersOf(s.User).Count()) : matches).ToList();
             }
 
             string query = string.Join(" ", shown);

@@ -32,7 +32,7 @@ namespace TwitterApi
 
             lock (Store)
             {
-                return IdsAnswer(request, Store.Users.Values.Where(u => u.Following.Contains(user.Id)).Select(u => u.Id).ToList());
+                return IdsAnswer(request, Store.FollowersOf(user).Select(u => u.Id).ToList());
             }
         }
 

@@ -1,8 +1,6 @@
 /*
  * The stand-in's account data: each user's settings, and its rate limit as the store counted it.
  */
-using System;
-
 namespace TwitterApi
 {
     public partial class Store
@@ -12,21 +10,7 @@ namespace TwitterApi
         /// </summary>
         public RateLimit PeekRateLimit(User user)
         {
-            lock (this)
-            {
-                DateTime now = DateTime.UtcNow;
-                var hourStart = new DateTime(now.Year, now.Month, now.Day, now.Hour, 0, 0, DateTimeKind.Utc);
-                string key = (user == null ? "anonymous" : user.Id.ToString()) + "@" + hourStart.Ticks;
-                int count;
-                requestCounts.TryGetValue(key, out count);
-
-                return new RateLimit
-                {
-                    Limit = HourlyLimit,
-                    Remaining = Math.Max(0, HourlyLimit - count),
-                    Reset = (long)(hourStart.AddHours(1) - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds
-                };
-            }
+            return RateLimitOf(user, 0);
         }
     }
 

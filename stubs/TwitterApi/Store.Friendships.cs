@@ -58,15 +58,15 @@ namespace TwitterApi
                 var sourceXml = new XElement("source",
                     new XElement("id", source.Id),
                     new XElement("screen_name", source.ScreenName),
-                    new XElement("following", Flag(source.Following.Contains(target.Id))),
-                    new XElement("followed_by", Flag(target.Following.Contains(source.Id))));
+                    new XElement("following", source.Following.Contains(target.Id)),
+                    new XElement("followed_by", target.Following.Contains(source.Id)));
 
                 if (source == signedIn)
                 {
                     sourceXml.Add(
-                        new XElement("blocking", Flag(source.Blocking.Contains(target.Id))),
-                        new XElement("notifications_enabled", Flag(source.Notifying.Contains(target.Id))),
-                        new XElement("want_retweets", Flag(source.Following.Contains(target.Id) && !source.RetweetsOff.Contains(target.Id))));
+                        new XElement("blocking", source.Blocking.Contains(target.Id)),
+                        new XElement("notifications_enabled", source.Notifying.Contains(target.Id)),
+                        new XElement("want_retweets", source.Following.Contains(target.Id) && !source.RetweetsOff.Contains(target.Id)));
                 }
 
                 return new XElement("relationship",
@@ -74,8 +74,8 @@ namespace TwitterApi
                     new XElement("target",
                         new XElement("id", target.Id),
                         new XElement("screen_name", target.ScreenName),
-                        new XElement("following", Flag(target.Following.Contains(source.Id))),
-                        new XElement("followed_by", Flag(source.Following.Contains(target.Id)))));
+                        new XElement("following", target.Following.Contains(source.Id)),
+                        new XElement("followed_by", source.Following.Contains(target.Id))));
             }
         }
 
@@ -111,14 +111,6 @@ namespace TwitterApi
 
                 return connections;
             }
-        }
-
-        /// <summary>
-        /// A truth value as the service writes it
-        /// </summary>
-        public static string Flag(bool value)
-        {
-            return value ? "true" : "false";
         }
 
         /// <summary>

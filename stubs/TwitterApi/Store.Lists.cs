@@ -119,7 +119,7 @@ namespace TwitterApi
                 new XElement("subscriber_count", Subscribers.Count),
                 new XElement("member_count", Members.Count),
                 new XElement("uri", "/" + Owner.ScreenName + "/" + Slug),
-                new XElement("following", viewer != null && Subscribers.Contains(viewer.Id) ? "true" : "false"),
+                new XElement("following", viewer != null && Subscribers.Contains(viewer.Id)),
                 new XElement("mode", Mode),
                 Owner.ToXml(store, false));
         }

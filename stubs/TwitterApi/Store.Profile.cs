@@ -1,42 +1,11 @@
 /*
  * The stand-in's store: what the account commands change on a user (profile colors, images,
- * delivery device), and retweets.
+ * delivery device).
  */
-using System;
 using System.Xml.Linq;
 
 namespace TwitterApi
 {
-    public partial class Store
-    {
-        /// <summary>
-        /// Stores a retweet of the status by the user and tells the open streams
-        /// </summary>
-        public Status Retweet(User user, Status original)
-        {
-            var status = new Status
-            {
-                Id = NextId(),
-                User = user,
-                Text = "RT @" + original.User.ScreenName + ": " + original.Text,
-                CreatedAt = DateTime.UtcNow,
-                RetweetOf = original
-            };
-
-            lock (this)
-            {
-                Statuses[status.Id] = status;
-            }
-
-            if (StatusPosted != null)
-            {
-                StatusPosted(status);
-            }
-
-            return status;
-        }
-    }
-
     public partial class User
     {
         /// <summary>
@@ -101,8 +70,8 @@ namespace TwitterApi
                 new XElement("profile_sidebar_fill_color", SidebarFillColor),
                 new XElement("profile_sidebar_border_color", SidebarBorderColor),
                 new XElement("profile_background_image_url", BackgroundImageUrl),
-                new XElement("profile_background_tile", BackgroundTile ? "true" : "false"),
-                new XElement("profile_use_background_image", UseBackgroundImage ? "true" : "false"));
+                new XElement("profile_background_tile", BackgroundTile),
+                new XElement("profile_use_background_image", UseBackgroundImage));
         }
     }
 }

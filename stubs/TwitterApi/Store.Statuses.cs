@@ -1,12 +1,13 @@
 /*
- * The stand-in's status data beside the text: what a status answers and where it was written.
+ * The stand-in's status data beside the text: what a status answers or retweets and where it was
+ * written; posting replies, statuses with a place, and retweets.
  */
 using System;
 
 namespace TwitterApi
 {
     /// <summary>
-    /// Posting statuses with their details
+    /// Posting statuses with their details, and retweets
     /// </summary>
     public partial class Store
     {
@@ -15,7 +16,7 @@ namespace TwitterApi
         /// </summary>
         public Status Post(User user, string text, Status inReplyTo, decimal? latitude, decimal? longitude)
         {
-            var status = new Status
+            return Add(new Status
             {
                 Id = NextId(),
                 User = user,
@@ -24,19 +25,22 @@ namespace TwitterApi
                 InReplyTo = inReplyTo,
                 Latitude = latitude,
                 Longitude = longitude
-            };
+            });
+        }
 
-            lock (this)
+        /// <summary>
+        /// Stores a retweet of the status by the user and tells the open streams
+        /// </summary>
+        public Status Retweet(User user, Status original)
+        {
+            return Add(new Status
             {
-                Statuses[status.Id] = status;
-            }
-
-            if (StatusPosted != null)
-            {
-                StatusPosted(status);
-            }
-
-            return status;
+                Id = NextId(),
+                User = user,
+                Text = "RT @" + original.User.ScreenName + ": " + original.Text,
+                CreatedAt = DateTime.UtcNow,
+                RetweetOf = original
+            });
         }
     }
 

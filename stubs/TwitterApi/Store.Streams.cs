@@ -26,7 +26,7 @@ namespace TwitterApi
                     ",\"description\":" + StreamJson.Str(Description) +
                     ",\"url\":" + StreamJson.Str(Url) +
                     ",\"protected\":false" +
-                    ",\"followers_count\":" + store.Users.Values.Count(u => u.Following.Contains(Id)) +
+                    ",\"followers_count\":" + store.FollowersOf(this).Count() +
                     ",\"friends_count\":" + Following.Count +
                     ",\"statuses_count\":" + store.Statuses.Values.Count(s => s.User == this) +
                     ",\"created_at\":" + StreamJson.Str(Store.FormatDate(CreatedAt)) +

@@ -86,20 +86,42 @@ namespace TwitterApi
         /// </summary>
         public User FindUser(string idOrScreenName)
         {
+            User user = UserOrNull(idOrScreenName);
+
+            if (user == null)
+            {
+                throw new ApiException(System.Net.HttpStatusCode.NotFound, "Not found");
+            }
+
+            return user;
+        }
+
+        /// <summary>
+        /// The users of a comma-separated list of ids or screen names; those not there are left out
+        /// </summary>
+        public List<User> FindUsers(string list)
+        {
+            return (list ?? string.Empty).Split(',').Select(key => UserOrNull(key.Trim())).Where(user => user != null).ToList();
+        }
+
+        private User UserOrNull(string idOrScreenName)
+        {
             lock (this)
             {
                 ulong id;
-                User user = ulong.TryParse(idOrScreenName, out id) && Users.ContainsKey(id)
-                    ? Users[id]
-                    : Users.Values.FirstOrDefault(u => u.ScreenName.Equals(idOrScreenName ?? string.Empty, StringComparison.OrdinalIgnoreCase));
-
-                if (user == null)
-                {
-                    throw new ApiException(System.Net.HttpStatusCode.NotFound, "Not found");
-                }
-
-                return user;
+                User user;
+                return ulong.TryParse(idOrScreenName, out id) && Users.TryGetValue(id, out user)
+                    ? user
+                    : Users.Values.FirstOrDefault(u => u.ScreenName.Equals(idOrScreenName, StringComparison.OrdinalIgnoreCase));
             }
+        }
+
+        /// <summary>
+        /// The users who follow the user; read under lock (store)
+        /// </summary>
+        public IEnumerable<User> FollowersOf(User user)
+        {
+            return Users.Values.Where(u => u.Following.Contains(user.Id));
         }
 
         /// <summary>
@@ -160,18 +182,20 @@ namespace TwitterApi
         /// </summary>
         public Status Post(User user, string text)
         {
-            var status = new Status { Id = NextId(), User = user, Text = text, CreatedAt = DateTime.UtcNow };
+            return Add(new Status { Id = NextId(), User = user, Text = text, CreatedAt = DateTime.UtcNow });
+        }
 
+        /// <summary>
+        /// Stores a new status and tells the open streams
+        /// </summary>
+        private Status Add(Status status)
+        {
             lock (this)
             {
                 Statuses[status.Id] = status;
             }
 
-            if (StatusPosted != null)
-            {
-                StatusPosted(status);
-            }
-
+            StatusPosted?.Invoke(status);
             return status;
         }
 
@@ -180,6 +204,14 @@ namespace TwitterApi
         /// </summary>
         public RateLimit CountRequest(User user)
         {
+            return RateLimitOf(user, 1);
+        }
+
+        /// <summary>
+        /// The user's rate limit after counting so many more requests this hour
+        /// </summary>
+        private RateLimit RateLimitOf(User user, int requests)
+        {
             lock (this)
             {
                 DateTime now = DateTime.UtcNow;
@@ -187,7 +219,8 @@ namespace TwitterApi
                 string key = (user == null ? "anonymous" : user.Id.ToString()) + "@" + hourStart.Ticks;
                 int count;
                 requestCounts.TryGetValue(key, out count);
-                requestCounts[key] = ++count;
+                count += requests;
+                requestCounts[key] = count;
 
                 return new RateLimit
                 {
@@ -203,10 +236,7 @@ namespace TwitterApi
         /// </summary>
         public void Close()
         {
-            if (Closing != null)
-            {
-                Closing();
-            }
+            Closing?.Invoke();
         }
 
         /// <summary>
@@ -308,8 +338,8 @@ namespace TwitterApi
                     new XElement("description", Description),
                     new XElement("profile_image_url", ProfileImageUrl),
                     new XElement("url", Url),
-                    new XElement("protected", Store.Flag(Protected)),
-                    new XElement("followers_count", store.Users.Values.Count(u => u.Following.Contains(Id))),
+                    new XElement("protected", Protected),
+                    new XElement("followers_count", store.FollowersOf(this).Count()),
                     new XElement("friends_count", Following.Count),
                     new XElement("created_at", Store.FormatDate(CreatedAt)),
                     new XElement("statuses_count", own.Count),

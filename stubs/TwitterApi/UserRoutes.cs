@@ -37,27 +37,15 @@ namespace TwitterApi
         [Route("GET", "1/users/lookup.xml")]
         private ApiResponse LookupUsers(ApiRequest request)
         {
-            IEnumerable<string> keys = Split(request["user_id"]).Concat(Split(request["screen_name"]));
-            List<User> users = new List<User>();
-
-            foreach (string key in keys)
-            {
-                try
-                {
-                    users.Add(Store.FindUser(key));
-                }
-                catch (ApiException)
-                {
-                    // the service leaves out the users it does not know
-                }
-            }
+            // the service leaves out the users it does not know
+            List<User> users = Store.FindUsers(request["user_id"]).Concat(Store.FindUsers(request["screen_name"])).Distinct().ToList();
 
             if (users.Count == 0)
             {
                 throw new ApiException(HttpStatusCode.NotFound, "No user matches for specified terms.");
             }
 
-            return UsersXml(users.Distinct());
+            return UsersXml(users);
         }
 
         [Route("GET", "1/users/search.xml")]
@@ -106,7 +94,7 @@ namespace TwitterApi
 
             lock (Store)
             {
-                followers = Store.Users.Values.Where(other => other.Following.Contains(user.Id)).ToList();
+                followers = Store.FollowersOf(user).ToList();
             }
 
             return CursorPage(request, followers);
@@ -199,11 +187,6 @@ namespace TwitterApi
 
                 return category;
             }
-        }
-
-        private static IEnumerable<string> Split(string list)
-        {
-            return (list ?? string.Empty).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(key => key.Trim());
         }
 
         private static bool Contains(string text, string part)
