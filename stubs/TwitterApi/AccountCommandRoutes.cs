@@ -124,13 +124,7 @@ namespace TwitterApi
         private ApiResponse ReportSpam(ApiRequest request)
         {
             User user = request.RequireUser();
-            User spammer = Store.FindUser(request);
-
-            if (spammer == null)
-            {
-                throw new ApiException(HttpStatusCode.BadRequest, "id, user_id or screen_name is required.");
-            }
-
+            User spammer = RequireNamedUser(request);
             Store.Block(user, spammer);
 
             return ApiResponse.Xml(spammer.ToXml(Store, true));

@@ -51,7 +51,7 @@ namespace TwitterApi
 
             lock (Store)
             {
-                return ApiResponse.Xml(Store.IdList(Store.Users.Values.Where(u => u.FollowRequests.Contains(user.Id)).Select(u => u.Id).ToList()));
+                return IdListPage(request, Store.Users.Values.Where(u => u.FollowRequests.Contains(user.Id)).Select(u => u.Id).ToList());
             }
         }
 
@@ -62,7 +62,7 @@ namespace TwitterApi
 
             lock (Store)
             {
-                return ApiResponse.Xml(Store.IdList(user.FollowRequests.ToList()));
+                return IdListPage(request, user.FollowRequests.ToList());
             }
         }
 
@@ -156,21 +156,6 @@ namespace TwitterApi
             }
 
             return ApiResponse.Xml(target.ToXml(Store, true));
-        }
-
-        /// <summary>
-        /// The user a command names (id, user_id or screen_name); refuses a command that names none
-        /// </summary>
-        private User RequireNamedUser(ApiRequest request)
-        {
-            User target = Store.FindUser(request);
-
-            if (target == null)
-            {
-                throw new ApiException(HttpStatusCode.Forbidden, "You must specify a user by id, user_id or screen_name.");
-            }
-
-            return target;
         }
 
         private static void SetFriendshipFlag(System.Collections.Generic.HashSet<ulong> set, ulong id, bool member)

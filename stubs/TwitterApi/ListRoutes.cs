@@ -96,29 +96,14 @@ namespace TwitterApi
         private ApiResponse ListStatuses(ApiRequest request)
         {
             UserList list = Store.FindList(Store.FindUser(request["owner"]), request["list_id"], request.User);
-            ulong sinceId = request.GetULong("since_id", 0);
-            ulong maxId = request.GetULong("max_id", ulong.MaxValue);
-            int perPage = (int)Math.Min(request.GetULong("per_page", 20), 200);
-            int page = (int)Math.Max(request.GetULong("page", 1), 1);
-
-            lock (Store)
-            {
-                return ApiResponse.Xml(new XElement("statuses",
-                    new XAttribute("type", "array"),
-                    Store.Statuses.Values
-                        .Where(s => list.Members.Contains(s.User.Id) && s.Id > sinceId && s.Id <= maxId)
-                        .Reverse()
-                        .Skip((page - 1) * perPage)
-                        .Take(perPage)
-                        .Select(s => s.ToXml(Store, true))));
-            }
+            return Timeline(request, s => list.Members.Contains(s.User.Id));
         }
 
         [Route("GET", "1/{owner}/{list_id}/members.xml")]
         private ApiResponse ListMembers(ApiRequest request)
         {
             UserList list = Store.FindList(Store.FindUser(request["owner"]), request["list_id"], request.User);
-            return UsersPage(request, list.Members);
+            return ListUsers(request, list.Members);
         }
 
         [Route("POST", "1/{owner}/{list_id}/members.xml")]
@@ -126,7 +111,7 @@ namespace TwitterApi
         {
             User owner = ListOwner(request);
             UserList list = Store.FindList(owner, request["list_id"], owner);
-            User member = Store.FindUser(request["id"] ?? request["user_id"] ?? request["screen_name"]);
+            User member = RequireNamedUser(request);
 
             lock (Store)
             {
@@ -177,7 +162,7 @@ namespace TwitterApi
         private ApiResponse ListSubscribers(ApiRequest request)
         {
             UserList list = Store.FindList(Store.FindUser(request["owner"]), request["list_id"], request.User);
-            return UsersPage(request, list.Subscribers);
+            return ListUsers(request, list.Subscribers);
         }
 
         [Route("POST", "1/{owner}/{list_id}/subscribers.xml")]
@@ -258,14 +243,11 @@ namespace TwitterApi
             }
         }
 
-        private ApiResponse UsersPage(ApiRequest request, List<ulong> ids)
+        private ApiResponse ListUsers(ApiRequest request, List<ulong> ids)
         {
             lock (Store)
             {
-                var answer = new XElement("users_list");
-                List<ulong> page = Store.Page(ids, request["cursor"], ListPageSize, answer);
-                answer.AddFirst(new XElement("users", new XAttribute("type", "array"), page.Select(id => Store.Users[id].ToXml(Store, true))));
-                return ApiResponse.Xml(answer);
+                return UsersPage(request, ids.Select(id => Store.Users[id]).ToList(), ListPageSize);
             }
         }
 

@@ -111,8 +111,8 @@ namespace TwitterApi
                 tests.Add(s => false);
             }
 
-            DateTime since = SearchDate(request, "since", DateTime.MinValue);
-            DateTime until = SearchDate(request, "until", DateTime.MaxValue);
+            DateTime since = request.GetDay("since", DateTime.MinValue);
+            DateTime until = request.GetDay("until", DateTime.MaxValue);
             ulong sinceId = request.GetULong("since_id", 0);
             ulong maxId = request.GetULong("max_id", ulong.MaxValue);
             tests.Add(s => s.CreatedAt >= since && s.CreatedAt < until && s.Id > sinceId && s.Id <= maxId);
@@ -149,7 +149,7 @@ namespace TwitterApi
                 AtomLink("application/opensearchdescription+xml", SearchSite + "opensearch.xml", "search"),
                 AtomLink("application/atom+xml", SearchSite + "search.atom?q=" + Uri.EscapeDataString(query) + "&since_id=" + (found.Count > 0 ? found.Max(s => s.Id) : sinceId), "refresh"),
                 warning == null ? null : new XElement(twitterNs + "warning", warning),
-                new XElement(atom + "updated", AtomDate(found.Count > 0 ? found.Max(s => s.CreatedAt) : DateTime.UtcNow)),
+                new XElement(atom + "updated", IsoDate(found.Count > 0 ? found.Max(s => s.CreatedAt) : DateTime.UtcNow)),
                 new XElement(openSearch + "itemsPerPage", rpp),
                 lang == null ? null : new XElement(openSearch + "language", lang));
 
@@ -167,11 +167,9 @@ namespace TwitterApi
                 feed.Add(found.Skip((page - 1) * rpp).Take(rpp).Select(s => AtomEntry(s, showUser, popular)));
             }
 
-            return new ApiResponse
-            {
-                Body = new XDeclaration("1.0", "UTF-8", null) + Environment.NewLine + feed,
-                ContentType = "application/atom+xml; charset=utf-8"
-            };
+            ApiResponse response = ApiResponse.Xml(feed);
+            response.ContentType = "application/atom+xml; charset=utf-8";
+            return response;
         }
 
         private static XElement AtomEntry(Status status, bool showUser, bool popular)
@@ -180,11 +178,11 @@ namespace TwitterApi
 
             return new XElement(atom + "entry",
                 new XElement(atom + "id", "tag:search.twitter.com,2005:" + status.Id),
-                new XElement(atom + "published", AtomDate(status.CreatedAt)),
+                new XElement(atom + "published", IsoDate(status.CreatedAt)),
                 AtomLink("text/html", "http://twitter.com/" + status.User.ScreenName + "/statuses/" + status.Id, "alternate"),
                 new XElement(atom + "title", title),
                 new XElement(atom + "content", new XAttribute("type", "html"), HttpUtility.HtmlEncode(title)),
-                new XElement(atom + "updated", AtomDate(status.CreatedAt)),
+                new XElement(atom + "updated", IsoDate(status.CreatedAt)),
                 AtomLink("image/png", status.User.ProfileImageUrl, "image"),
                 new XElement(twitterNs + "geo"),
                 new XElement(twitterNs + "metadata", new XElement(twitterNs + "result_type", popular ? "popular" : "recent")),
@@ -320,29 +318,15 @@ namespace TwitterApi
             };
         }
 
-        private static DateTime SearchDate(ApiRequest request, string name, DateTime none)
-        {
-            DateTime date;
-
-            if (request[name] == null)
-            {
-                return none;
-            }
-
-            if (!DateTime.TryParseExact(request[name], "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out date))
-            {
-                throw new ApiException(HttpStatusCode.BadRequest, "Invalid " + name + ", expected YYYY-MM-DD.");
-            }
-
-            return date;
-        }
-
         private static XElement AtomLink(string type, string href, string rel)
         {
             return new XElement(atom + "link", new XAttribute("type", type), new XAttribute("href", href), new XAttribute("rel", rel));
         }
 
-        private static string AtomDate(DateTime date)
+        /// <summary>
+        /// A date as the search feed and the trends write it
+        /// </summary>
+        private static string IsoDate(DateTime date)
         {
             return date.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture);
         }

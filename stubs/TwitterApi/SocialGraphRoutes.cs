@@ -43,16 +43,25 @@ namespace TwitterApi
         {
             ids.Sort((a, b) => b.CompareTo(a));
 
-            if (request["cursor"] == null)
+            if (request["cursor"] != null)
             {
-                int page = (int)request.GetULong("page", 0);
-                IEnumerable<ulong> some = page > 0 ? ids.Skip((page - 1) * IdsPageSize).Take(IdsPageSize) : ids;
-                return ApiResponse.Xml(new XElement("ids", some.Select(id => new XElement("id", id))));
+                return IdListPage(request, ids);
             }
 
+            int page = (int)request.GetULong("page", 0);
+            IEnumerable<ulong> some = page > 0 ? ids.Skip((page - 1) * IdsPageSize).Take(IdsPageSize) : ids;
+            return ApiResponse.Xml(new XElement("ids", some.Select(id => new XElement("id", id))));
+        }
+
+        /// <summary>
+        /// The page of the ids that the request's cursor starts (see Store.Page), with the cursors of
+        /// the pages beside it
+        /// </summary>
+        private static ApiResponse IdListPage(ApiRequest request, List<ulong> ids)
+        {
             var answer = new XElement("id_list");
-            List<ulong> pageIds = Store.Page(ids, request["cursor"], IdsPageSize, answer);
-            answer.AddFirst(new XElement("ids", pageIds.Select(id => new XElement("id", id))));
+            List<ulong> page = Store.Page(ids, request["cursor"], IdsPageSize, answer);
+            answer.AddFirst(new XElement("ids", page.Select(id => new XElement("id", id))));
             return ApiResponse.Xml(answer);
         }
     }

@@ -142,13 +142,13 @@ namespace TwitterApi
 
         /// <summary>
         /// The statuses that pass the filter, newest first, narrowed by since_id, max_id and
-        /// exclude_replies and paged by count and page
+        /// exclude_replies and paged by count (a list's timeline calls it per_page) and page
         /// </summary>
         private ApiResponse Timeline(ApiRequest request, Func<Status, bool> filter)
         {
             ulong sinceId = request.GetULong("since_id", 0);
             ulong maxId = request.GetULong("max_id", ulong.MaxValue);
-            int count = (int)Math.Min(request.GetULong("count", 20), 200);
+            int count = (int)Math.Min(request.GetULong("count", request.GetULong("per_page", 20)), 200);
             int page = (int)Math.Max(request.GetULong("page", 1), 1);
             bool excludeReplies = request["exclude_replies"] == "true";
             List<Status> statuses;

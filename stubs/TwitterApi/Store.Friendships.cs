@@ -3,7 +3,6 @@
  * device notifications and the retweets each user turned off, and how two users relate.
  */
 using System.Collections.Generic;
-using System.Linq;
 using System.Xml.Linq;
 
 namespace TwitterApi
@@ -111,17 +110,6 @@ namespace TwitterApi
 
                 return connections;
             }
-        }
-
-        /// <summary>
-        /// IDs as the service's cursored list (all on one page)
-        /// </summary>
-        public static XElement IdList(IEnumerable<ulong> ids)
-        {
-            return new XElement("id_list",
-                new XElement("ids", ids.Select(id => new XElement("id", id))),
-                new XElement("next_cursor", 0),
-                new XElement("previous_cursor", 0));
         }
     }
 

@@ -48,7 +48,7 @@ namespace TwitterApi
         private ApiResponse LinksStream(ApiRequest request)
         {
             request.RequireUser();
-            return PublicStream(request, s => Regex.IsMatch(s.Text, @"https?://"));
+            return PublicStream(request, HasLink);
         }
 
         [Route("GET", "1/statuses/retweet.json")]

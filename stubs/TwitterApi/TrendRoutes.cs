@@ -4,7 +4,6 @@
  */
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
@@ -41,12 +40,12 @@ namespace TwitterApi
                 case "current":
                     return TrendAnswer(new[] { TrendGroup(now.AddHours(-1), now, now, noTags, null, null) });
                 case "daily":
-                    DateTime day = TrendDate(request, now);
+                    DateTime day = request.GetDay("date", now.Date);
                     return TrendAnswer(Enumerable.Range(0, 24)
                         .Select(hour => day.AddHours(hour))
                         .Select(start => TrendGroup(start, start.AddHours(1), start, noTags, null, null)));
                 case "weekly":
-                    DateTime first = TrendDate(request, now).AddDays(-6);
+                    DateTime first = request.GetDay("date", now.Date).AddDays(-6);
                     return TrendAnswer(Enumerable.Range(0, 7)
                         .Select(days => first.AddDays(days))
                         .Select(start => TrendGroup(start, start.AddDays(1), start, noTags, null, null)));
@@ -78,23 +77,6 @@ namespace TwitterApi
             }
 
             return ApiResponse.Xml(new XElement("locations", new XAttribute("type", "array"), locations.Select(l => l.ToXml())));
-        }
-
-        private static DateTime TrendDate(ApiRequest request, DateTime now)
-        {
-            DateTime date;
-
-            if (request["date"] == null)
-            {
-                return now.Date;
-            }
-
-            if (!DateTime.TryParseExact(request["date"], "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out date))
-            {
-                throw new ApiException(HttpStatusCode.BadRequest, "Invalid date, expected YYYY-MM-DD.");
-            }
-
-            return date;
         }
 
         private static ApiResponse TrendAnswer(IEnumerable<XElement> groups)
@@ -136,10 +118,9 @@ namespace TwitterApi
                 }
             }
 
-            string asOf = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture);
             var group = new XElement("trends",
-                new XAttribute("as_of", asOf),
-                new XAttribute("date", date.ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture)));
+                new XAttribute("as_of", IsoDate(DateTime.UtcNow)),
+                new XAttribute("date", IsoDate(date)));
 
             if (location != null)
             {

@@ -8,6 +8,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -95,6 +96,21 @@ namespace TwitterApi
         {
             Store.Close();
             listener.Close();
+        }
+
+        /// <summary>
+        /// The user a command names (id, user_id or screen_name); refuses a command that names none
+        /// </summary>
+        private User RequireNamedUser(ApiRequest request)
+        {
+            User target = Store.FindUser(request);
+
+            if (target == null)
+            {
+                throw new ApiException(HttpStatusCode.Forbidden, "You must specify a user by id, user_id or screen_name.");
+            }
+
+            return target;
         }
 
         private static int FreePort()
@@ -365,6 +381,27 @@ namespace TwitterApi
         {
             ulong value;
             return ulong.TryParse(this[name], out value) ? value : defaultValue;
+        }
+
+        /// <summary>
+        /// A parameter that names a day (YYYY-MM-DD) as its start in UTC, or the default when it is
+        /// absent; refuses any other value
+        /// </summary>
+        public DateTime GetDay(string name, DateTime defaultValue)
+        {
+            DateTime date;
+
+            if (this[name] == null)
+            {
+                return defaultValue;
+            }
+
+            if (!DateTime.TryParseExact(this[name], "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out date))
+            {
+                throw new ApiException(HttpStatusCode.BadRequest, "Invalid " + name + ", expected YYYY-MM-DD.");
+            }
+
+            return date;
         }
 
         internal static ApiRequest Read(HttpListenerRequest http, Store store)

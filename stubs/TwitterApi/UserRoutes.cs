@@ -79,10 +79,10 @@ namespace TwitterApi
 
             lock (Store)
             {
-                friends = Store.Users.Values.Where(other => user.Following.Contains(other.Id)).ToList();
+                friends = Store.Users.Values.Where(other => user.Following.Contains(other.Id)).OrderBy(other => other.Id).ToList();
             }
 
-            return CursorPage(request, friends);
+            return request["cursor"] == null ? UsersXml(friends) : UsersPage(request, friends, UsersPerCursorPage);
         }
 
         [Route("GET", "1/statuses/followers.xml")]
@@ -94,10 +94,10 @@ namespace TwitterApi
 
             lock (Store)
             {
-                followers = Store.FollowersOf(user).ToList();
+                followers = Store.FollowersOf(user).OrderBy(other => other.Id).ToList();
             }
 
-            return CursorPage(request, followers);
+            return request["cursor"] == null ? UsersXml(followers) : UsersPage(request, followers, UsersPerCursorPage);
         }
 
         [Route("GET", "1/users/suggestions.xml")]
@@ -134,39 +134,15 @@ namespace TwitterApi
         }
 
         /// <summary>
-        /// The users as a plain list, or, when the request gives a cursor, the page of them that the
-        /// cursor starts (-1 for the first) with the cursors of the next and previous pages
+        /// The page of the users that the request's cursor starts (see Store.Page), with the cursors
+        /// of the pages beside it
         /// </summary>
-        private ApiResponse CursorPage(ApiRequest request, List<User> users)
+        private ApiResponse UsersPage(ApiRequest request, List<User> users, int size)
         {
-            string cursor = request["cursor"];
-
-            if (cursor == null)
-            {
-                return UsersXml(users);
-            }
-
-            long start;
-
-            // a cursor is the offset of its page's first user; the previous page's is -(offset + 1)
-            if (!long.TryParse(cursor, out start))
-            {
-                start = 0;
-            }
-            else if (start < 0)
-            {
-                start = -(start + 1);
-            }
-
-            List<User> page = users.OrderBy(user => user.Id).Skip((int)start).Take(UsersPerCursorPage).ToList();
-            long next = start + page.Count < users.Count ? start + page.Count : 0;
-            long previous = start > 0 ? -Math.Max(start - UsersPerCursorPage, 0) - 1 : 0;
-
-            return ApiResponse.Xml(
-                new XElement("users_list",
-                    new XElement("users", new XAttribute("type", "array"), page.Select(user => user.ToXml(Store, true))),
-                    new XElement("next_cursor", next),
-                    new XElement("previous_cursor", previous)));
+            var answer = new XElement("users_list");
+            List<User> page = Store.Page(users, request["cursor"], size, answer);
+            answer.AddFirst(new XElement("users", new XAttribute("type", "array"), page.Select(user => user.ToXml(Store, true))));
+            return ApiResponse.Xml(answer);
         }
 
         private ApiResponse UsersXml(IEnumerable<User> users)
