@@ -34,7 +34,12 @@ namespace TwitterApi
         [Route("GET", "1/geo/id/{id}.xml")]
         private ApiResponse PlaceById(ApiRequest request)
         {
-            Place place = Store.Places.FirstOrDefault(p => p.Id == request["id"]);
+            Place place;
+
+            lock (Store)
+            {
+                place = Store.Places.FirstOrDefault(p => p.Id == request["id"]);
+            }
 
             if (place == null)
             {

@@ -54,7 +54,12 @@ namespace TwitterApi
             }
 
             int woeId;
-            TrendLocation location = int.TryParse(what, out woeId) ? Store.TrendLocations.FirstOrDefault(l => l.WoeId == woeId) : null;
+            TrendLocation location;
+
+            lock (Store)
+            {
+                location = int.TryParse(what, out woeId) ? Store.TrendLocations.FirstOrDefault(l => l.WoeId == woeId) : null;
+            }
 
             if (location == null)
             {
@@ -76,7 +81,10 @@ namespace TwitterApi
                 locations = locations.OrderBy(l => l.WoeId == 1 ? double.MaxValue : Place.Distance(l.Latitude, l.Longitude, lat.Value, lng.Value));
             }
 
-            return ApiResponse.Xml(new XElement("locations", new XAttribute("type", "array"), locations.Select(l => l.ToXml())));
+            lock (Store)
+            {
+                return ApiResponse.Xml(new XElement("locations", new XAttribute("type", "array"), locations.Select(l => l.ToXml())));
+            }
         }
 
         private static ApiResponse TrendAnswer(IEnumerable<XElement> groups)

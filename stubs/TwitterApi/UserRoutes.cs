@@ -120,17 +120,23 @@ namespace TwitterApi
         {
             SuggestionCategory category = FindCategory(request["slug"]);
 
-            return ApiResponse.Xml(
-                new XElement("category",
-                    new XElement("name", category.Name),
-                    new XElement("slug", category.Slug),
-                    new XElement("users", new XAttribute("type", "array"), category.Members.Select(user => user.ToXml(Store, true)))));
+            lock (Store)
+            {
+                return ApiResponse.Xml(
+                    new XElement("category",
+                        new XElement("name", category.Name),
+                        new XElement("slug", category.Slug),
+                        new XElement("users", new XAttribute("type", "array"), category.Members.Select(user => user.ToXml(Store, true)))));
+            }
         }
 
         [Route("GET", "1/users/suggestions/{slug}/members.xml")]
         private ApiResponse SuggestionMembers(ApiRequest request)
         {
-            return UsersXml(FindCategory(request["slug"]).Members);
+            lock (Store)
+            {
+                return UsersXml(FindCategory(request["slug"]).Members);
+            }
         }
 
         /// <summary>
