@@ -25,7 +25,7 @@ namespace TwitterApi
                     ",\"location\":" + StreamJson.Str(Location) +
                     ",\"description\":" + StreamJson.Str(Description) +
                     ",\"url\":" + StreamJson.Str(Url) +
-                    ",\"protected\":false" +
+                    ",\"protected\":" + (Protected ? "true" : "false") +
                     ",\"followers_count\":" + store.FollowersOf(this).Count() +
                     ",\"friends_count\":" + Following.Count +
                     ",\"statuses_count\":" + store.Statuses.Values.Count(s => s.User == this) +

@@ -1,12 +1,13 @@
 /*
- * The stand-in's streaming API: the public streams (statuses/filter, firehose, links, retweet and
- * sample), the user stream and the site stream. Each sends, as JSON one message a line, the
+ * The stand-in's streaming API: the public streams (statuses/filter by follow, track and locations,
+ * firehose, links, retweet and sample), the user stream and the site stream. Each sends, as JSON one message a line, the
  * statuses of the store that match the request, then each matching status posted while it is
  * open, until the client goes away or the server stops.
  */
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -27,14 +28,16 @@ namespace TwitterApi
             request.RequireUser();
             HashSet<ulong> follow = Ids(request["follow"]);
             List<string[]> track = Phrases(request["track"]);
+            double[] corners = (request["locations"] ?? string.Empty).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)
+                .Select(corner => double.Parse(corner, CultureInfo.InvariantCulture))
+                .ToArray();
 
-            if (follow.Count == 0 && track.Count == 0 && request["locations"] == null)
+            if (follow.Count == 0 && track.Count == 0 && corners.Length == 0)
             {
                 throw new ApiException(HttpStatusCode.NotAcceptable, "Parameter follow, track or locations is required.");
             }
 
-            // the store's statuses carry no place, so a locations box matches none of them
-            return PublicStream(request, s => follow.Contains(s.User.Id) || Tracks(track, s));
+            return PublicStream(request, s => follow.Contains(s.User.Id) || Tracks(track, s) || InBoxes(corners, s));
         }
 
         [Route("GET", "1/statuses/firehose.json")]
@@ -299,6 +302,30 @@ namespace TwitterApi
         {
             string[] words = Words(status.Text);
             return phrases.Any(phrase => phrase.All(words.Contains));
+        }
+
+        /// <summary>
+        /// Whether a status was written in one of the boxes of a locations list, each box four
+        /// numbers: the longitude and latitude of its south-west corner, then of its north-east one
+        /// </summary>
+        private static bool InBoxes(double[] corners, Status status)
+        {
+            if (status.Latitude == null || status.Longitude == null)
+            {
+                return false;
+            }
+
+            double lat = (double)status.Latitude, lng = (double)status.Longitude;
+
+            for (int i = 0; i + 3 < corners.Length; i += 4)
+            {
+                if (lng >= corners[i] && lat >= corners[i + 1] && lng <= corners[i + 2] && lat <= corners[i + 3])
+                {
+                    return true;
+                }
+            }
+
+            return false;
         }
 
         private static string[] Words(string text)

@@ -196,12 +196,9 @@ namespace TwitterApi
                 {
                     var apiError = ex.InnerException as ApiException;
 
-                    if (apiError == null)
-                    {
-                        throw;
-                    }
-
-                    return ApiResponse.Error(apiError.Status, request, apiError.Message);
+                    return apiError == null
+                        ? ApiResponse.Error(HttpStatusCode.InternalServerError, request, ex.InnerException.Message)
+                        : ApiResponse.Error(apiError.Status, request, apiError.Message);
                 }
             }
 
