@@ -62,7 +62,7 @@ namespace TwitterApi
             IEnumerable<Place> places = Store.Places.Where(p =>
                 (name == null || p.Name.IndexOf(name, StringComparison.OrdinalIgnoreCase) >= 0) &&
                 (within == null || p.LiesIn(within)) &&
-                (rank < 0 || p.PlaceType == request["granularity"].ToLowerInvariant()));
+                (rank < 0 || p.Rank == rank));
 
             if (lat != null && lng != null)
             {

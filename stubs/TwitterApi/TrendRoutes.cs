@@ -25,7 +25,7 @@ namespace TwitterApi
         [Route("GET", "1/trends.xml")]
         private ApiResponse Trends(ApiRequest request)
         {
-            return TrendAnswer(new[] { TrendGroup(DateTime.MinValue, DateTime.MaxValue, DateTime.UtcNow, false, null, null) });
+            return TrendAnswer(new[] { TrendGroup(DateTime.MinValue, DateTime.MaxValue, DateTime.UtcNow, false, null) });
         }
 
         [Route("GET", "1/trends/{what}.xml")]
@@ -38,17 +38,17 @@ namespace TwitterApi
             switch (what)
             {
                 case "current":
-                    return TrendAnswer(new[] { TrendGroup(now.AddHours(-1), now, now, noTags, null, null) });
+                    return TrendAnswer(new[] { TrendGroup(now.AddHours(-1), now, now, noTags, null) });
                 case "daily":
                     DateTime day = request.GetDay("date", now.Date);
                     return TrendAnswer(Enumerable.Range(0, 24)
                         .Select(hour => day.AddHours(hour))
-                        .Select(start => TrendGroup(start, start.AddHours(1), start, noTags, null, null)));
+                        .Select(start => TrendGroup(start, start.AddHours(1), start, noTags, null)));
                 case "weekly":
                     DateTime first = request.GetDay("date", now.Date).AddDays(-6);
                     return TrendAnswer(Enumerable.Range(0, 7)
                         .Select(days => first.AddDays(days))
-                        .Select(start => TrendGroup(start, start.AddDays(1), start, noTags, null, null)));
+                        .Select(start => TrendGroup(start, start.AddDays(1), start, noTags, null)));
                 case "available":
                     return AvailableTrendLocations(request);
             }
@@ -66,7 +66,7 @@ namespace TwitterApi
                 throw new ApiException(HttpStatusCode.NotFound, "Sorry, no trends are kept for that location.");
             }
 
-            return TrendAnswer(new[] { TrendGroup(DateTime.MinValue, DateTime.MaxValue, now, false, woeId == 1 ? null : location.Name, location) });
+            return TrendAnswer(new[] { TrendGroup(DateTime.MinValue, DateTime.MaxValue, now, false, location) });
         }
 
         private ApiResponse AvailableTrendLocations(ApiRequest request)
@@ -93,10 +93,12 @@ namespace TwitterApi
         }
 
         /// <summary>
-        /// The trends of the statuses posted in [from, to), by users at the place if one is given
+        /// The trends of the statuses posted in [from, to), by users at the location if one is given
+        /// (the whole world: by anyone)
         /// </summary>
-        private XElement TrendGroup(DateTime from, DateTime to, DateTime date, bool noHashtags, string place, TrendLocation location)
+        private XElement TrendGroup(DateTime from, DateTime to, DateTime date, bool noHashtags, TrendLocation location)
         {
+            string place = location == null || location.WoeId == 1 ? null : location.Name;
             // topic (as first written) => statuses that have it
             var counts = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 
