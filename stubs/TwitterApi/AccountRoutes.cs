@@ -43,7 +43,7 @@ namespace TwitterApi
                     AccountInteger("updates", Store.Statuses.Values.Count(s => s.User == user)),
                     AccountInteger("friends", user.Following.Count),
                     AccountInteger("favorites", user.Favorites.Count(id => Store.Statuses.ContainsKey(id))),
-                    AccountInteger("followers", Store.Users.Values.Count(u => u.Following.Contains(user.Id)))));
+                    AccountInteger("followers", Store.FollowersOf(user).Count())));
             }
         }
 
@@ -51,15 +51,20 @@ namespace TwitterApi
         private ApiResponse AccountSettings(ApiRequest request)
         {
             User user = request.RequireUser();
+            XElement trendLocation;
+
+            lock (Store)
+            {
+                trendLocation = Store.TrendLocations.First(l => l.WoeId == user.TrendWoeid).ToXml();
+            }
+
+            trendLocation.Name = "trend_location";
 
             return ApiResponse.Xml(new XElement("settings",
-                new XElement("trend_location",
-                    new XElement("woeid", user.TrendWoeid),
-                    new XElement("name", user.TrendPlace),
-                    new XElement("url", "http://where.yahooapis.com/v1/place/" + user.TrendWoeid)),
-                new XElement("geo_enabled", Store.Flag(user.GeoEnabled)),
+                trendLocation,
+                new XElement("geo_enabled", user.GeoEnabled),
                 new XElement("sleep_time",
-                    new XElement("enabled", Store.Flag(user.SleepStartHour != null)),
+                    new XElement("enabled", user.SleepStartHour != null),
                     new XElement("start_time", user.SleepStartHour),
                     new XElement("end_time", user.SleepEndHour))));
         }

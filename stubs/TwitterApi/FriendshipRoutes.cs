@@ -3,7 +3,6 @@
  * relationship of two users, pending follow requests, lookups, and following, unfollowing,
  * the settings of a friendship and device notifications.
  */
-using System;
 using System.Linq;
 using System.Net;
 using System.Xml.Linq;
@@ -25,7 +24,7 @@ namespace TwitterApi
 
             lock (Store)
             {
-                return ApiResponse.Xml(new XElement("friends", Store.Flag(userA.Following.Contains(userB.Id))));
+                return ApiResponse.Xml(new XElement("friends", userA.Following.Contains(userB.Id)));
             }
         }
 
@@ -52,7 +51,7 @@ namespace TwitterApi
 
             lock (Store)
             {
-                return ApiResponse.Xml(Store.IdList(Store.Users.Values.Where(u => u.FollowRequests.Contains(user.Id)).Select(u => u.Id).ToList()));
+                return IdListPage(request, Store.Users.Values.Where(u => u.FollowRequests.Contains(user.Id)).Select(u => u.Id).ToList());
             }
         }
 
@@ -63,7 +62,7 @@ namespace TwitterApi
 
             lock (Store)
             {
-                return ApiResponse.Xml(Store.IdList(user.FollowRequests.ToList()));
+                return IdListPage(request, user.FollowRequests.ToList());
             }
         }
 
@@ -82,19 +81,8 @@ namespace TwitterApi
 
             lock (Store)
             {
-                foreach (string name in names.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Take(100))
+                foreach (User other in Store.FindUsers(names).Take(100))
                 {
-                    User other;
-
-                    try
-                    {
-                        other = Store.FindUser(name.Trim());
-                    }
-                    catch (ApiException)
-                    {
-                        continue;
-                    }
-
                     relationships.Add(new XElement("relationship",
                         new XElement("id", other.Id),
                         new XElement("name", other.Name),
@@ -168,21 +156,6 @@ namespace TwitterApi
             }
 
             return ApiResponse.Xml(target.ToXml(Store, true));
-        }
-
-        /// <summary>
-        /// The user a command names (id, user_id or screen_name); refuses a command that names none
-        /// </summary>
-        private User RequireNamedUser(ApiRequest request)
-        {
-            User target = Store.FindUser(request);
-
-            if (target == null)
-            {
-                throw new ApiException(HttpStatusCode.Forbidden, "You must specify a user by id, user_id or screen_name.");
-            }
-
-            return target;
         }
 
         private static void SetFriendshipFlag(System.Collections.Generic.HashSet<ulong> set, ulong id, bool member)

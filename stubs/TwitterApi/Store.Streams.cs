@@ -25,8 +25,8 @@ namespace TwitterApi
                     ",\"location\":" + StreamJson.Str(Location) +
                     ",\"description\":" + StreamJson.Str(Description) +
                     ",\"url\":" + StreamJson.Str(Url) +
-                    ",\"protected\":false" +
-                    ",\"followers_count\":" + store.Users.Values.Count(u => u.Following.Contains(Id)) +
+                    ",\"protected\":" + (Protected ? "true" : "false") +
+                    ",\"followers_count\":" + store.FollowersOf(this).Count() +
                     ",\"friends_count\":" + Following.Count +
                     ",\"statuses_count\":" + store.Statuses.Values.Count(s => s.User == this) +
                     ",\"created_at\":" + StreamJson.Str(Store.FormatDate(CreatedAt)) +

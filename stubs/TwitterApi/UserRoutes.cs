@@ -37,27 +37,15 @@ namespace TwitterApi
         [Route("GET", "1/users/lookup.xml")]
         private ApiResponse LookupUsers(ApiRequest request)
         {
-            IEnumerable<string> keys = Split(request["user_id"]).Concat(Split(request["screen_name"]));
-            List<User> users = new List<User>();
-
-            foreach (string key in keys)
-            {
-                try
-                {
-                    users.Add(Store.FindUser(key));
-                }
-                catch (ApiException)
-                {
-                    // the service leaves out the users it does not know
-                }
-            }
+            // the service leaves out the users it does not know
+            List<User> users = Store.FindUsers(request["user_id"]).Concat(Store.FindUsers(request["screen_name"])).Distinct().ToList();
 
             if (users.Count == 0)
             {
                 throw new ApiException(HttpStatusCode.NotFound, "No user matches for specified terms.");
             }
 
-            return UsersXml(users.Distinct());
+            return UsersXml(users);
         }
 
         [Route("GET", "1/users/search.xml")]
@@ -91,10 +79,10 @@ namespace TwitterApi
 
             lock (Store)
             {
-                friends = Store.Users.Values.Where(other => user.Following.Contains(other.Id)).ToList();
+                friends = Store.Users.Values.Where(other => user.Following.Contains(other.Id)).OrderBy(other => other.Id).ToList();
             }
 
-            return CursorPage(request, friends);
+            return request["cursor"] == null ? UsersXml(friends) : UsersPage(request, friends, UsersPerCursorPage);
         }
 
         [Route("GET", "1/statuses/followers.xml")]
@@ -106,10 +94,10 @@ namespace TwitterApi
 
             lock (Store)
             {
-                followers = Store.Users.Values.Where(other => other.Following.Contains(user.Id)).ToList();
+                followers = Store.FollowersOf(user).OrderBy(other => other.Id).ToList();
             }
 
-            return CursorPage(request, followers);
+            return request["cursor"] == null ? UsersXml(followers) : UsersPage(request, followers, UsersPerCursorPage);
         }
 
         [Route("GET", "1/users/suggestions.xml")]
@@ -132,53 +120,35 @@ namespace TwitterApi
         {
             SuggestionCategory category = FindCategory(request["slug"]);
 
-            return ApiResponse.Xml(
-                new XElement("category",
-                    new XElement("name", category.Name),
-                    new XElement("slug", category.Slug),
-                    new XElement("users", new XAttribute("type", "array"), category.Members.Select(user => user.ToXml(Store, true)))));
+            lock (Store)
+            {
+                return ApiResponse.Xml(
+                    new XElement("category",
+                        new XElement("name", category.Name),
+                        new XElement("slug", category.Slug),
+                        new XElement("users", new XAttribute("type", "array"), category.Members.Select(user => user.ToXml(Store, true)))));
+            }
         }
 
         [Route("GET", "1/users/suggestions/{slug}/members.xml")]
         private ApiResponse SuggestionMembers(ApiRequest request)
         {
-            return UsersXml(FindCategory(request["slug"]).Members);
+            lock (Store)
+            {
+                return UsersXml(FindCategory(request["slug"]).Members);
+            }
         }
 
         /// <summary>
-        /// The users as a plain list, or, when the request gives a cursor, the page of them that the
-        /// cursor starts (-1 for the first) with the cursors of the next and previous pages
+        /// The page of the users that the request's cursor starts (see Store.Page), with the cursors
+        /// of the pages beside it
         /// </summary>
-        private ApiResponse CursorPage(ApiRequest request, List<User> users)
+        private ApiResponse UsersPage(ApiRequest request, List<User> users, int size)
         {
-            string cursor = request["cursor"];
-
-            if (cursor == null)
-            {
-                return UsersXml(users);
-            }
-
-            long start;
-
-            // a cursor is the offset of its page's first user; the previous page's is -(offset + 1)
-            if (!long.TryParse(cursor, out start))
-            {
-                start = 0;
-            }
-            else if (start < 0)
-            {
-                start = -(start + 1);
-            }
-
-            List<User> page = users.OrderBy(user => user.Id).Skip((int)start).Take(UsersPerCursorPage).ToList();
-            long next = start + page.Count < users.Count ? start + page.Count : 0;
-            long previous = start > 0 ? -Math.Max(start - UsersPerCursorPage, 0) - 1 : 0;
-
-            return ApiResponse.Xml(
-                new XElement("users_list",
-                    new XElement("users", new XAttribute("type", "array"), page.Select(user => user.ToXml(Store, true))),
-                    new XElement("next_cursor", next),
-                    new XElement("previous_cursor", previous)));
+            var answer = new XElement("users_list");
+            List<User> page = Store.Page(users, request["cursor"], size, answer);
+            answer.AddFirst(new XElement("users", new XAttribute("type", "array"), page.Select(user => user.ToXml(Store, true))));
+            return ApiResponse.Xml(answer);
         }
 
         private ApiResponse UsersXml(IEnumerable<User> users)
@@ -199,11 +169,6 @@ namespace TwitterApi
 
                 return category;
             }
-        }
-
-        private static IEnumerable<string> Split(string list)
-        {
-            return (list ?? string.Empty).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(key => key.Trim());
         }
 
         private static bool Contains(string text, string part)
