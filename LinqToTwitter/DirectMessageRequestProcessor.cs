@@ -69,12 +69,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            Type = RequestProcessorHelper.ParseQueryEnumType<DirectMessageType>(parameters["Type"]);
+            Type = RequestProcessorHelper.GetQueryType<DirectMessageType>(parameters);
 
             switch (Type)
             {
@@ -83,12 +78,7 @@ namespace LinqToTwitter
                 case DirectMessageType.SentTo:
                     return BuildListUrl(parameters, BaseUrl + "direct_messages.xml");
                 case DirectMessageType.Show:
-                    if (!parameters.ContainsKey("ID") || string.IsNullOrEmpty(parameters["ID"]))
-                    {
-                        throw new ArgumentException("ID is required.", "ID");
-                    }
-
-                    ID = ulong.Parse(parameters["ID"]);
+                    ID = ulong.Parse(RequestProcessorHelper.RequireParameter(parameters, "ID"));
                     return BaseUrl + "direct_messages/show/" + ID + ".xml";
                 default:
                     throw new ArgumentException("Unknown DirectMessageType: " + Type, "Type");

@@ -58,12 +58,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            type = RequestProcessorHelper.ParseQueryEnumType<GeoType>(parameters["Type"]);
+            type = RequestProcessorHelper.GetQueryType<GeoType>(parameters);
             query = new Dictionary<string, string>(parameters);
 
             bool hasPoint = parameters.ContainsKey("Latitude") && parameters.ContainsKey("Longitude");
@@ -78,11 +73,7 @@ namespace LinqToTwitter
 
                     return BuildUrlParameters(parameters, BaseUrl + "geo/reverse_geocode.xml", "Accuracy", "Granularity", "MaxResults");
                 case GeoType.ID:
-                    if (!parameters.ContainsKey("ID") || string.IsNullOrEmpty(parameters["ID"]))
-                    {
-                        throw new ArgumentException("ID is required.", "ID");
-                    }
-
+                    RequestProcessorHelper.RequireParameter(parameters, "ID");
                     return BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + "geo/id.xml");
                 case GeoType.Nearby:
                     if (!hasPoint && !parameters.ContainsKey("IP"))

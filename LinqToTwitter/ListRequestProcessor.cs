@@ -56,12 +56,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            type = RequestProcessorHelper.ParseQueryEnumType<ListType>(parameters["Type"]);
+            type = RequestProcessorHelper.GetQueryType<ListType>(parameters);
             query = new Dictionary<string, string>(parameters);
 
             string user = Require(parameters, "ScreenName");
@@ -87,7 +82,9 @@ namespace LinqToTwitter
                 case ListType.IsSubscribed:
                     return BaseUrl + user + "/" + Require(parameters, "ListID") + "/subscribers/" + Require(parameters, "ID") + ".xml";
                 default:
-                    return AddParameters(BaseUrl + "lists/all.xml", new KeyValuePair<string, string>("screen_name", parameters["ScreenName"]));
+                    return Utilities.AppendQueryString(
+                        new Uri(BaseUrl + "lists/all.xml"),
+                        new[] { new KeyValuePair<string, string>("screen_name", parameters["ScreenName"]) }).AbsoluteUri;
             }
         }
 
@@ -96,21 +93,14 @@ namespace LinqToTwitter
         /// </summary>
         private static string Require(Dictionary<string, string> parameters, string name)
         {
-            string value;
-
-            if (!parameters.TryGetValue(name, out value) || string.IsNullOrEmpty(value))
-            {
-                throw new ArgumentException(name + " is required.", name);
-            }
-
-            return Uri.EscapeDataString(value);
+            return Uri.EscapeDataString(RequestProcessorHelper.RequireParameter(parameters, name));
         }
 
         private static string AddCursor(Dictionary<string, string> parameters, string url)
         {
             string cursor;
             parameters.TryGetValue("Cursor", out cursor);
-            return AddParameters(url, new KeyValuePair<string, string>("cursor", cursor));
+            return Utilities.AppendQueryString(new Uri(url), new[] { new KeyValuePair<string, string>("cursor", cursor) }).AbsoluteUri;
         }
 
         private static string BuildStatusesUrl(Dictionary<string, string> parameters, string url)
@@ -134,14 +124,6 @@ namespace LinqToTwitter
                 }
             }
 
-            return AddParameters(url, urlParams.ToArray());
-        }
-
-        /// <summary>
-        /// The URL with the parameters that have a value as its query
-        /// </summary>
-        private static string AddParameters(string url, params KeyValuePair<string, string>[] urlParams)
-        {
             return Utilities.AppendQueryString(new Uri(url), urlParams).AbsoluteUri;
         }
 

@@ -39,25 +39,14 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            type = RequestProcessorHelper.ParseQueryEnumType<SavedSearchType>(parameters["Type"]);
+            type = RequestProcessorHelper.GetQueryType<SavedSearchType>(parameters);
 
             if (type == SavedSearchType.Searches)
             {
                 return BaseUrl + "saved_searches.xml";
             }
 
-            string id;
-
-            if (!parameters.TryGetValue("ID", out id) || string.IsNullOrEmpty(id))
-            {
-                throw new ArgumentException("ID is required.", "ID");
-            }
-
+            RequestProcessorHelper.RequireParameter(parameters, "ID");
             return BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + "saved_searches/show.xml");
         }
 

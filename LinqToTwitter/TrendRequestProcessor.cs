@@ -46,12 +46,7 @@ namespace LinqToTwitter
         /// <returns>The URL</returns>
         public virtual string BuildURL(Dictionary<string, string> parameters)
         {
-            if (parameters == null || !parameters.ContainsKey("Type"))
-            {
-                throw new ArgumentException("You must set Type.", "Type");
-            }
-
-            type = RequestProcessorHelper.ParseQueryEnumType<TrendType>(parameters["Type"]);
+            type = RequestProcessorHelper.GetQueryType<TrendType>(parameters);
             query = new Dictionary<string, string>(parameters);
 
             var urlParams = new List<KeyValuePair<string, string>>();
@@ -68,14 +63,9 @@ namespace LinqToTwitter
                         urlParams.Add(new KeyValuePair<string, string>("long", parameters["Longitude"]));
                     }
 
-                    return AddParameters(BaseUrl + "trends/available.xml", urlParams);
+                    return Utilities.AppendQueryString(new Uri(BaseUrl + "trends/available.xml"), urlParams).AbsoluteUri;
                 case TrendType.Location:
-                    if (!parameters.TryGetValue("WeoID", out value) || string.IsNullOrEmpty(value))
-                    {
-                        throw new ArgumentException("WeoID is required.", "WeoID");
-                    }
-
-                    return BaseUrl + "trends/" + int.Parse(value) + ".xml";
+                    return BaseUrl + "trends/" + int.Parse(RequestProcessorHelper.RequireParameter(parameters, "WeoID")) + ".xml";
             }
 
             if (type != TrendType.Current && parameters.TryGetValue("Date", out value))
@@ -88,12 +78,7 @@ namespace LinqToTwitter
                 urlParams.Add(new KeyValuePair<string, string>("exclude", "hashtags"));
             }
 
-            return AddParameters(BaseUrl + "trends/" + type.ToString().ToLowerInvariant() + ".xml", urlParams);
-        }
-
-        private static string AddParameters(string url, List<KeyValuePair<string, string>> urlParams)
-        {
-            return Utilities.AppendQueryString(new Uri(url), urlParams).AbsoluteUri;
+            return Utilities.AppendQueryString(new Uri(BaseUrl + "trends/" + type.ToString().ToLowerInvariant() + ".xml"), urlParams).AbsoluteUri;
         }
 
         /// <summary>

@@ -30,15 +30,8 @@ namespace LinqToTwitter
         /// <returns>The message sent</returns>
         public virtual DirectMessage NewDirectMessage(string user, string text, Action<TwitterAsyncResponse<DirectMessage>> callback)
         {
-            if (string.IsNullOrEmpty(user))
-            {
-                throw new ArgumentException("user is a required parameter.", "user");
-            }
-
-            if (string.IsNullOrEmpty(text))
-            {
-                throw new ArgumentException("text is a required parameter.", "text");
-            }
+            RequireArgument(user, "user");
+            RequireArgument(text, "text");
 
             var parameters = new Dictionary<string, string>
             {
@@ -46,7 +39,7 @@ namespace LinqToTwitter
                 { "text", text }
             };
 
-            return ExecuteDirectMessageCommand(BaseUrl + "direct_messages/new.xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + "direct_messages/new.xml", parameters, new DirectMessageRequestProcessor<DirectMessage>(), callback);
         }
 
         /// <summary>
@@ -68,27 +61,9 @@ namespace LinqToTwitter
         /// <returns>The message deleted</returns>
         public virtual DirectMessage DestroyDirectMessage(string id, Action<TwitterAsyncResponse<DirectMessage>> callback)
         {
-            if (string.IsNullOrEmpty(id))
-            {
-                throw new ArgumentException("id is a required parameter.", "id");
-            }
+            RequireArgument(id, "id");
 
-            return ExecuteDirectMessageCommand(BaseUrl + "direct_messages/destroy/" + id + ".xml", new Dictionary<string, string>(), callback);
-        }
-
-        /// <summary>
-        /// Posts a command whose answer is a direct message
-        /// </summary>
-        /// <param name="url">URL of the command</param>
-        /// <param name="parameters">Its parameters</param>
-        /// <param name="callback">Receives the result of an asynchronous call, or null</param>
-        /// <returns>The message of the answer</returns>
-        private DirectMessage ExecuteDirectMessageCommand(string url, Dictionary<string, string> parameters, Action<TwitterAsyncResponse<DirectMessage>> callback)
-        {
-            var reqProc = new DirectMessageRequestProcessor<DirectMessage>();
-            TwitterExecutor.AsyncCallback = callback;
-            string resultsXml = TwitterExecutor.ExecuteTwitter(url, parameters, reqProc);
-            return reqProc.ProcessResults(resultsXml).FirstOrDefault();
+            return ExecuteCommand(BaseUrl + "direct_messages/destroy/" + id + ".xml", new Dictionary<string, string>(), new DirectMessageRequestProcessor<DirectMessage>(), callback);
         }
     }
 }

@@ -62,15 +62,9 @@ namespace LinqToTwitter
         /// <returns>The status of the answer</returns>
         private Status ExecuteStatusIdCommand(string path, string id, Action<TwitterAsyncResponse<Status>> callback)
         {
-            if (string.IsNullOrEmpty(id))
-            {
-                throw new ArgumentException("id is a required parameter.", "id");
-            }
+            RequireArgument(id, "id");
 
-            var reqProc = new StatusRequestProcessor<Status>();
-            TwitterExecutor.AsyncCallback = callback;
-            string resultsXml = TwitterExecutor.ExecuteTwitter(BaseUrl + path + id + ".xml", new Dictionary<string, string>(), reqProc);
-            return reqProc.ProcessResults(resultsXml).FirstOrDefault();
+            return ExecuteCommand(BaseUrl + path + id + ".xml", new Dictionary<string, string>(), new StatusRequestProcessor<Status>(), callback);
         }
     }
 }

@@ -41,7 +41,7 @@ namespace LinqToTwitter
                 parameters.Add("follow", "true");
             }
 
-            return ExecuteUserCommand(url, parameters, callback);
+            return ExecuteCommand(url, parameters, new UserRequestProcessor<User>(), callback);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace LinqToTwitter
         {
             var parameters = new Dictionary<string, string>();
             string url = BuildUserCommandUrl("friendships/destroy", id, userID, screenName, parameters);
-            return ExecuteUserCommand(url, parameters, callback);
+            return ExecuteCommand(url, parameters, new UserRequestProcessor<User>(), callback);
         }
 
         /// <summary>
@@ -94,10 +94,7 @@ namespace LinqToTwitter
         /// <returns>The friendship with its new settings</returns>
         public virtual Friendship UpdateFriendshipSettings(string screenName, bool retweets, bool device, Action<TwitterAsyncResponse<Friendship>> callback)
         {
-            if (string.IsNullOrEmpty(screenName))
-            {
-                throw new ArgumentException("screenName is a required parameter.", "screenName");
-            }
+            RequireArgument(screenName, "screenName");
 
             var parameters = new Dictionary<string, string>
             {
@@ -106,10 +103,7 @@ namespace LinqToTwitter
                 { "device", device.ToString().ToLower() }
             };
 
-            var reqProc = new FriendshipRequestProcessor<Friendship>();
-            TwitterExecutor.AsyncCallback = callback;
-            string resultsXml = TwitterExecutor.ExecuteTwitter(BaseUrl + "friendships/update.xml", parameters, reqProc);
-            return reqProc.ProcessResults(resultsXml).FirstOrDefault();
+            return ExecuteCommand(BaseUrl + "friendships/update.xml", parameters, new FriendshipRequestProcessor<Friendship>(), callback);
         }
 
         /// <summary>
@@ -137,7 +131,7 @@ namespace LinqToTwitter
         {
             var parameters = new Dictionary<string, string>();
             string url = BuildUserCommandUrl("notifications/follow", id, userID, screenName, parameters);
-            return ExecuteUserCommand(url, parameters, callback);
+            return ExecuteCommand(url, parameters, new UserRequestProcessor<User>(), callback);
         }
 
         /// <summary>
@@ -165,7 +159,7 @@ namespace LinqToTwitter
         {
             var parameters = new Dictionary<string, string>();
             string url = BuildUserCommandUrl("notifications/leave", id, userID, screenName, parameters);
-            return ExecuteUserCommand(url, parameters, callback);
+            return ExecuteCommand(url, parameters, new UserRequestProcessor<User>(), callback);
         }
 
         /// <summary>
@@ -198,21 +192,6 @@ namespace LinqToTwitter
             return string.IsNullOrEmpty(id)
                 ? BaseUrl + path + ".xml"
                 : BaseUrl + path + "/" + Uri.EscapeDataString(id) + ".xml";
-        }
-
-        /// <summary>
-        /// Posts a command whose answer is a user
-        /// </summary>
-        /// <param name="url">URL of the command</param>
-        /// <param name="parameters">Its parameters</param>
-        /// <param name="callback">Receives the result of an asynchronous call, or null</param>
-        /// <returns>The user of the answer</returns>
-        private User ExecuteUserCommand(string url, Dictionary<string, string> parameters, Action<TwitterAsyncResponse<User>> callback)
-        {
-            var reqProc = new UserRequestProcessor<User>();
-            TwitterExecutor.AsyncCallback = callback;
-            string resultsXml = TwitterExecutor.ExecuteTwitter(url, parameters, reqProc);
-            return reqProc.ProcessResults(resultsXml).FirstOrDefault();
         }
     }
 }

@@ -33,8 +33,8 @@ namespace LinqToTwitter
         /// <returns>The new list</returns>
         public virtual List CreateList(string screenName, string listName, string mode, string description, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listName, "listName");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listName, "listName");
 
             var parameters = new Dictionary<string, string>
             {
@@ -42,7 +42,7 @@ namespace LinqToTwitter
             };
             AddListDetails(parameters, mode, description);
 
-            return ExecuteListCommand(BaseUrl + screenName + "/lists.xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + screenName + "/lists.xml", parameters, new ListRequestProcessor<List>(), callback);
         }
 
         /// <summary>
@@ -72,8 +72,8 @@ namespace LinqToTwitter
         /// <returns>The changed list</returns>
         public virtual List UpdateList(string screenName, string listID, string listName, string mode, string description, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listID, "listID");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listID, "listID");
 
             var parameters = new Dictionary<string, string>();
 
@@ -84,7 +84,7 @@ namespace LinqToTwitter
 
             AddListDetails(parameters, mode, description);
 
-            return ExecuteListCommand(BaseUrl + screenName + "/lists/" + listID + ".xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + screenName + "/lists/" + listID + ".xml", parameters, new ListRequestProcessor<List>(), callback);
         }
 
         /// <summary>
@@ -107,15 +107,15 @@ namespace LinqToTwitter
         /// <returns>The deleted list</returns>
         public virtual List DeleteList(string screenName, string listID, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listID, "listID");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listID, "listID");
 
             var parameters = new Dictionary<string, string>
             {
                 { "_method", "DELETE" }
             };
 
-            return ExecuteListCommand(BaseUrl + screenName + "/lists/" + listID + ".xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + screenName + "/lists/" + listID + ".xml", parameters, new ListRequestProcessor<List>(), callback);
         }
 
         /// <summary>
@@ -140,16 +140,16 @@ namespace LinqToTwitter
         /// <returns>The list</returns>
         public virtual List AddMemberToList(string screenName, string listID, string memberID, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listID, "listID");
-            RequireListArgument(memberID, "memberID");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listID, "listID");
+            RequireArgument(memberID, "memberID");
 
             var parameters = new Dictionary<string, string>
             {
                 { "id", memberID }
             };
 
-            return ExecuteListCommand(BaseUrl + screenName + "/" + listID + "/members.xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + screenName + "/" + listID + "/members.xml", parameters, new ListRequestProcessor<List>(), callback);
         }
 
         /// <summary>
@@ -235,9 +235,9 @@ namespace LinqToTwitter
         /// <returns>The list</returns>
         public virtual List DeleteMemberFromList(string screenName, string listID, string memberID, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listID, "listID");
-            RequireListArgument(memberID, "memberID");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listID, "listID");
+            RequireArgument(memberID, "memberID");
 
             var parameters = new Dictionary<string, string>
             {
@@ -245,7 +245,7 @@ namespace LinqToTwitter
                 { "_method", "DELETE" }
             };
 
-            return ExecuteListCommand(BaseUrl + screenName + "/" + listID + "/members.xml", parameters, callback);
+            return ExecuteCommand(BaseUrl + screenName + "/" + listID + "/members.xml", parameters, new ListRequestProcessor<List>(), callback);
         }
 
         /// <summary>
@@ -268,10 +268,10 @@ namespace LinqToTwitter
         /// <returns>The list</returns>
         public virtual List SubscribeToList(string screenName, string listID, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listID, "listID");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listID, "listID");
 
-            return ExecuteListCommand(BaseUrl + screenName + "/" + listID + "/subscribers.xml", new Dictionary<string, string>(), callback);
+            return ExecuteCommand(BaseUrl + screenName + "/" + listID + "/subscribers.xml", new Dictionary<string, string>(), new ListRequestProcessor<List>(), callback);
         }
 
         /// <summary>
@@ -295,28 +295,15 @@ namespace LinqToTwitter
         /// <returns>The list</returns>
         public virtual List UnsubscribeFromList(string screenName, string listID, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listID, "listID");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listID, "listID");
 
             var parameters = new Dictionary<string, string>
             {
                 { "_method", "DELETE" }
             };
 
-            return ExecuteListCommand(BaseUrl + screenName + "/" + listID + "/subscribers.xml", parameters, callback);
-        }
-
-        /// <summary>
-        /// Refuses an empty argument of a list command
-        /// </summary>
-        /// <param name="value">The argument</param>
-        /// <param name="name">Its name</param>
-        private static void RequireListArgument(string value, string name)
-        {
-            if (string.IsNullOrEmpty(value))
-            {
-                throw new ArgumentException(name + " is a required parameter.", name);
-            }
+            return ExecuteCommand(BaseUrl + screenName + "/" + listID + "/subscribers.xml", parameters, new ListRequestProcessor<List>(), callback);
         }
 
         /// <summary>
@@ -349,30 +336,15 @@ namespace LinqToTwitter
         /// <returns>The list</returns>
         private List AddMembers(string screenName, string listID, string key, string members, Action<TwitterAsyncResponse<List>> callback)
         {
-            RequireListArgument(screenName, "screenName");
-            RequireListArgument(listID, "listID");
+            RequireArgument(screenName, "screenName");
+            RequireArgument(listID, "listID");
 
             var parameters = new Dictionary<string, string>
             {
                 { key, members }
             };
 
-            return ExecuteListCommand(BaseUrl + screenName + "/" + listID + "/create_all.xml", parameters, callback);
-        }
-
-        /// <summary>
-        /// Posts a command whose answer is a list
-        /// </summary>
-        /// <param name="url">URL of the command</param>
-        /// <param name="parameters">Its parameters</param>
-        /// <param name="callback">Receives the result of an asynchronous call, or null</param>
-        /// <returns>The list of the answer</returns>
-        private List ExecuteListCommand(string url, Dictionary<string, string> parameters, Action<TwitterAsyncResponse<List>> callback)
-        {
-            var reqProc = new ListRequestProcessor<List>();
-            TwitterExecutor.AsyncCallback = callback;
-            string resultsXml = TwitterExecutor.ExecuteTwitter(url, parameters, reqProc);
-            return reqProc.ProcessResults(resultsXml).FirstOrDefault();
+            return ExecuteCommand(BaseUrl + screenName + "/" + listID + "/create_all.xml", parameters, new ListRequestProcessor<List>(), callback);
         }
     }
 }
