@@ -167,28 +167,23 @@ namespace LinqToTwitter
             string postData = EncodeForm(args);
             var request = (HttpWebRequest)WebRequest.Create(url);
             request.Method = "POST";
-            request.Headers[HttpRequestHeader.Authorization] = PrepareAuthHeader(OAuthTwitter.GetOAuthQueryStringForPost(AppendQuery(url, postData)));
+            request.Headers[HttpRequestHeader.Authorization] = PrepareAuthHeader(OAuthTwitter.GetOAuthQueryStringForPost(Utilities.AppendQuery(url, postData)));
             InitializeRequest(request);
             return Send(request, postData);
         }
 
         /// <summary>
-        /// A signed POST of the arguments, to be sent asynchronously: the arguments go in the
-        /// URL's query and the body is empty, so the caller only calls BeginGetResponse
+        /// A POST of the arguments, made by Post(url) (signed, or not by an anonymous authorizer),
+        /// to be sent asynchronously: the arguments go in the URL's query and the body is empty,
+        /// so the caller only calls BeginGetResponse
         /// </summary>
         /// <param name="url">URL</param>
         /// <param name="args">Arguments; those without a value are left out</param>
         /// <returns>The request</returns>
         public virtual HttpWebRequest PostAsync(string url, Dictionary<string, string> args)
         {
-            LoadOAuthTwitter();
-
-            string fullUrl = AppendQuery(url, EncodeForm(args));
-            var request = (HttpWebRequest)WebRequest.Create(fullUrl);
-            request.Method = "POST";
+            HttpWebRequest request = Post(Utilities.AppendQuery(url, EncodeForm(args)));
             request.ContentLength = 0;
-            request.Headers[HttpRequestHeader.Authorization] = PrepareAuthHeader(OAuthTwitter.GetOAuthQueryStringForPost(fullUrl));
-            InitializeRequest(request);
             return request;
         }
 
@@ -301,14 +296,6 @@ namespace LinqToTwitter
                 (args ?? new Dictionary<string, string>())
                     .Where(arg => arg.Value != null)
                     .Select(arg => OAuthTwitter.TwitterParameterUrlEncode(arg.Key) + "=" + OAuthTwitter.TwitterParameterUrlEncode(arg.Value)));
-        }
-
-        /// <summary>
-        /// Appends a query to a URL
-        /// </summary>
-        protected static string AppendQuery(string url, string query)
-        {
-            return string.IsNullOrEmpty(query) ? url : url + (url.Contains("?") ? "&" : "?") + query;
         }
 
         /// <summary>
