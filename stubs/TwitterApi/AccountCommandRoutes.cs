@@ -1,7 +1,7 @@
 /*
  * The stand-in's account commands (delivery device, profile colors, profile and background image
  * uploads, profile, end of session), spam reports (which block the spammer) and retweets, answered
- * from and kept in the Store; and the POST form of help/test that the library's HelpTest sends.
+ * from and kept in the Store.
  */
 using System;
 using System.Collections.Generic;
@@ -68,7 +68,6 @@ namespace TwitterApi
 
             lock (Store)
             {
-                user.ProfileImage = image.Data;
                 user.ProfileImageUrl = ImageUrl("profile_images", image.FileName, "_normal");
             }
 
@@ -83,7 +82,6 @@ namespace TwitterApi
 
             lock (Store)
             {
-                user.BackgroundImage = image.Data;
                 user.BackgroundImageUrl = ImageUrl("profile_background_images", image.FileName, string.Empty);
                 user.BackgroundTile = request["tile"] == "true";
                 user.UseBackgroundImage = request["use"] != "false";
@@ -126,27 +124,10 @@ namespace TwitterApi
         private ApiResponse ReportSpam(ApiRequest request)
         {
             User user = request.RequireUser();
-            User spammer = Store.FindUser(request);
-
-            if (spammer == null)
-            {
-                throw new ApiException(HttpStatusCode.BadRequest, "id, user_id or screen_name is required.");
-            }
-
-            lock (Store)
-            {
-                spammer.SpamReports++;
-            }
-
+            User spammer = RequireNamedUser(request);
             Store.Block(user, spammer);
 
             return ApiResponse.Xml(spammer.ToXml(Store, true));
-        }
-
-        [Route("POST", "1/help/test.xml")]
-        private ApiResponse HelpTestPosted(ApiRequest request)
-        {
-            return HelpTest(request);
         }
 
         [Route("POST", "1/statuses/retweet/{id}.xml")]

@@ -34,7 +34,12 @@ namespace TwitterApi
         [Route("GET", "1/geo/id/{id}.xml")]
         private ApiResponse PlaceById(ApiRequest request)
         {
-            Place place = Store.Places.FirstOrDefault(p => p.Id == request["id"]);
+            Place place;
+
+            lock (Store)
+            {
+                place = Store.Places.FirstOrDefault(p => p.Id == request["id"]);
+            }
 
             if (place == null)
             {
@@ -57,7 +62,7 @@ namespace TwitterApi
             IEnumerable<Place> places = Store.Places.Where(p =>
                 (name == null || p.Name.IndexOf(name, StringComparison.OrdinalIgnoreCase) >= 0) &&
                 (within == null || p.LiesIn(within)) &&
-                (rank < 0 || p.PlaceType == request["granularity"].ToLowerInvariant()));
+                (rank < 0 || p.Rank == rank));
 
             if (lat != null && lng != null)
             {

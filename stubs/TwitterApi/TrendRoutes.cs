@@ -4,7 +4,6 @@
  */
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
@@ -26,7 +25,7 @@ namespace TwitterApi
         [Route("GET", "1/trends.xml")]
         private ApiResponse Trends(ApiRequest request)
         {
-            return TrendAnswer(new[] { TrendGroup(DateTime.MinValue, DateTime.MaxValue, DateTime.UtcNow, false, null, null) });
+            return TrendAnswer(new[] { TrendGroup(DateTime.MinValue, DateTime.MaxValue, DateTime.UtcNow, false, null) });
         }
 
         [Route("GET", "1/trends/{what}.xml")]
@@ -39,30 +38,35 @@ namespace TwitterApi
             switch (what)
             {
                 case "current":
-                    return TrendAnswer(new[] { TrendGroup(now.AddHours(-1), now, now, noTags, null, null) });
+                    return TrendAnswer(new[] { TrendGroup(now.AddHours(-1), now, now, noTags, null) });
                 case "daily":
-                    DateTime day = TrendDate(request, now);
+                    DateTime day = request.GetDay("date", now.Date);
                     return TrendAnswer(Enumerable.Range(0, 24)
                         .Select(hour => day.AddHours(hour))
-                        .Select(start => TrendGroup(start, start.AddHours(1), start, noTags, null, null)));
+                        .Select(start => TrendGroup(start, start.AddHours(1), start, noTags, null)));
                 case "weekly":
-                    DateTime first = TrendDate(request, now).AddDays(-6);
+                    DateTime first = request.GetDay("date", now.Date).AddDays(-6);
                     return TrendAnswer(Enumerable.Range(0, 7)
                         .Select(days => first.AddDays(days))
-                        .Select(start => TrendGroup(start, start.AddDays(1), start, noTags, null, null)));
+                        .Select(start => TrendGroup(start, start.AddDays(1), start, noTags, null)));
                 case "available":
                     return AvailableTrendLocations(request);
             }
 
             int woeId;
-            TrendLocation location = int.TryParse(what, out woeId) ? Store.TrendLocations.FirstOrDefault(l => l.WoeId == woeId) : null;
+            TrendLocation location;
+
+            lock (Store)
+            {
+                location = int.TryParse(what, out woeId) ? Store.TrendLocations.FirstOrDefault(l => l.WoeId == woeId) : null;
+            }
 
             if (location == null)
             {
                 throw new ApiException(HttpStatusCode.NotFound, "Sorry, no trends are kept for that location.");
             }
 
-            return TrendAnswer(new[] { TrendGroup(DateTime.MinValue, DateTime.MaxValue, now, false, woeId == 1 ? null : location.Name, location) });
+            return TrendAnswer(new[] { TrendGroup(DateTime.MinValue, DateTime.MaxValue, now, false, location) });
         }
 
         private ApiResponse AvailableTrendLocations(ApiRequest request)
@@ -77,24 +81,10 @@ namespace TwitterApi
                 locations = locations.OrderBy(l => l.WoeId == 1 ? double.MaxValue : Place.Distance(l.Latitude, l.Longitude, lat.Value, lng.Value));
             }
 
-            return ApiResponse.Xml(new XElement("locations", new XAttribute("type", "array"), locations.Select(l => l.ToXml())));
-        }
-
-        private static DateTime TrendDate(ApiRequest request, DateTime now)
-        {
-            DateTime date;
-
-            if (request["date"] == null)
+            lock (Store)
             {
-                return now.Date;
+                return ApiResponse.Xml(new XElement("locations", new XAttribute("type", "array"), locations.Select(l => l.ToXml())));
             }
-
-            if (!DateTime.TryParseExact(request["date"], "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out date))
-            {
-                throw new ApiException(HttpStatusCode.BadRequest, "Invalid date, expected YYYY-MM-DD.");
-            }
-
-            return date;
         }
 
         private static ApiResponse TrendAnswer(IEnumerable<XElement> groups)
@@ -103,10 +93,12 @@ namespace TwitterApi
         }
 
         /// <summary>
-        /// The trends of the statuses posted in [from, to), by users at the place if one is given
+        /// The trends of the statuses posted in [from, to), by users at the location if one is given
+        /// (the whole world: by anyone)
         /// </summary>
-        private XElement TrendGroup(DateTime from, DateTime to, DateTime date, bool noHashtags, string place, TrendLocation location)
+        private XElement TrendGroup(DateTime from, DateTime to, DateTime date, bool noHashtags, TrendLocation location)
         {
+            string place = location == null || location.WoeId == 1 ? null : location.Name;
             // topic (as first written) => statuses that have it
             var counts = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 
@@ -136,10 +128,9 @@ namespace TwitterApi
                 }
             }
 
-            string asOf = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture);
             var group = new XElement("trends",
-                new XAttribute("as_of", asOf),
-                new XAttribute("date", date.ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture)));
+                new XAttribute("as_of", IsoDate(DateTime.UtcNow)),
+                new XAttribute("date", IsoDate(date)));
 
             if (location != null)
             {

@@ -8,6 +8,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -97,6 +98,21 @@ namespace TwitterApi
             listener.Close();
         }
 
+        /// <summary>
+        /// The user a command names (id, user_id or screen_name); refuses a command that names none
+        /// </summary>
+        private User RequireNamedUser(ApiRequest request)
+        {
+            User target = Store.FindUser(request);
+
+            if (target == null)
+            {
+                throw new ApiException(HttpStatusCode.Forbidden, "You must specify a user by id, user_id or screen_name.");
+            }
+
+            return target;
+        }
+
         private static int FreePort()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
@@ -180,12 +196,9 @@ namespace TwitterApi
                 {
                     var apiError = ex.InnerException as ApiException;
 
-                    if (apiError == null)
-                    {
-                        throw;
-                    }
-
-                    return ApiResponse.Error(apiError.Status, request, apiError.Message);
+                    return apiError == null
+                        ? ApiResponse.Error(HttpStatusCode.InternalServerError, request, ex.InnerException.Message)
+                        : ApiResponse.Error(apiError.Status, request, apiError.Message);
                 }
             }
 
@@ -365,6 +378,27 @@ namespace TwitterApi
         {
             ulong value;
             return ulong.TryParse(this[name], out value) ? value : defaultValue;
+        }
+
+        /// <summary>
+        /// A parameter that names a day (YYYY-MM-DD) as its start in UTC, or the default when it is
+        /// absent; refuses any other value
+        /// </summary>
+        public DateTime GetDay(string name, DateTime defaultValue)
+        {
+            DateTime date;
+
+            if (this[name] == null)
+            {
+                return defaultValue;
+            }
+
+            if (!DateTime.TryParseExact(this[name], "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out date))
+            {
+                throw new ApiException(HttpStatusCode.BadRequest, "Invalid " + name + ", expected YYYY-MM-DD.");
+            }
+
+            return date;
         }
 
         internal static ApiRequest Read(HttpListenerRequest http, Store store)
