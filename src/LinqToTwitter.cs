@@ -103,13 +103,15 @@ namespace LinqToTwitter
         {
             System.Type[] parameterTypes = new System.Type[2];
             object[] arguments = new object[2];
-            parameterTypes[0] = typeof(System.Linq.IQueryable<T>);
-            parameterTypes[1] = typeof(System.Action<System.Collections.Generic.IEnumerable<T>>);
+            // InvokeStatic matches a generic method by its own open parameter types, so they are
+            // built from the target method's type parameter.
+            System.Type targetT = TwitterExtensions_Accessor.m_privateType.ReferencedType.GetMethod("AsyncCallback").GetGenericArguments()[0];
+            parameterTypes[0] = typeof(System.Linq.IQueryable<>).MakeGenericType(targetT);
+            parameterTypes[1] = typeof(System.Action<>).MakeGenericType(typeof(System.Collections.Generic.IEnumerable<>).MakeGenericType(targetT));
             arguments[0] = ((object)(queryType));
             arguments[1] = ((object)(callback));
             // One slot for the target's single type parameter; for example, with T = Streaming
-            // this holds typeof(Streaming) and parameterTypes[0] is IQueryable<Streaming>, so the
-            // target runs as AsyncCallback<Streaming>.
+            // this holds typeof(Streaming), so the target runs as AsyncCallback<Streaming>.
             System.Type[] typeArguments = new System.Type[1];
             typeArguments[0] = typeof(T);
             // Uses the InvokeStatic overload that takes type arguments; the three-argument form

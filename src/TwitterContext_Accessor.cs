@@ -1948,7 +1948,7 @@ namespace LinqToTwitter
             object[] args = new object[2];
 
             type[0] = typeof(Expression);
-            type[1] = typeof(IRequestProcessor<T>);
+            type[1] = typeof(IRequestProcessor<>).MakeGenericType(m_privateType.ReferencedType.GetMethod("GetRequestParameters", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetGenericArguments()[0]);
 
             args[0] = expression;
             args[1] = reqProc;

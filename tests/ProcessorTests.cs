@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Linq.Expressions;
 using LinqToTwitter;
 using Xunit;
@@ -28,6 +29,10 @@ namespace LinqToTwitterTests
             Xunit.Assert.Equal("User", parameters["Type"]);
             Xunit.Assert.Equal("joe", parameters["ScreenName"]);
             Xunit.Assert.Equal("5", parameters["Count"]);
+
+            // a query's parameters come from its first where clause, its captured values evaluated
+            IQueryable<Status> query = new TwitterContext(new AnonymousAuthorizer()).Status.Where(s => s.ScreenName == name).Where(s => s.Count == 1);
+            Xunit.Assert.Equal("joe", TwitterContext_Accessor.GetRequestParameters(query.Expression, new StatusRequestProcessor<Status>())["ScreenName"]);
 
             // Visual Basic writes s.ScreenName = "ann" as CompareString(s.ScreenName, "ann", False) = 0
             ParameterExpression s1 = Expression.Parameter(typeof(Status), "s");

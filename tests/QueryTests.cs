@@ -90,10 +90,9 @@ namespace LinqToTwitterTests
             Xunit.Assert.True(done.WaitOne(10000));
             done.Reset();
 
-            List<string> atOnce = twitterCtx.Status
-                .Where(s => s.Type == StatusType.Public)
-                .Select(s => s.Text)
-                .AsyncCallback(results => { texts = results.ToList(); done.Set(); })
+            List<string> atOnce = TwitterExtensions_Accessor.AsyncCallback(
+                    twitterCtx.Status.Where(s => s.Type == StatusType.Public).Select(s => s.Text),
+                    results => { texts = results.ToList(); done.Set(); })
                 .ToList();
             Xunit.Assert.True(done.WaitOne(10000));
 
