@@ -530,7 +530,8 @@ namespace LinqToTwitter {
                 e[0] = c;
                 c = f.Invoke(null, e);
             }
-            return ((global::System.Collections.Generic.List<OAuthBase_Accessor.QueryParameter>)(c));
+            // The library's parameters come back each in its own shadow.
+            return ((global::System.Collections.Generic.List<OAuthBase.QueryParameter>)(c)).ConvertAll(p => OAuthBase_Accessor.QueryParameter.AttachShadow(p));
         }
         
         /// <summary>
@@ -563,13 +564,13 @@ namespace LinqToTwitter {
             if (parameters != null) {
                 object c = d;
                 global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow f = c as global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow;
-                // A shadow accessor is replaced by its Target, the real object it wraps; any other
-                // object is passed as it is.
+                // A shadow accessor is replaced by its Target, the real object it wraps; a list of
+                // shadows by a list of the library's parameters they wrap.
                 if ((c is global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) {
                     d = f.Target;
                 }
                 else {
-                    d = c;
+                    d = new global::System.Collections.Generic.List<OAuthBase_Accessor.QueryParameter>(parameters).ConvertAll(p => (OAuthBase.QueryParameter)p.Target);
                 }
             }
             b[0] = d;

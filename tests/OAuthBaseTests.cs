@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using LinqToTwitter;
 using Xunit;
 
@@ -43,6 +44,11 @@ namespace LinqToTwitterTests
                 "&oauth_signature_method=HMAC-SHA1&oauth_timestamp=100&oauth_token=tok&oauth_verifier=ver&oauth_version=1.0",
                 parameters);
             Assert.StartsWith("GET&http%3A%2F%2Fexample.com%3A8080%2Fa%2520b%2Fpath&a%3D1%26a%3D2%26b%3Dx%2521y%26", signatureBase);
+
+            // the same rules one step at a time: decode and drop oauth_ parameters, sort, join
+            List<OAuthBase_Accessor.QueryParameter> query = oauth.GetQueryParameters("?b=x!y&a=2&a=1&oauth_token=dropped");
+            query.Sort(OAuthBase_Accessor.QueryParameterComparer.AttachShadow(new OAuthBase.QueryParameterComparer()));
+            Assert.Equal("a=1&a=2&b=x%21y", oauth.NormalizeRequestParameters(query));
         }
 
         [Fact]
