@@ -467,6 +467,9 @@ namespace LinqToTwitter
                 }
             }
 
+            // taken now, so that a query refused before it is sent leaves no callback for the next
+            Delegate callback = TwitterExecutor.AsyncCallback;
+            TwitterExecutor.AsyncCallback = null;
             IRequestProcessor<T> reqProc = CreateRequestProcessor<T>(expression);
             Dictionary<string, string> parameters = GetRequestParameters(expression, reqProc);
             string url = reqProc.BuildURL(parameters);
@@ -481,16 +484,21 @@ namespace LinqToTwitter
                 return RunOnRecords(expression, reqProc.ProcessResults(TwitterExecutor.QueryTwitterStream(url)), isEnumerable);
             }
 
-            Delegate callback = TwitterExecutor.AsyncCallback;
-
             if (callback != null)
             {
                 // the executor hands the records to this, which runs the rest of the query on them
+                // (a single value's source, for the callback takes records)
+                Expression source = isEnumerable ? expression : ((MethodCallExpression)expression).Arguments[0];
                 TwitterExecutor.AsyncCallback = new Action<IEnumerable<T>>(
-                    records => callback.DynamicInvoke(RunOnRecords(expression, records, true)));
+                    records => callback.DynamicInvoke(RunOnRecords(source, records, true)));
             }
 
             string results = TwitterExecutor.QueryTwitter(url, reqProc);
+
+            if (callback != null && !isEnumerable)
+            {
+                return expression.Type.IsValueType ? Activator.CreateInstance(expression.Type) : null;
+            }
 
             return RunOnRecords(expression, callback == null ? reqProc.ProcessResults(results) : new List<T>(), isEnumerable);
         }

@@ -17,6 +17,14 @@ namespace LinqToTwitter
         /// </summary>
         private const int CloseStreamPollInterval = 100;
 
+        private bool closeStream;
+
+        /// <summary>
+        /// How many times CloseStream was set: a stream ends once it changes, even when a stream
+        /// opened after it has set CloseStream back to false
+        /// </summary>
+        private int streamsClosed;
+
         /// <summary>
         /// Opens the stream at the URL and hands each of its messages to StreamingCallback on a
         /// background thread until CloseStream is set or the service ends the stream
@@ -48,6 +56,7 @@ namespace LinqToTwitter
 
             LastUrl = url;
             CloseStream = false;
+            int closedBefore = streamsClosed;
             WebResponse response;
 
             try
@@ -59,7 +68,7 @@ namespace LinqToTwitter
                 throw CreateQueryException(wex);
             }
 
-            new Thread(() => ReadStream(request, response)) { IsBackground = true }.Start();
+            new Thread(() => ReadStream(request, response, closedBefore)) { IsBackground = true }.Start();
 
             return string.Empty;
         }
@@ -70,19 +79,20 @@ namespace LinqToTwitter
         /// </summary>
         /// <param name="request">The stream's request, aborted to close it</param>
         /// <param name="response">The open stream</param>
-        private void ReadStream(WebRequest request, WebResponse response)
+        /// <param name="closedBefore">streamsClosed when the stream opened</param>
+        private void ReadStream(WebRequest request, WebResponse response, int closedBefore)
         {
             var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8);
 
             try
             {
-                while (!CloseStream)
+                while (streamsClosed == closedBefore)
                 {
                     Task<string> next = reader.ReadLineAsync();
 
                     while (!next.Wait(CloseStreamPollInterval))
                     {
-                        if (CloseStream)
+                        if (streamsClosed != closedBefore)
                         {
                             next.ContinueWith(read => read.Exception, TaskContinuationOptions.OnlyOnFaulted);
                             return;
@@ -91,7 +101,7 @@ namespace LinqToTwitter
 
                     string line = next.Result;
 
-                    if (line == null || CloseStream)
+                    if (line == null || streamsClosed != closedBefore)
                     {
                         return;
                     }

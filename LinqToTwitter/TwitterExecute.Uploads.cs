@@ -34,7 +34,10 @@ namespace LinqToTwitter
         /// <returns>The answer's text; empty for an asynchronous call</returns>
         public string PostTwitterFile<T>(string filePath, Dictionary<string, string> parameters, string url, IRequestProcessor<T> reqProc)
         {
+            // a file that can't be read refuses the upload before it is sent: no callback stays behind
+            Delegate callback = TakeAsyncCallback();
             byte[] file = Utilities.GetFileBytes(filePath);
+            AsyncCallback = callback;
             string fileName = Path.GetFileName(filePath);
             string imageType = Path.GetExtension(filePath).TrimStart('.').ToLower();
 

@@ -74,9 +74,24 @@ namespace LinqToTwitter
         public Action<StreamContent> StreamingCallback { get; set; }
 
         /// <summary>
-        /// Set to true to close an open stream
+        /// Set to true to close the open streams; one opened later sets it back to false
         /// </summary>
-        public bool CloseStream { get; set; }
+        public bool CloseStream
+        {
+            get
+            {
+                return closeStream;
+            }
+            set
+            {
+                closeStream = value;
+
+                if (value)
+                {
+                    Interlocked.Increment(ref streamsClosed);
+                }
+            }
+        }
 
         /// <summary>
         /// User name for streams

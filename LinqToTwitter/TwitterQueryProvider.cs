@@ -39,12 +39,13 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Builds a query of TResult
+        /// Builds a query of TResult (explicit, so that a lookup of CreateQuery by its parameters finds
+        /// the non-generic one alone)
         /// </summary>
         /// <typeparam name="TResult">Type of the records</typeparam>
         /// <param name="expression">The query's expression</param>
         /// <returns>The query</returns>
-        public IQueryable<TResult> CreateQuery<TResult>(Expression expression)
+        IQueryable<TResult> IQueryProvider.CreateQuery<TResult>(Expression expression)
         {
             return new TwitterQueryable<TResult>(this, expression);
         }
@@ -60,12 +61,12 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Runs a query and returns its result as TResult
+        /// Runs a query and returns its result as TResult (explicit, as CreateQuery&lt;TResult&gt; is)
         /// </summary>
         /// <typeparam name="TResult">Type of the result</typeparam>
         /// <param name="expression">The query's expression</param>
         /// <returns>The query's result</returns>
-        public TResult Execute<TResult>(Expression expression)
+        TResult IQueryProvider.Execute<TResult>(Expression expression)
         {
             bool isEnumerable = typeof(TResult).Name == "IEnumerable`1";
             Type elementType = isEnumerable ? TypeSystem.GetElementType(typeof(TResult)) : typeof(TResult);

@@ -85,7 +85,7 @@ namespace LinqToTwitter
                     expression};
             Type[] genericSig = new Type[] {
                     typeof(TResult)};
-            return ((TResult)(this.m_privateObject.Invoke("Execute", paramSig, paramVals, genericSig)));
+            return ((TResult)(this.m_privateObject.Invoke("System.Linq.IQueryProvider.Execute", paramSig, paramVals, genericSig)));
         }
 
         [ShadowingAttribute("Context")]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using LinqToTwitter;
@@ -100,6 +101,36 @@ namespace LinqToTwitterTests
             Xunit.Assert.Equal("in the background", posted.State.Text);
             Xunit.Assert.Empty(atOnce);
             Xunit.Assert.Equal(new[] { "in the background" }, texts);
+
+            // calls refused before they are sent leave no callback for the next query
+            Xunit.Assert.Throws<FileNotFoundException>(() => twitterCtx.UpdateAccountImage("missing.png", response => { }));
+            Xunit.Assert.Single(twitterCtx.Status.Where(s => s.Type == StatusType.Public));
+            Xunit.Assert.Throws<ArgumentException>(() => TwitterExtensions_Accessor.AsyncCallback(twitterCtx.Status.Where(s => s.Count == 3), results => { }).ToList());
+            Xunit.Assert.Single(twitterCtx.Status.Where(s => s.Type == StatusType.Public));
+
+            done.Reset();
+            List<User> users = null;
+            User single = TwitterExtensions_Accessor.AsyncCallback(
+                    twitterCtx.User.Where(u => u.Type == UserType.Show && u.ScreenName == "joe"),
+                    results => { users = results.ToList(); done.Set(); })
+                .First();
+            Xunit.Assert.True(done.WaitOne(10000));
+
+            Xunit.Assert.Null(single);
+            Xunit.Assert.Equal("joe", users.Single().ScreenName);
+        }
+
+        [Fact]
+        public void ProviderThroughItsAccessorCreatesAndRunsQueries()
+        {
+            twitterCtx.UpdateStatus("through the provider");
+            IQueryable<Status> home = twitterCtx.Status.Where(s => s.Type == StatusType.Home);
+            var provider = TwitterQueryProvider_Accessor.AttachShadow(home.Provider);
+
+            Xunit.Assert.IsType<TwitterQueryable<Status>>(provider.CreateQuery(home.Expression));
+            Xunit.Assert.IsType<TwitterQueryable<Status>>(provider.CreateQuery<Status>(home.Expression));
+            Xunit.Assert.Equal("through the provider", ((IEnumerable<Status>)provider.Execute(home.Expression)).Single().Text);
+            Xunit.Assert.Equal("through the provider", provider.Execute<IEnumerable<Status>>(home.Expression).Single().Text);
         }
 
         [Fact]

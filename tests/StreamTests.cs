@@ -55,6 +55,18 @@ namespace LinqToTwitterTests
             Streaming_Accessor.AttachShadow(stream).CloseStream();
             server.Store.Post(ann, "more linq for twitter");
             Xunit.Assert.Null(Next(500));
+
+            // a stream opened at once after one is closed hands on only its own statuses
+            Streaming_Accessor.AttachShadow(TwitterExtensions_Accessor.StreamingCallback(
+                context.Streaming.Where(s => s.Type == StreamingType.Filter && s.Track == "other"),
+                content => messages.Add(content.Content)).Single()).CloseStream();
+            TwitterExtensions_Accessor.StreamingCallback(
+                context.Streaming.Where(s => s.Type == StreamingType.Filter && s.Track == "words"),
+                content => messages.Add(content.Content)).Single();
+            server.Store.Post(ann, "other linq");
+            server.Store.Post(ann, "new words");
+            Xunit.Assert.Contains("\"text\":\"new words\"", Next());
+            Xunit.Assert.Null(Next(500));
         }
 
         [Fact]
