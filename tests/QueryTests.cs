@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading;
 using LinqToTwitter;
 using TwitterApiServer = TwitterApi.TwitterApiServer;
-using Store = TwitterApi.Store;
 using Xunit;
 
 namespace LinqToTwitterTests
@@ -40,7 +39,7 @@ namespace LinqToTwitterTests
         public void PostedStatusComesBackThroughStatusQueries()
         {
             Status first = twitterCtx.UpdateStatus("first post");
-            Status reply = twitterCtx.UpdateStatus("second post", 37.5m, -122.25m, true, first.StatusID);
+            Status reply = twitterCtx.UpdateStatus("second post", 37.5m, -122.25m, "5a110d312052166f", true, first.StatusID);
             string screenName = "joe";
 
             List<string> home = (from s in twitterCtx.Status where s.Type == StatusType.Home select s.Text).ToList();
@@ -49,10 +48,12 @@ namespace LinqToTwitterTests
 
             Xunit.Assert.Equal(new[] { "second post", "first post" }, home);
             Xunit.Assert.Equal(first.StatusID, shown.InReplyToStatusID);
+            Xunit.Assert.Equal("San Francisco, CA", shown.Place.FullName);
             Xunit.Assert.Equal(37.5m, server.Store.Statuses[ulong.Parse(reply.StatusID)].Latitude);
             Xunit.Assert.Equal(reply.StatusID, timeline.Single().StatusID);
             Xunit.Assert.Equal("joe", timeline.Single().ScreenName);
             Xunit.Assert.EndsWith("1/statuses/user_timeline.xml?screen_name=joe&count=1", twitterCtx.LastUrl);
+            Xunit.Assert.Throws<TwitterQueryException>(() => twitterCtx.UpdateStatus("nowhere", "0000000000000000", false));
 
             twitterCtx.DestroyStatus(first.StatusID);
 
@@ -111,10 +112,26 @@ namespace LinqToTwitterTests
             Xunit.Assert.Equal("404 Not Found", exAccessor.HttpError);
             Xunit.Assert.Equal("No status found with that ID.", exAccessor.Response.Error);
             Xunit.Assert.Equal("/1/statuses/show/999.xml", exAccessor.Response.Request);
-            Xunit.Assert.Equal(Store.HourlyLimit, twitterCtx.RateLimitCurrent);
-            Xunit.Assert.Equal(Store.HourlyLimit - 1, twitterCtx.RateLimitRemaining);
+            Xunit.Assert.Equal(server.Store.HourlyLimit, twitterCtx.RateLimitCurrent);
+            Xunit.Assert.Equal(server.Store.HourlyLimit - 1, twitterCtx.RateLimitRemaining);
             Xunit.Assert.True(twitterCtx.RateLimitReset > 0);
             Xunit.Assert.Equal(-1, twitterCtx.RetryAfter);
+
+            twitterCtx.User.Where(u => u.Type == UserType.Search && u.Query == "jo").ToList();
+            Xunit.Assert.Equal(server.Store.UserSearchLimit, twitterCtx.FeatureRateLimitCurrent);
+            Xunit.Assert.Equal(server.Store.UserSearchLimit - 1, twitterCtx.FeatureRateLimitRemaining);
+            Xunit.Assert.True(twitterCtx.FeatureRateLimitReset > 0);
+
+            server.Store.SearchLimit = 0;
+            var calm = Xunit.Assert.Throws<TwitterQueryException>(() => twitterCtx.Search.Where(s => s.Type == SearchType.Search && s.Query == "linq").ToList());
+            Xunit.Assert.StartsWith("420", TwitterQueryException_Accessor.AttachShadow(calm).HttpError);
+            Xunit.Assert.InRange(twitterCtx.RetryAfter, 1, 3600);
+
+            server.Store.HourlyLimit -= twitterCtx.RateLimitRemaining;
+            var limited = TwitterQueryException_Accessor.AttachShadow(Xunit.Assert.Throws<TwitterQueryException>(() => twitterCtx.Status.Where(s => s.Type == StatusType.Public).ToList()));
+            Xunit.Assert.Equal("400 Bad Request", limited.HttpError);
+            Xunit.Assert.StartsWith("Rate limit exceeded", limited.Response.Error);
+            Xunit.Assert.Equal(0, twitterCtx.RateLimitRemaining);
 
             twitterCtx.BaseUrl = "http://127.0.0.1:1/1/";
             var noAnswer = Xunit.Assert.Throws<InvalidQueryException>(() => twitterCtx.Status.Where(s => s.Type == StatusType.Public).ToList());

@@ -34,19 +34,7 @@ namespace TwitterApi
         [Route("GET", "1/geo/id/{id}.xml")]
         private ApiResponse PlaceById(ApiRequest request)
         {
-            Place place;
-
-            lock (Store)
-            {
-                place = Store.Places.FirstOrDefault(p => p.Id == request["id"]);
-            }
-
-            if (place == null)
-            {
-                throw new ApiException(HttpStatusCode.NotFound, "Sorry, that page does not exist");
-            }
-
-            return ApiResponse.Xml(place.ToXml());
+            return ApiResponse.Xml(Store.FindPlace(request["id"]).ToXml());
         }
 
         [Route("GET", "1/geo/nearby_places.xml")]

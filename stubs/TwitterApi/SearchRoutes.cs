@@ -2,7 +2,8 @@
  * The stand-in's search route: the search API's Atom feed of the stored statuses that match the
  * query (q with its operators, and the advanced search's words, phrase, hashtag, people,
  * attitude, links, retweets, dates, ids, place and language), newest or most followed first,
- * a page at a time.
+ * a page at a time; past its own hourly limit per client (Store.SearchLimit) it answers 420
+ * with a Retry-After.
  */
 using System;
 using System.Collections.Generic;
@@ -26,6 +27,17 @@ namespace TwitterApi
         [Route("GET", "search.atom")]
         private ApiResponse SearchAtom(ApiRequest request)
         {
+            RateLimit limit = Store.RateLimitOf(request.User, 0, "search", Store.SearchLimit);
+
+            if (limit.Remaining == 0)
+            {
+                ApiResponse refused = ApiResponse.Error((HttpStatusCode)420, request, "You have been rate limited. Enhance your calm.");
+                refused.Headers["Retry-After"] = (limit.Reset - (long)(DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds).ToString();
+                return refused;
+            }
+
+            Store.RateLimitOf(request.User, 1, "search", Store.SearchLimit);
+
             // each test must hold; shown is the query as the feed names it
             var tests = new List<Func<Status, bool>>();
             var shown = new List<string>();

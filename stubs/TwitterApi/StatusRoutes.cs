@@ -114,7 +114,8 @@ namespace TwitterApi
             }
 
             Status inReplyTo = request["in_reply_to_status_id"] == null ? null : Store.FindStatus(request["in_reply_to_status_id"]);
-            Status status = Store.Post(user, text, inReplyTo, Coordinate(request, "lat"), Coordinate(request, "long"));
+            Place place = request["place_id"] == null ? null : Store.FindPlace(request["place_id"]);
+            Status status = Store.Post(user, text, inReplyTo, Coordinate(request, "lat"), Coordinate(request, "long"), place);
 
             return ApiResponse.Xml(status.ToXml(Store, true));
         }

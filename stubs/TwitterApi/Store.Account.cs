@@ -10,7 +10,7 @@ namespace TwitterApi
         /// </summary>
         public RateLimit PeekRateLimit(User user)
         {
-            return RateLimitOf(user, 0);
+            return RateLimitOf(user, 0, string.Empty, HourlyLimit);
         }
     }
 

@@ -55,6 +55,24 @@ namespace TwitterApi
                     p.Id == nameOrId || string.Equals(p.Name, nameOrId, StringComparison.OrdinalIgnoreCase));
             }
         }
+
+        /// <summary>
+        /// Finds a place by id; refuses one that is not there
+        /// </summary>
+        public Place FindPlace(string id)
+        {
+            lock (this)
+            {
+                Place place = Places.FirstOrDefault(p => p.Id == id);
+
+                if (place == null)
+                {
+                    throw new ApiException(System.Net.HttpStatusCode.NotFound, "Sorry, that page does not exist");
+                }
+
+                return place;
+            }
+        }
     }
 
     /// <summary>

@@ -14,7 +14,7 @@ namespace TwitterApi
         /// <summary>
         /// Stores a new status of the user with its details and tells the open streams
         /// </summary>
-        public Status Post(User user, string text, Status inReplyTo, decimal? latitude, decimal? longitude)
+        public Status Post(User user, string text, Status inReplyTo, decimal? latitude, decimal? longitude, Place place)
         {
             return Add(new Status
             {
@@ -24,7 +24,8 @@ namespace TwitterApi
                 CreatedAt = DateTime.UtcNow,
                 InReplyTo = inReplyTo,
                 Latitude = latitude,
-                Longitude = longitude
+                Longitude = longitude,
+                Place = place
             });
         }
 
@@ -68,5 +69,10 @@ namespace TwitterApi
         /// Longitude of the place it was written, or null
         /// </summary>
         public decimal? Longitude { get; set; }
+
+        /// <summary>
+        /// The place (of Store.Places) it was written, or null
+        /// </summary>
+        public Place Place { get; set; }
     }
 }

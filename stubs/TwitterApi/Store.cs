@@ -17,9 +17,20 @@ namespace TwitterApi
     public partial class Store
     {
         /// <summary>
-        /// Requests each user may make an hour
+        /// REST requests each user may make an hour (a test may lower it)
         /// </summary>
-        public const int HourlyLimit = 350;
+        public int HourlyLimit = 350;
+
+        /// <summary>
+        /// User searches (users/search) each user may make an hour, counted on their own
+        /// </summary>
+        public int UserSearchLimit = 60;
+
+        /// <summary>
+        /// Requests each client (a user, or anyone anonymous) may make of the search API an hour,
+        /// counted on their own
+        /// </summary>
+        public int SearchLimit = 150;
 
         private long lastId = 10000;
         private readonly Dictionary<string, User> accessTokens = new Dictionary<string, User>();
@@ -204,19 +215,20 @@ namespace TwitterApi
         /// </summary>
         public RateLimit CountRequest(User user)
         {
-            return RateLimitOf(user, 1);
+            return RateLimitOf(user, 1, string.Empty, HourlyLimit);
         }
 
         /// <summary>
-        /// The user's rate limit after counting so many more requests this hour
+        /// The user's rate limit of a count (the hourly one when empty, or one of its own such as
+        /// "search") after counting so many more requests this hour
         /// </summary>
-        private RateLimit RateLimitOf(User user, int requests)
+        public RateLimit RateLimitOf(User user, int requests, string counter, int limit)
         {
             lock (this)
             {
                 DateTime now = DateTime.UtcNow;
                 var hourStart = new DateTime(now.Year, now.Month, now.Day, now.Hour, 0, 0, DateTimeKind.Utc);
-                string key = (user == null ? "anonymous" : user.Id.ToString()) + "@" + hourStart.Ticks;
+                string key = counter + (user == null ? "anonymous" : user.Id.ToString()) + "@" + hourStart.Ticks;
                 int count;
                 requestCounts.TryGetValue(key, out count);
                 count += requests;
@@ -224,8 +236,8 @@ namespace TwitterApi
 
                 return new RateLimit
                 {
-                    Limit = HourlyLimit,
-                    Remaining = Math.Max(0, HourlyLimit - count),
+                    Limit = limit,
+                    Remaining = Math.Max(0, limit - count),
                     Reset = (long)(hourStart.AddHours(1) - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds
                 };
             }
@@ -408,6 +420,11 @@ namespace TwitterApi
                 status.Add(
                     new XElement("geo", new XAttribute(XNamespace.Xmlns + "georss", georss), new XElement(georss + "point", point)),
                     new XElement("coordinates", new XAttribute(XNamespace.Xmlns + "georss", georss), new XElement(georss + "point", point)));
+            }
+
+            if (Place != null)
+            {
+                status.Add(Place.ToXml());
             }
 
             if (RetweetOf != null)

@@ -146,7 +146,11 @@ namespace TwitterApi
             try
             {
                 ApiRequest request = ApiRequest.Read(context.Request, Store);
-                ApiResponse response = Dispatch(request);
+
+                // a REST request (an .xml one) past the user's hourly limit is refused
+                ApiResponse response = request.Path.EndsWith(".xml") && Store.PeekRateLimit(request.User).Remaining == 0
+                    ? ApiResponse.Error(HttpStatusCode.BadRequest, request, "Rate limit exceeded. Clients may not make more than " + Store.HourlyLimit + " requests per hour.")
+                    : Dispatch(request);
 
                 if (response.Stream != null)
                 {

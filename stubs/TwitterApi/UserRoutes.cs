@@ -51,7 +51,7 @@ namespace TwitterApi
         [Route("GET", "1/users/search.xml")]
         private ApiResponse SearchUsers(ApiRequest request)
         {
-            request.RequireUser();
+            RateLimit feature = Store.RateLimitOf(request.RequireUser(), 1, "users/search", Store.UserSearchLimit);
             string query = request["q"] ?? string.Empty;
             int perPage = (int)Math.Min(request.GetULong("per_page", 20), 20);
             int page = (int)Math.Max(request.GetULong("page", 1), 1);
@@ -67,7 +67,11 @@ namespace TwitterApi
                     .ToList();
             }
 
-            return UsersXml(users);
+            ApiResponse response = UsersXml(users);
+            response.Headers["X-FeatureRateLimit-Limit"] = feature.Limit.ToString();
+            response.Headers["X-FeatureRateLimit-Remaining"] = feature.Remaining.ToString();
+            response.Headers["X-FeatureRateLimit-Reset"] = feature.Reset.ToString();
+            return response;
         }
 
         [Route("GET", "1/statuses/friends.xml")]
