@@ -19,18 +19,18 @@ namespace TwitterApi
         /// <summary>
         /// REST requests each user may make an hour (a test may lower it)
         /// </summary>
-        public int HourlyLimit = 350;
+        public int HourlyLimit { get; set; } = 350;
 
         /// <summary>
         /// User searches (users/search) each user may make an hour, counted on their own
         /// </summary>
-        public int UserSearchLimit = 60;
+        public int UserSearchLimit { get; set; } = 60;
 
         /// <summary>
         /// Requests each client (a user, or anyone anonymous) may make of the search API an hour,
         /// counted on their own
         /// </summary>
-        public int SearchLimit = 150;
+        public int SearchLimit { get; set; } = 150;
 
         private long lastId = 10000;
         private readonly Dictionary<string, User> accessTokens = new Dictionary<string, User>();
