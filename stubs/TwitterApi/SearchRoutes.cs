@@ -32,7 +32,7 @@ namespace TwitterApi
             if (limit.Remaining == 0)
             {
                 ApiResponse refused = ApiResponse.Error((HttpStatusCode)420, request, "You have been rate limited. Enhance your calm.");
-                refused.Headers["Retry-After"] = (limit.Reset - (long)(DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds).ToString();
+                refused.Headers["Retry-After"] = (limit.Reset - DateTimeOffset.UtcNow.ToUnixTimeSeconds()).ToString();
                 return refused;
             }
 
