@@ -522,8 +522,8 @@ namespace LinqToTwitter {
             object c = m_privateObject.Invoke("GetQueryParameters", a, b);
             global::System.Type d = typeof(global::System.Collections.Generic.List<OAuthBase.QueryParameter>);
             // AttachShadow is looked up and called on the result only when the declared return
-            // type itself derives from BaseShadow; otherwise c is cast and returned as it came
-            // back from Invoke.
+            // type itself derives from BaseShadow; a list does not, so each of its parameters is
+            // wrapped below instead.
             if ((d.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) == true)) {
                 global::System.Reflection.MethodInfo f = d.GetMethod("AttachShadow");
                 object[] e = new object[1];
