@@ -99,7 +99,7 @@ namespace TwitterApi
         private XElement TrendGroup(DateTime from, DateTime to, DateTime date, bool noHashtags, TrendLocation location)
         {
             string place = location == null || location.WoeId == 1 ? null : location.Name;
-            // topic (as first written) => statuses that have it
+            // topic (as first written) => how many statuses have it
             var counts = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 
             lock (Store)
@@ -143,7 +143,7 @@ namespace TwitterApi
                 .Take(TrendCount)
                 .Select(c => new XElement("trend",
                     new XAttribute("query", Uri.EscapeDataString(c.Key)),
-                    new XAttribute("url", "http://search.twitter.com/search?q=" + Uri.EscapeDataString(c.Key)),
+                    new XAttribute("url", SearchSite + "search?q=" + Uri.EscapeDataString(c.Key)),
                     c.Key)));
 
             return group;
