@@ -64,7 +64,7 @@ namespace TwitterApi
         private ApiResponse UpdateProfileImage(ApiRequest request)
         {
             User user = request.RequireUser();
-            MultipartFile image = ReadImage(request);
+            MultipartPart image = ReadImage(request);
 
             lock (Store)
             {
@@ -78,7 +78,7 @@ namespace TwitterApi
         private ApiResponse UpdateProfileBackgroundImage(ApiRequest request)
         {
             User user = request.RequireUser();
-            MultipartFile image = ReadImage(request);
+            MultipartPart image = ReadImage(request);
 
             lock (Store)
             {
@@ -158,9 +158,9 @@ namespace TwitterApi
         }
 
         /// <summary>
-        /// Reads the multipart body: its fields become request parameters, its "image" part is answered
+        /// Reads the multipart body: its fields become request parameters, its "image" part is returned
         /// </summary>
-        private static MultipartFile ReadImage(ApiRequest request)
+        private static MultipartPart ReadImage(ApiRequest request)
         {
             Match boundary = Regex.Match(request.ContentType ?? string.Empty, "^multipart/form-data;.*boundary=\"?([^\";]+)");
 
@@ -169,9 +169,9 @@ namespace TwitterApi
                 throw new ApiException(HttpStatusCode.BadRequest, "The image must be posted as multipart/form-data.");
             }
 
-            MultipartFile image = null;
+            MultipartPart image = null;
 
-            foreach (MultipartFile part in ReadParts(request.Body, boundary.Groups[1].Value))
+            foreach (MultipartPart part in ReadParts(request.Body, boundary.Groups[1].Value))
             {
                 if (part.Name == "image")
                 {
@@ -199,7 +199,7 @@ namespace TwitterApi
         /// <summary>
         /// Splits a multipart body at its boundaries
         /// </summary>
-        private static IEnumerable<MultipartFile> ReadParts(byte[] body, string boundary)
+        private static IEnumerable<MultipartPart> ReadParts(byte[] body, string boundary)
         {
             byte[] delimiter = Encoding.ASCII.GetBytes("--" + boundary);
             int start = IndexOf(body, delimiter, 0);
@@ -231,7 +231,7 @@ namespace TwitterApi
                 Match fileName = Regex.Match(headers, "filename=\"([^\"]*)\"");
                 Match contentType = Regex.Match(headers, "Content-Type:\\s*(\\S+)", RegexOptions.IgnoreCase);
 
-                yield return new MultipartFile
+                yield return new MultipartPart
                 {
                     Name = name.Groups[1].Value,
                     FileName = fileName.Success ? fileName.Groups[1].Value : null,
@@ -266,7 +266,7 @@ namespace TwitterApi
         /// <summary>
         /// A part of a multipart body
         /// </summary>
-        private class MultipartFile
+        private class MultipartPart
         {
             public string Name { get; set; }
 
