@@ -21,7 +21,7 @@ namespace TwitterApi
         private ApiResponse AccountRateLimitStatus(ApiRequest request)
         {
             RateLimit limit = Store.PeekRateLimit(request.User);
-            DateTime reset = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(limit.Reset);
+            DateTime reset = DateTimeOffset.FromUnixTimeSeconds(limit.Reset).UtcDateTime;
 
             return ApiResponse.Xml(new XElement("hash",
                 AccountInteger("remaining-hits", limit.Remaining),

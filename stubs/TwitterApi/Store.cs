@@ -238,7 +238,7 @@ namespace TwitterApi
                 {
                     Limit = limit,
                     Remaining = Math.Max(0, limit - count),
-                    Reset = (long)(hourStart.AddHours(1) - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds
+                    Reset = new DateTimeOffset(hourStart.AddHours(1)).ToUnixTimeSeconds()
                 };
             }
         }
