@@ -125,7 +125,7 @@ namespace LinqToTwitter
 
         /// <summary>
         /// Keeps the access token and secret of an access token answer and reads the user's
-        /// screen name and ID from it; values the answer lacks stay as they are
+        /// screen name and ID from it; a screen name or ID the answer lacks stays as it is
         /// </summary>
         /// <param name="screenName">Screen name of the user</param>
         /// <param name="userID">ID of the user</param>

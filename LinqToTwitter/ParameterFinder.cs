@@ -47,7 +47,8 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Takes each parameter comparison's value, then walks on into the node's operands
+        /// Takes the value of a comparison of a parameter member; walks on into the operands of
+        /// any other node
         /// </summary>
         /// <param name="be">The node</param>
         /// <returns>The node</returns>

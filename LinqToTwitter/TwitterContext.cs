@@ -162,7 +162,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Where each request's URL is written, when set
+        /// Where the request processor type and URL of each query are written, when set
         /// </summary>
         public TextWriter Log { get; set; }
 
