@@ -19,9 +19,7 @@ namespace LinqToTwitter
         /// <returns>The query</returns>
         public static IQueryable<T> AsyncCallback<T>(this IQueryable<T> queryType, Action<IEnumerable<T>> callback)
         {
-            var provider = (TwitterQueryProvider)queryType.Provider;
-            provider.Context.TwitterExecutor.AsyncCallback = callback;
-
+            ((TwitterQueryProvider)queryType.Provider).Context.TwitterExecutor.AsyncCallback = callback;
             return queryType;
         }
     }

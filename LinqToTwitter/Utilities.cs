@@ -58,8 +58,7 @@ namespace LinqToTwitter
                 "&",
                 parameters
                     .Where(pair => pair.Value != null)
-                    .Select(pair => Uri.EscapeDataString(pair.Key) + "=" + Uri.EscapeDataString(pair.Value))
-                    .ToArray());
+                    .Select(pair => Uri.EscapeDataString(pair.Key) + "=" + Uri.EscapeDataString(pair.Value)));
         }
 
         /// <summary>
