@@ -1,7 +1,6 @@
 namespace LinqToTwitter
 {
 [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("LinqToTwitter.Favorites")]
-#pragma warning restore 1591
 public class Favorites_Accessor : Status_Accessor
 {
     #region Static Constructor
@@ -35,7 +34,6 @@ public class Favorites_Accessor : Status_Accessor
     #endregion
     #region Shadow Properties
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Type")]
-    #pragma warning restore 1591
     public global::LinqToTwitter.FavoritesType Type
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Type@0")]
@@ -57,7 +55,6 @@ public class Favorites_Accessor : Status_Accessor
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ID")]
-    #pragma warning restore 1591
     public string ID
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ID@0")]
@@ -79,7 +76,6 @@ public class Favorites_Accessor : Status_Accessor
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Page")]
-    #pragma warning restore 1591
     public int Page
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Page@0")]
@@ -101,5 +97,4 @@ public class Favorites_Accessor : Status_Accessor
     }
     #endregion
 }
-#pragma warning restore 1591
 }

@@ -1,7 +1,6 @@
 namespace LinqToTwitter
 {
 [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("LinqToTwitter.Status")]
-#pragma warning restore 1591
 public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow
 {
     #region Static Constructor
@@ -45,7 +44,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     #endregion
     #region Shadow Properties
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Type")]
-    #pragma warning restore 1591
     public global::LinqToTwitter.StatusType Type
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Type@0")]
@@ -67,7 +65,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ID")]
-    #pragma warning restore 1591
     public string ID
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ID@0")]
@@ -89,7 +86,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("UserID")]
-    #pragma warning restore 1591
     public string UserID
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_UserID@0")]
@@ -111,7 +107,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ScreenName")]
-    #pragma warning restore 1591
     public string ScreenName
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ScreenName@0")]
@@ -133,7 +128,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("SinceID")]
-    #pragma warning restore 1591
     public ulong SinceID
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_SinceID@0")]
@@ -155,7 +149,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MaxID")]
-    #pragma warning restore 1591
     public ulong MaxID
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_MaxID@0")]
@@ -177,7 +170,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Count")]
-    #pragma warning restore 1591
     public int Count
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Count@0")]
@@ -199,7 +191,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Page")]
-    #pragma warning restore 1591
     public int Page
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Page@0")]
@@ -221,7 +212,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("IncludeRetweets")]
-    #pragma warning restore 1591
     public bool IncludeRetweets
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_IncludeRetweets@0")]
@@ -243,7 +233,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ExcludeReplies")]
-    #pragma warning restore 1591
     public bool ExcludeReplies
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ExcludeReplies@0")]
@@ -265,7 +254,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("IncludeEntities")]
-    #pragma warning restore 1591
     public bool IncludeEntities
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_IncludeEntities@0")]
@@ -287,7 +275,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CreatedAt")]
-    #pragma warning restore 1591
     public System.DateTime CreatedAt
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CreatedAt@0")]
@@ -309,7 +296,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("StatusID")]
-    #pragma warning restore 1591
     public string StatusID
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_StatusID@0")]
@@ -331,7 +317,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Text")]
-    #pragma warning restore 1591
     public string Text
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Text@0")]
@@ -353,7 +338,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Source")]
-    #pragma warning restore 1591
     public string Source
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Source@0")]
@@ -375,7 +359,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Truncated")]
-    #pragma warning restore 1591
     public bool Truncated
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Truncated@0")]
@@ -397,7 +380,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("InReplyToStatusID")]
-    #pragma warning restore 1591
     public string InReplyToStatusID
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_InReplyToStatusID@0")]
@@ -419,7 +401,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("InReplyToUserID")]
-    #pragma warning restore 1591
     public string InReplyToUserID
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_InReplyToUserID@0")]
@@ -441,7 +422,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Favorited")]
-    #pragma warning restore 1591
     public bool Favorited
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Favorited@0")]
@@ -463,7 +443,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("InReplyToScreenName")]
-    #pragma warning restore 1591
     public string InReplyToScreenName
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_InReplyToScreenName@0")]
@@ -485,7 +464,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("User")]
-    #pragma warning restore 1591
     public global::LinqToTwitter.User User
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_User@0")]
@@ -507,7 +485,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Retweet")]
-    #pragma warning restore 1591
     public global::LinqToTwitter.Retweet Retweet
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Retweet@0")]
@@ -529,7 +506,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Contributors")]
-    #pragma warning restore 1591
     public global::System.Collections.Generic.List<global::LinqToTwitter.Contributor> Contributors
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Contributors@0")]
@@ -551,7 +527,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Geo")]
-    #pragma warning restore 1591
     public global::LinqToTwitter.Geo Geo
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Geo@0")]
@@ -573,7 +548,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Coordinates")]
-    #pragma warning restore 1591
     public global::LinqToTwitter.Coordinate Coordinates
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Coordinates@0")]
@@ -595,7 +569,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Place")]
-    #pragma warning restore 1591
     public global::LinqToTwitter.Place Place
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Place@0")]
@@ -617,7 +590,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Annotation")]
-    #pragma warning restore 1591
     public global::LinqToTwitter.Annotation Annotation
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Annotation@0")]
@@ -639,7 +611,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Entities")]
-    #pragma warning restore 1591
     public global::LinqToTwitter.Entities Entities
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Entities@0")]
@@ -661,7 +632,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("TrimUser")]
-    #pragma warning restore 1591
     public bool TrimUser
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_TrimUser@0")]
@@ -683,7 +653,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("IncludeContributorDetails")]
-    #pragma warning restore 1591
     public bool IncludeContributorDetails
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_IncludeContributorDetails@0")]
@@ -705,7 +674,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("RetweetCount")]
-    #pragma warning restore 1591
     public object RetweetCount
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_RetweetCount@1")]
@@ -720,7 +688,6 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Retweeted")]
-    #pragma warning restore 1591
     public object Retweeted
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Retweeted@1")]
@@ -735,5 +702,4 @@ public class Status_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTest
     }
     #endregion
 }
-#pragma warning restore 1591
 }
