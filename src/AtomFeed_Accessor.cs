@@ -18,17 +18,11 @@ namespace LinqToTwitter
         /// <summary>
         ///This is used to get the class type using reflection.
         ///</summary>
-        // The following attribute is generated automatically and is for use by Visual Studio's unit testing framework.
-        // It allows unit tests to be run for methods, properties and fields that are declared as private or internal 
-        //in the type being tested
         protected static PrivateType m_privateType;
 
         /// <summary>
         ///Initializes static members of the AtomFeed_Accessor class.
         ///</summary>
-        // The following attribute is generated automatically and is for use by Visual Studio's unit testing framework.
-        // It allows unit tests to be run for methods, properties and fields that are declared as private or internal 
-        //in the type being tested
         static AtomFeed_Accessor()
         {
             m_privateType = new PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null", "LinqToTwitter.AtomFeed");
