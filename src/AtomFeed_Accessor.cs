@@ -74,7 +74,7 @@ namespace LinqToTwitter
             {
                 Type[] argTypes = new Type[0];
                 object[] arg = new object[0];
-                return (string)((string)(this.m_privateObject.Invoke("get_ID", argTypes, arg)));
+                return ((string)(this.m_privateObject.Invoke("get_ID", argTypes, arg)));
             }
 
             [DebuggerHidden()]

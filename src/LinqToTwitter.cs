@@ -125,7 +125,7 @@ namespace LinqToTwitter
                 attachArguments[0] = result;
                 result = attachShadow.Invoke(null, attachArguments);
             }
-            return ((System.Linq.IQueryable<T>)(((System.Linq.IQueryable<T>)(result))));
+            return ((System.Linq.IQueryable<T>)(result));
         }
     }
     
@@ -639,7 +639,7 @@ set
                 attachArguments[0] = result;
                 result = attachShadow.Invoke(null, attachArguments);
             }
-            return ((System.Collections.Generic.List<T>)(((System.Collections.Generic.List<T>)(result))));
+            return ((System.Collections.Generic.List<T>)(result));
         }
         
         /// <summary>

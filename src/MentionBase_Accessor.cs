@@ -73,7 +73,7 @@ namespace LinqToTwitter
                 parameters[0] = ((object)(result));
                 result = ((object)(info.Invoke(null, parameters)));
             }
-            return ((IEnumerable<TMention>)(((IEnumerable<TMention>)(result))));
+            return ((IEnumerable<TMention>)(result));
         }
         
         [ShadowingAttribute("Start")]

@@ -99,7 +99,7 @@ namespace LinqToTwitter
             }
             // The cast requires the wrapped query to return an IEnumerator<T> for this same T;
             // otherwise it throws InvalidCastException.
-            return (global::System.Collections.Generic.IEnumerator<T>)((global::System.Collections.Generic.IEnumerator<T>)retObject);
+            return (global::System.Collections.Generic.IEnumerator<T>)retObject;
         }
         ///<summary>
         ///Shadow Function 'System.Collections.IEnumerable.GetEnumerator@0'.  Original function = 'System.Collections.IEnumerable.GetEnumerator'
@@ -112,7 +112,7 @@ namespace LinqToTwitter
             // An explicit interface implementation is a private method whose name carries the
             // interface prefix, so the lookup uses that full name; plain GetEnumerator would reach
             // the generic overload instead.
-            return (global::System.Collections.IEnumerator)((global::System.Collections.IEnumerator)m_privateObject.Invoke("System.Collections.IEnumerable.GetEnumerator", ParamTypes, ParamValues));
+            return (global::System.Collections.IEnumerator)m_privateObject.Invoke("System.Collections.IEnumerable.GetEnumerator", ParamTypes, ParamValues);
         }
         ///<summary>
         ///Shadow Property 'Provider'.	Function 'get_Provider@0'
@@ -128,7 +128,7 @@ namespace LinqToTwitter
                 // Queryable operators such as Where call Provider.CreateQuery, so a query composed
                 // over this accessor is created by the wrapped provider and comes back as the
                 // library's own query, not as another accessor.
-                return (global::System.Linq.IQueryProvider)((global::System.Linq.IQueryProvider)m_privateObject.Invoke("get_Provider", ParamTypes, ParamValues));
+                return (global::System.Linq.IQueryProvider)m_privateObject.Invoke("get_Provider", ParamTypes, ParamValues);
             }
             [ShadowingAttribute("set_Provider@1")]
             set
@@ -155,7 +155,7 @@ namespace LinqToTwitter
                 object[] ParamValues = new object[0];
                 // Queryable operators read this getter to build the next expression tree on top of
                 // the wrapped query's current one.
-                return (global::System.Linq.Expressions.Expression)((global::System.Linq.Expressions.Expression)m_privateObject.Invoke("get_Expression", ParamTypes, ParamValues));
+                return (global::System.Linq.Expressions.Expression)m_privateObject.Invoke("get_Expression", ParamTypes, ParamValues);
             }
             [ShadowingAttribute("set_Expression@1")]
             set
