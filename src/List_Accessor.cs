@@ -76,7 +76,7 @@ namespace LinqToTwitter
 
             // Here List names the library's type in this namespace, so the cast yields the real
             // record. A null result passes through the cast unchanged.
-            return (List)m_privateType.InvokeStatic("CreateList", (Type[])parameterTypes, (Object[])parameterValues);
+            return (List)m_privateType.InvokeStatic("CreateList", parameterTypes, parameterValues);
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace LinqToTwitter
 
                 // m_privateObject is the wrapper handed to the base constructor, that is, the List
                 // that AttachShadow or a test supplied.
-                return (ListType)m_privateObject.Invoke("get_Type", (Type[])parameterTypes, (Object[])parameterValues);
+                return (ListType)m_privateObject.Invoke("get_Type", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_Type@1")]
             set
@@ -111,7 +111,7 @@ namespace LinqToTwitter
 
                 // Returns nothing. The new value lives only in the wrapped List, which later
                 // getter calls read back.
-                m_privateObject.Invoke("set_Type", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_Type", parameterTypes, parameterValues);
             }
         }
 
@@ -130,7 +130,7 @@ namespace LinqToTwitter
 
                 // Casting to System.String is the same as casting to string; it checks the
                 // returned object's type without converting it.
-                return (System.String)m_privateObject.Invoke("get_Cursor", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.String)m_privateObject.Invoke("get_Cursor", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_Cursor@1")]
             set
@@ -141,7 +141,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.String);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_Cursor", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_Cursor", parameterTypes, parameterValues);
             }
         }
 
@@ -158,7 +158,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (System.String)m_privateObject.Invoke("get_ID", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.String)m_privateObject.Invoke("get_ID", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_ID@1")]
             set
@@ -169,7 +169,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.String);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_ID", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_ID", parameterTypes, parameterValues);
             }
         }
 
@@ -182,7 +182,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (System.String)m_privateObject.Invoke("get_ListID", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.String)m_privateObject.Invoke("get_ListID", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_ListID@1")]
             set
@@ -193,7 +193,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.String);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_ListID", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_ListID", parameterTypes, parameterValues);
             }
         }
 
@@ -210,7 +210,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (System.UInt64)m_privateObject.Invoke("get_MaxID", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.UInt64)m_privateObject.Invoke("get_MaxID", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_MaxID@1")]
             set
@@ -223,7 +223,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.UInt64);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_MaxID", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_MaxID", parameterTypes, parameterValues);
             }
         }
 
@@ -242,7 +242,7 @@ namespace LinqToTwitter
 
                 // Reflection returns the int boxed, and this cast unboxes it. The declared type
                 // must stay Int32 to match the hidden property.
-                return (System.Int32)m_privateObject.Invoke("get_PerPage", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.Int32)m_privateObject.Invoke("get_PerPage", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_PerPage@1")]
             set
@@ -253,7 +253,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.Int32);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_PerPage", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_PerPage", parameterTypes, parameterValues);
             }
         }
 
@@ -266,7 +266,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (System.Int32)m_privateObject.Invoke("get_Page", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.Int32)m_privateObject.Invoke("get_Page", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_Page@1")]
             set
@@ -277,7 +277,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.Int32);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_Page", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_Page", parameterTypes, parameterValues);
             }
         }
 
@@ -290,7 +290,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (System.String)m_privateObject.Invoke("get_ScreenName", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.String)m_privateObject.Invoke("get_ScreenName", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_ScreenName@1")]
             set
@@ -301,7 +301,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.String);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_ScreenName", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_ScreenName", parameterTypes, parameterValues);
             }
         }
 
@@ -319,7 +319,7 @@ namespace LinqToTwitter
                 Object[] parameterValues = new Object[0];
 
                 // Unboxed to bool: true or false as the wrapped List currently holds it.
-                return (System.Boolean)m_privateObject.Invoke("get_IncludeEntities", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.Boolean)m_privateObject.Invoke("get_IncludeEntities", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_IncludeEntities@1")]
             set
@@ -330,7 +330,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.Boolean);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_IncludeEntities", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_IncludeEntities", parameterTypes, parameterValues);
             }
         }
 
@@ -347,7 +347,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (ulong)m_privateObject.Invoke("get_SinceID", (Type[])parameterTypes, (Object[])parameterValues);
+                return (ulong)m_privateObject.Invoke("get_SinceID", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_SinceID@1")]
             set
@@ -358,7 +358,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(ulong);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_SinceID", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_SinceID", parameterTypes, parameterValues);
             }
         }
 
@@ -375,7 +375,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (System.String)m_privateObject.Invoke("get_Name", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.String)m_privateObject.Invoke("get_Name", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_Name@1")]
             set
@@ -386,7 +386,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.String);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_Name", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_Name", parameterTypes, parameterValues);
             }
         }
 
@@ -399,7 +399,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (System.String)m_privateObject.Invoke("get_FullName", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.String)m_privateObject.Invoke("get_FullName", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_FullName@1")]
             set
@@ -410,7 +410,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.String);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_FullName", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_FullName", parameterTypes, parameterValues);
             }
         }
 
@@ -423,7 +423,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (System.String)m_privateObject.Invoke("get_Slug", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.String)m_privateObject.Invoke("get_Slug", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_Slug@1")]
             set
@@ -434,7 +434,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.String);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_Slug", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_Slug", parameterTypes, parameterValues);
             }
         }
 
@@ -451,7 +451,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (System.String)m_privateObject.Invoke("get_Description", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.String)m_privateObject.Invoke("get_Description", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_Description@1")]
             set
@@ -462,7 +462,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.String);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_Description", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_Description", parameterTypes, parameterValues);
             }
         }
 
@@ -480,7 +480,7 @@ namespace LinqToTwitter
 
                 // The cast succeeds only while the hidden count property stays int; a long count
                 // would throw here.
-                return (int)m_privateObject.Invoke("get_SubscriberCount", (Type[])parameterTypes, (Object[])parameterValues);
+                return (int)m_privateObject.Invoke("get_SubscriberCount", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_SubscriberCount@1")]
             set
@@ -491,7 +491,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(int);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_SubscriberCount", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_SubscriberCount", parameterTypes, parameterValues);
             }
         }
 
@@ -504,7 +504,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (int)m_privateObject.Invoke("get_MemberCount", (Type[])parameterTypes, (Object[])parameterValues);
+                return (int)m_privateObject.Invoke("get_MemberCount", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_MemberCount@1")]
             set
@@ -515,7 +515,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(int);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_MemberCount", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_MemberCount", parameterTypes, parameterValues);
             }
         }
 
@@ -532,7 +532,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (System.String)m_privateObject.Invoke("get_Uri", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.String)m_privateObject.Invoke("get_Uri", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_Uri@1")]
             set
@@ -543,7 +543,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.String);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_Uri", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_Uri", parameterTypes, parameterValues);
             }
         }
 
@@ -559,7 +559,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (System.String)m_privateObject.Invoke("get_Mode", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.String)m_privateObject.Invoke("get_Mode", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_Mode@1")]
             set
@@ -570,7 +570,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.String);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_Mode", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_Mode", parameterTypes, parameterValues);
             }
         }
 
@@ -587,7 +587,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (System.Collections.Generic.List<LinqToTwitter.User>)m_privateObject.Invoke("get_Users", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.Collections.Generic.List<LinqToTwitter.User>)m_privateObject.Invoke("get_Users", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_Users@1")]
             set
@@ -600,7 +600,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.Collections.Generic.List<LinqToTwitter.User>);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_Users", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_Users", parameterTypes, parameterValues);
             }
         }
 
@@ -617,7 +617,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (System.Collections.Generic.List<LinqToTwitter.Status>)m_privateObject.Invoke("get_Statuses", (Type[])parameterTypes, (Object[])parameterValues);
+                return (System.Collections.Generic.List<LinqToTwitter.Status>)m_privateObject.Invoke("get_Statuses", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_Statuses@1")]
             set
@@ -629,7 +629,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(System.Collections.Generic.List<LinqToTwitter.Status>);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_Statuses", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_Statuses", parameterTypes, parameterValues);
             }
         }
 
@@ -646,7 +646,7 @@ namespace LinqToTwitter
                 Type[] parameterTypes = new Type[0];
                 Object[] parameterValues = new Object[0];
 
-                return (LinqToTwitter.Cursors)m_privateObject.Invoke("get_CursorMovement", (Type[])parameterTypes, (Object[])parameterValues);
+                return (LinqToTwitter.Cursors)m_privateObject.Invoke("get_CursorMovement", parameterTypes, parameterValues);
             }
             [ShadowingAttribute("set_CursorMovement@1")]
             set
@@ -659,7 +659,7 @@ namespace LinqToTwitter
                 parameterTypes[0] = typeof(LinqToTwitter.Cursors);
                 parameterValues[0] = value;
 
-                m_privateObject.Invoke("set_CursorMovement", (Type[])parameterTypes, (Object[])parameterValues);
+                m_privateObject.Invoke("set_CursorMovement", parameterTypes, parameterValues);
             }
         }
 

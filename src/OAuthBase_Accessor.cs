@@ -583,7 +583,7 @@ namespace LinqToTwitter {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"GenerateTimeStamp@0")]
         public virtual string GenerateTimeStamp() {
             global::System.Type[] a = new Type[0];
-            object[] b = ((object[])(new object[0]));
+            object[] b = new object[0];
             // Because this is virtual, a test subclass can override it to return a fixed value.
             // That override affects only calls made through the accessor; code inside the wrapped
             // OAuthBase is not redirected to it.
@@ -596,7 +596,7 @@ namespace LinqToTwitter {
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"GenerateNonce@0")]
         public virtual string GenerateNonce() {
             global::System.Type[] a = new Type[0];
-            object[] b = ((object[])(new object[0]));
+            object[] b = new object[0];
             // As with GenerateTimeStamp, an override changes only what callers of this accessor
             // receive. To get a repeatable signature, a fixed nonce has to be passed to
             // GenerateSignature explicitly, since it takes the nonce as an argument.
@@ -681,7 +681,7 @@ namespace LinqToTwitter {
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Name@0")]
                 get {
                     global::System.Type[] a = new Type[0];
-                    object[] b = ((object[])(new object[0]));
+                    object[] b = new object[0];
                     // Invokes the property getter by its accessor method name get_Name with no
                     // arguments, so any logic in that getter runs, unlike a read of the name
                     // field.
@@ -697,7 +697,7 @@ namespace LinqToTwitter {
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Value@0")]
                 get {
                     global::System.Type[] a = new Type[0];
-                    object[] b = ((object[])(new object[0]));
+                    object[] b = new object[0];
                     // Same as Name: the getter of the Value property is invoked rather than the
                     // value field being read.
                     return ((string)(m_privateObject.Invoke("get_Value", a, b)));

@@ -65,7 +65,7 @@ namespace LinqToTwitter {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_GetPin@0")]
             get {
                 global::System.Type[] a = new Type[0] ;
-                object[] b = ((object[])(new object[0]));
+                object[] b = new object[0];
                 // Returns whatever delegate the wrapped object currently holds, which is null if
                 // none was ever assigned.
                 return ((global::System.Func<string>)(m_privateObject.Invoke("get_GetPin", a, b)));
@@ -88,7 +88,7 @@ namespace LinqToTwitter {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_GoToTwitterAuthorization@0")]
             get {
                 global::System.Type[] a = new Type[0] ;
-                object[] b = ((object[])(new object[0]));
+                object[] b = new object[0];
                 // As with GetPin, the stored Action<string> comes back as is, or null when nothing
                 // was set.
                 return ((global::System.Action<string>)(m_privateObject.Invoke("get_GoToTwitterAuthorization", a, b)));
