@@ -38,7 +38,7 @@ namespace LinqToTwitter
         static AtomEntry_Accessor()
         {
             // The assembly identity and full type name are matched as strings, so renaming or
-            // moving the library type means updating this line; every accessor shown names the
+            // moving the library type means updating this line; every accessor names the
             // same assembly identity, so they must change together.
             m_privateType = new PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null", "LinqToTwitter.AtomEntry");
         }

@@ -45,7 +45,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///Accessor fot the method TransformIDUrl
+        ///Accessor for the method TransformIDUrl
         ///</summary>
         [ShadowingAttribute("TransformIDUrl@2")]
         public static string TransformIDUrl(Dictionary<string,string> parameters, string url)

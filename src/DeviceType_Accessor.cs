@@ -50,7 +50,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the value__ field
+        ///Reads and writes the value__ field directly, as a field has no get_ or set_ method
         ///</summary>
         [ShadowingAttribute("value__")]
         public Int32 value__ 
@@ -70,7 +70,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the None field
+        ///Reads the None field directly, as a field has no get_ method
         ///</summary>
         [ShadowingAttribute("None")]
         public static DeviceType None 
@@ -82,7 +82,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the SMS field
+        ///Reads the SMS field directly, as a field has no get_ method
         ///</summary>
         [ShadowingAttribute("SMS")]
         public static DeviceType SMS 
@@ -96,7 +96,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the IM field
+        ///Reads the IM field directly, as a field has no get_ method
         ///</summary>
         [ShadowingAttribute("IM")]
         public static DeviceType IM 

@@ -51,7 +51,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the value__ field
+        ///Reads and writes the value__ field directly, as a field has no get_ or set_ method
         ///</summary>
         [ShadowingAttribute("value__")]
         public Int32 value__ 
@@ -69,7 +69,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the Reverse field
+        ///Reads the Reverse field directly, as a field has no get_ method
         ///</summary>
         [ShadowingAttribute("Reverse")]
         public static GeoType Reverse 
@@ -84,7 +84,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the ID field
+        ///Reads the ID field directly, as a field has no get_ method
         ///</summary>
         [ShadowingAttribute("ID")]
         public static GeoType ID 
@@ -96,7 +96,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the Nearby field
+        ///Reads the Nearby field directly, as a field has no get_ method
         ///</summary>
         [ShadowingAttribute("Nearby")]
         public static GeoType Nearby 
@@ -108,7 +108,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the Search field
+        ///Reads the Search field directly, as a field has no get_ method
         ///</summary>
         [ShadowingAttribute("Search")]
         public static GeoType Search 

@@ -55,7 +55,7 @@ namespace LinqToTwitter
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Type")]
         public SavedSearchType Type
         {
-            // The attribute suffix matches the parameter count in every shown case: @0 for
+            // The attribute suffix matches the parameter count in every case here: @0 for
             // getters, and @1 for setters and one-argument methods.
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Type@0")]
             get

@@ -159,7 +159,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the m_session field
+        ///Reads and writes the m_session field directly, as a field has no get_ or set_ method
         ///</summary>
         [ShadowingAttribute("m_session")]
         public HttpSessionState m_session 

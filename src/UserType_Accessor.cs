@@ -58,7 +58,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the value__ field
+        ///Reads and writes the value__ field directly, as a field has no get_ or set_ method
         ///</summary>
         [ShadowingAttribute("value__")]
         public Int32 value__ 
@@ -76,7 +76,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the Friends field
+        ///Reads the Friends field directly, as a field has no get_ method
         ///</summary>
         [ShadowingAttribute("Friends")]
         public static UserType Friends 
@@ -90,7 +90,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the Followers field
+        ///Reads the Followers field directly, as a field has no get_ method
         ///</summary>
         [ShadowingAttribute("Followers")]
         public static UserType Followers 
@@ -102,7 +102,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the Show field
+        ///Reads the Show field directly, as a field has no get_ method
         ///</summary>
         [ShadowingAttribute("Show")]
         public static UserType Show 
@@ -114,7 +114,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the Categories field
+        ///Reads the Categories field directly, as a field has no get_ method
         ///</summary>
         [ShadowingAttribute("Categories")]
         public static UserType Categories 
@@ -128,7 +128,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the Category field
+        ///Reads the Category field directly, as a field has no get_ method
         ///</summary>
         [ShadowingAttribute("Category")]
         public static UserType Category 
@@ -140,7 +140,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the CategoryStatus field
+        ///Reads the CategoryStatus field directly, as a field has no get_ method
         ///</summary>
         [ShadowingAttribute("CategoryStatus")]
         public static UserType CategoryStatus 
@@ -152,7 +152,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the Lookup field
+        ///Reads the Lookup field directly, as a field has no get_ method
         ///</summary>
         [ShadowingAttribute("Lookup")]
         public static UserType Lookup 
@@ -164,7 +164,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///There is no accessor for the Search field
+        ///Reads the Search field directly, as a field has no get_ method
         ///</summary>
         [ShadowingAttribute("Search")]
         public static UserType Search 
