@@ -7,8 +7,7 @@ namespace LinqToTwitter {
         protected static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType m_privateType;
         
         static Contributor_Accessor() {
-            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null" +
-                    "", "LinqToTwitter.Contributor");
+            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null", "LinqToTwitter.Contributor");
         }
         
         public Contributor_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 

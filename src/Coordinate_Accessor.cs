@@ -9,8 +9,7 @@ namespace LinqToTwitter
         protected static PrivateType m_privateType;
         
         static Coordinate_Accessor() {
-            m_privateType = new PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken" +
-                    "=null", "LinqToTwitter.Coordinate");
+            m_privateType = new PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null", "LinqToTwitter.Coordinate");
         }
         
         public Coordinate_Accessor(PrivateObject obj) : 

@@ -9,8 +9,7 @@ namespace LinqToTwitter
         protected static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType m_privateType;
         static Geo_Accessor()
         {
-            Geo_Accessor.m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null", "Lin" +
-                    "qToTwitter.Geo");
+            Geo_Accessor.m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null", "LinqToTwitter.Geo");
         }
         
         public Geo_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 

@@ -17,8 +17,7 @@ namespace LinqToTwitter
         
         static ITwitterAuthorizer_Impl()
         {
-            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null" +
-                    "", "LinqToTwitter.ITwitterAuthorizer");
+            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null", "LinqToTwitter.ITwitterAuthorizer");
         }
         
         public ITwitterAuthorizer_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 

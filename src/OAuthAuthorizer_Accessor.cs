@@ -18,8 +18,7 @@ namespace LinqToTwitter
         
         static OAuthAuthorizer_Accessor()
         {
-            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null" +
-                    "", "LinqToTwitter.OAuthAuthorizer");
+            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null", "LinqToTwitter.OAuthAuthorizer");
         }
         
         public OAuthAuthorizer_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 

@@ -9,8 +9,7 @@ namespace LinqToTwitter
         protected static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType m_privateType;
         
         static OAuthHelper_Accessor() {
-            m_privateType = new PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken" +
-                    "=null", "LinqToTwitter.OAuthHelper");
+            m_privateType = new PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null", "LinqToTwitter.OAuthHelper");
         }
         
         public OAuthHelper_Accessor(PrivateObject obj) : 

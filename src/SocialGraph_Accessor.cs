@@ -17,8 +17,7 @@ namespace LinqToTwitter
         
         static SocialGraph_Accessor()
         {
-            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null" +
-                    "", "LinqToTwitter.SocialGraph");
+            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null", "LinqToTwitter.SocialGraph");
         }
         
         public SocialGraph_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 

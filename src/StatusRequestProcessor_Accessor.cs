@@ -9,8 +9,7 @@ namespace LinqToTwitter
         protected static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType m_privateType;
         
         static StatusRequestProcessor_Accessor() {
-            string qualifiedPrivateTypeName = "LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken" +
-                "=null";
+            string qualifiedPrivateTypeName = "LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null";
             System.Type contextType = typeof(StatusRequestProcessor_Accessor<>);
             System.Type[] typeArguments = new System.Type[1];
             typeArguments[0] = typeof(T);

@@ -9,8 +9,7 @@ namespace LinqToTwitter
         protected static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType m_privateType;
         static TwitterErrorStatus_Accessor()
         {
-            TwitterErrorStatus_Accessor.m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null", "Lin" +
-                    "qToTwitter.TwitterErrorStatus");
+            TwitterErrorStatus_Accessor.m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null", "LinqToTwitter.TwitterErrorStatus");
         }
         
         public TwitterErrorStatus_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
