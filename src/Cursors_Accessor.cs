@@ -54,7 +54,7 @@ namespace LinqToTwitter
 
         #region "Attach" Methods
 
-        /// Attaches to Cursors_Accessor to the target object
+        /// Attaches a Cursors_Accessor to the target object
         public static Cursors_Accessor AttachShadow(object a)
         {
             // Pairing the target with the shadowed type makes later Invoke calls reflect over

@@ -5,7 +5,7 @@ namespace LinqToTwitter
     using System.CodeDom.Compiler;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
 
-    #region ProxyType_LinqToTwittter_IOAuthTwitter
+    #region ProxyType_LinqToTwitter_IOAuthTwitter
     /// <summary>
     /// This type allows the test code to bypass the normal private accessibility on the
     /// LinqToTwitter.IOAuthTwitter type.
@@ -15,12 +15,12 @@ namespace LinqToTwitter
         #region Private type initialization
         
         /// <summary>
-        /// This type initializes the type member
+        /// Holds the PrivateType of the shadowed IOAuthTwitter type
         /// </summary>
         protected static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType m_privateType;
 
         /// <summary>
-        /// This type initializes the static members of the IOAuthTwitter_Impl class
+        /// Initializes the static members of the IOAuthTwitter_Impl class
         /// </summary>
         static IOAuthTwitter_Impl()
         {
@@ -29,7 +29,7 @@ namespace LinqToTwitter
         #endregion        
         #region Constructors and destructors
         /// <summary>
-        /// This type initializes a new instance of the IOAuthTwitter_Impl class
+        /// Initializes a new instance of the IOAuthTwitter_Impl class
         /// </summary>
         /// <param name="target">the object that will be accessed</param>
         public IOAuthTwitter_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject target) : 
@@ -37,7 +37,7 @@ namespace LinqToTwitter
         {
         }
         /// <summary>
-        /// This type gets the type that will be accessed
+        /// Gets the type that will be accessed
         /// </summary>
         public static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType
         {

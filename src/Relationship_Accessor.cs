@@ -44,7 +44,6 @@ namespace LinqToTwitter
 
         /// <summary>
         /// Attach the shadow accessor to the supplied object.
-        /// If the instance the accessor is shadowing is no longer alive, accessing it's fields and properties could cause undefined behavior
         /// </summary>
         /// <param name="instance">The object you are wishing to access private members of</param>
         /// <returns>A shadow accessor that shadows the supplied object</returns>
