@@ -53,7 +53,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///Accessor fot the method ConsumerKey {get; set;}
+        ///Accessor for the property ConsumerKey {get; set;}
         ///</summary>
         [ShadowingAttribute("ConsumerKey")]
         public override string ConsumerKey
@@ -82,7 +82,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///Accessor fot the method ConsumerSecret {get; set;}
+        ///Accessor for the property ConsumerSecret {get; set;}
         ///</summary>
         [ShadowingAttribute("ConsumerSecret")]
         public override string ConsumerSecret
@@ -106,7 +106,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///Accessor fot the method OAuthToken {get; set;}
+        ///Accessor for the property OAuthToken {get; set;}
         ///</summary>
         [ShadowingAttribute("OAuthToken")]
         public override string OAuthToken
@@ -133,7 +133,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        ///Accessor fot the method AccessToken {get; set;}
+        ///Accessor for the property AccessToken {get; set;}
         ///</summary>
         [ShadowingAttribute("AccessToken")]
         public override string AccessToken

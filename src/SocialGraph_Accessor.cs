@@ -11,7 +11,7 @@ namespace LinqToTwitter
     {
         
         /// <summary>
-        /// Create an accessor for the PrivateType so that our calls are less expensive
+        /// The PrivateType of the shadowed type, built once so that calls need not resolve it again
         /// </summary>
         protected static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType m_privateType;
         
