@@ -11,14 +11,13 @@ namespace LinqToTwitter
     {
         
         /// <summary>
-        /// Create a generic accessor for the PrivateType so that our calls are less expensive
+        /// The PrivateType of the shadowed type, built once so that calls need not resolve it again
         /// </summary>
         protected static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType m_privateType;
         
         static ITwitterAuthorizer_Impl()
         {
-            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null" +
-                    "", "LinqToTwitter.ITwitterAuthorizer");
+            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null", "LinqToTwitter.ITwitterAuthorizer");
         }
         
         public ITwitterAuthorizer_Impl(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 

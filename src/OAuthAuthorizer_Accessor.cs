@@ -12,14 +12,13 @@ namespace LinqToTwitter
     {
         
         /// <summary>
-        /// Create an accessor for the PrivateType so that our calls are less expensive
+        /// The PrivateType of the shadowed type, built once so that calls need not resolve it again
         /// </summary>
         protected static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType m_privateType;
         
         static OAuthAuthorizer_Accessor()
         {
-            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null" +
-                    "", "LinqToTwitter.OAuthAuthorizer");
+            m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqToTwitter, Version=2.0.20.0, Culture=neutral, PublicKeyToken=null", "LinqToTwitter.OAuthAuthorizer");
         }
         
         public OAuthAuthorizer_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
